@@ -1,0 +1,295 @@
+using CNSessionMsg;
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace CNSessionMsg
+{
+	/// <summary>
+	/// Failure reply, with the same shape and field ids as AuthenticateSuccess. Only the class id
+	/// 150995214 and the XML root name tell the two apart.
+	/// </summary>
+	[Serializable]
+	[ProtoContract]
+	[ProtoClass(150995214L)]
+	[XmlRoot("CNSession_AuthenticateFail", Namespace="", IsNullable=false)]
+	public class AuthenticateFail : ProcessingInfoBase
+	{
+		private uint nothingField;
+
+		/// <summary>
+		/// Raised only by the setter, so a default 0 is reported as not present.
+		/// </summary>
+		public bool nothingFieldSpecified;
+
+		private ulong timeField;
+
+		public bool timeFieldSpecified;
+
+		[XmlAttribute]
+		[ProtoMember(15394765L)]
+		public uint nothing
+		{
+			get
+			{
+				return this.nothingField;
+			}
+			set
+			{
+				this.nothingField = value;
+				this.nothingFieldSpecified = true;
+			}
+		}
+
+		/// <summary>
+		/// Writes are discarded, and presence follows the nothing setter.
+		/// </summary>
+		public bool isnothingSet
+		{
+			get
+			{
+				return this.nothingFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+
+		[XmlAttribute]
+		[ProtoMember(3560141L)]
+		public ulong time
+		{
+			get
+			{
+				return this.timeField;
+			}
+			set
+			{
+				this.timeField = value;
+				this.timeFieldSpecified = true;
+			}
+		}
+
+		public bool istimeSet
+		{
+			get
+			{
+				return this.timeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+
+		/// <summary>
+		/// Class id 150995214 must match ProtoClass and getClassAttribute.
+		/// </summary>
+		public override Cdef getClassDef()
+		{
+			return new Cdef("AuthenticateFail", "CNSessionMsg", 150995214);
+		}
+
+		/// <summary>
+		/// Ids are pre-sorted by their last digit, 1 for time and 5 for nothing. The method returns
+		/// presence, and unmatched ids go to the base class.
+		/// </summary>
+		public override bool getFieldValue(int fieldId, ref object fieldValue)
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 3560141)
+				{
+					fieldValue = this.time;
+					return this.timeFieldSpecified;
+				}
+				break;
+			case 5:
+				if (fieldId == 15394765)
+				{
+					fieldValue = this.nothing;
+					return this.nothingFieldSpecified;
+				}
+				break;
+			}
+			return base.getFieldValue(fieldId, ref fieldValue);
+		}
+
+		/// <summary>
+		/// The unboxing casts need exactly uint for nothing and ulong for time. Any other boxed
+		/// type throws.
+		/// </summary>
+		public override void setFieldValue(int fieldId, object fieldValue)
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 3560141)
+				{
+					this.time = (ulong)fieldValue;
+					return;
+				}
+				break;
+			case 5:
+				if (fieldId == 15394765)
+				{
+					this.nothing = (uint)fieldValue;
+					return;
+				}
+				break;
+			}
+			base.setFieldValue(fieldId, fieldValue);
+		}
+
+		/// <summary>
+		/// There are no map fields, so the base class handles every entry.
+		/// </summary>
+		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
+		{
+			switch (fieldId % 10)
+			{
+			}
+			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+		}
+
+		public override object getElementInstance(int fieldId)
+		{
+			switch (fieldId % 10)
+			{
+			}
+			return null;
+		}
+
+		public override object getMapKeyInstance(int fieldId)
+		{
+			switch (fieldId % 10)
+			{
+			}
+			return null;
+		}
+
+		public override object getMapValueInstance(int fieldId)
+		{
+			switch (fieldId % 10)
+			{
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Case-sensitive. Null and unknown names go to the base class.
+		/// </summary>
+		public override int getNameToFieldId(string fieldName)
+		{
+			string str = fieldName;
+			if (str != null)
+			{
+				if (str == "nothing")
+				{
+					return 15394765;
+				}
+				if (str == "time")
+				{
+					return 3560141;
+				}
+			}
+			return base.getNameToFieldId(fieldName);
+		}
+
+		public override Fdef getFieldDef(int fieldId)
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 3560141)
+				{
+					return new Fdef("time", PrimitiveType.PrimitiveUint64, 3560141u, false, false);
+				}
+				break;
+			case 5:
+				if (fieldId == 15394765)
+				{
+					return new Fdef("nothing", PrimitiveType.PrimitiveUint32, 15394765u, false, false);
+				}
+				break;
+			}
+			return base.getFieldDef(fieldId);
+		}
+
+		/// <summary>
+		/// Inherited fields first, then nothing and time.
+		/// </summary>
+		public override List<Fdef> getAllFields()
+		{
+			List<Fdef> allFields = base.getAllFields();
+			allFields.Add(new Fdef("nothing", PrimitiveType.PrimitiveUint32, 15394765u, false, false));
+			allFields.Add(new Fdef("time", PrimitiveType.PrimitiveUint64, 3560141u, false, false));
+			return allFields;
+		}
+
+		/// <summary>
+		/// For a known id, attributes other than the field id and the XML attribute return null.
+		/// </summary>
+		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 3560141)
+				{
+					if (attributeName == AttributeEnum.AttributeFieldId)
+					{
+						return new ProtoMember(3560141L);
+					}
+					if (attributeName == AttributeEnum.AttributeXmlAttribute)
+					{
+						return new XmlAttributeAttribute();
+					}
+					return null;
+				}
+				break;
+			case 5:
+				if (fieldId == 15394765)
+				{
+					if (attributeName == AttributeEnum.AttributeFieldId)
+					{
+						return new ProtoMember(15394765L);
+					}
+					if (attributeName == AttributeEnum.AttributeXmlAttribute)
+					{
+						return new XmlAttributeAttribute();
+					}
+					return null;
+				}
+				break;
+			}
+			return base.getFieldAttribute(fieldId, attributeName);
+		}
+
+		public override Attribute getClassAttribute(AttributeEnum attributeName)
+		{
+			if (attributeName == AttributeEnum.AttributeProtobuf)
+			{
+				return new ProtoContract();
+			}
+			if (attributeName == AttributeEnum.AttributeClassId)
+			{
+				return new ProtoClass(150995214L);
+			}
+			if (attributeName == AttributeEnum.AttributeXmlSerializableObject)
+			{
+				return new SerializableAttribute();
+			}
+			if (attributeName != AttributeEnum.AttributeClassMsgRoot)
+			{
+				return null;
+			}
+			return new XmlRootAttribute("CNSession_AuthenticateFail")
+			{
+				Namespace="",
+				IsNullable=false
+			};
+		}
+	}
+}
