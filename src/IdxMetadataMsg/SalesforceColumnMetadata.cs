@@ -14,7 +14,7 @@ namespace IdxMetadataMsg
     [XmlManagedMsg.ProtoClass(((long)(1703781380)))]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SalesforceColumnMetadata", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class SalesforceColumnMetadata : IdxMetadataMsg.ProcessingInfoBase
+    public class SalesforceColumnMetadata : ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a Specified flag. Only the public setter raises that

@@ -14,7 +14,7 @@ namespace IdxMetadataMsg
     [XmlManagedMsg.ProtoClass(((long)(1705986465)))]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SalesforceRelationshipData", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class SalesforceRelationshipData : IdxMetadataMsg.ProcessingInfoBase
+    public class SalesforceRelationshipData : ProcessingInfoBase
     {
         private string relNameField;
         private bool relNameFieldSpecified;

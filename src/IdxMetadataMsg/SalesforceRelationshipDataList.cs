@@ -13,7 +13,7 @@ namespace IdxMetadataMsg
     [XmlManagedMsg.ProtoClass(((long)(1709422047)))]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SalesforceRelationshipDataList", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class SalesforceRelationshipDataList : IdxMetadataMsg.ProcessingInfoBase
+    public class SalesforceRelationshipDataList : ProcessingInfoBase
     {
         /// <summary>
         /// The list may be null until it is assigned. The setter stores the reference it is given,
