@@ -6,7 +6,7 @@ namespace DM2ContentIndexingMsg {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CvEventResp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(235237943)]
-    public class CvEventResp : DM2ContentIndexingMsg.ProcessingInfoBase {
+    public class CvEventResp : ProcessingInfoBase {
         
         private int totalEventsField;
 

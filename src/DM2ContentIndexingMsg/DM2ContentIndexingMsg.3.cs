@@ -3,6 +3,7 @@ namespace DM2ContentIndexingMsg
 	using System.Collections.Generic;
 using System;
 	using XmlManagedMsg;
+	using RestoreAppType = VelraTro.RestoreAppType;
 	
 
 	[Serializable]

@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg {
 	[XmlManagedMsg.ProtoClass(234881129L)]
 	[System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GEMailQuery", Namespace="", IsNullable=false)]
 	[System.Serializable()]
-    public class GEMailQuery : DM2ContentIndexingMsg.ProcessingInfoBase
+    public class GEMailQuery : ProcessingInfoBase
     {
 		private string ccField;
 		/// <summary>

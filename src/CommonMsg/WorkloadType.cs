@@ -1,0 +1,10 @@
+// Written for the build: enum WorkloadType, used by DM2ContentIndexingMsg.RegionRiskOverview.workloadTypes.
+using System.Xml.Serialization;
+
+namespace CommonMsg
+{
+    [XmlType]
+    public enum WorkloadType
+    {
+    }
+}

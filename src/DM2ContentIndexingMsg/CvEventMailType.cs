@@ -1,0 +1,10 @@
+// Written for the build: enum CvEventMailType, used by DM2ContentIndexingMsg.CvEventMailTypeWithContent.mailContentType.
+using System.Xml.Serialization;
+
+namespace DM2ContentIndexingMsg
+{
+    [XmlType]
+    public enum CvEventMailType
+    {
+    }
+}

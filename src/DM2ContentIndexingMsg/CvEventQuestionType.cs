@@ -1,0 +1,10 @@
+// Written for the build: enum CvEventQuestionType, used by DM2ContentIndexingMsg.CvEventQuestion.eventQuestionType.
+using System.Xml.Serialization;
+
+namespace DM2ContentIndexingMsg
+{
+    [XmlType]
+    public enum CvEventQuestionType
+    {
+    }
+}

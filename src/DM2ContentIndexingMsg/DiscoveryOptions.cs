@@ -1,0 +1,10 @@
+// Written for the build: enum DiscoveryOptions, used by DM2ContentIndexingMsg.CVDiscoveryFilter.mode.
+using System.Xml.Serialization;
+
+namespace DM2ContentIndexingMsg
+{
+    [XmlType]
+    public enum DiscoveryOptions
+    {
+    }
+}

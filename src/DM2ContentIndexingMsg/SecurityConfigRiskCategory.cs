@@ -1,0 +1,10 @@
+// Written for the build: enum SecurityConfigRiskCategory, used by DM2ContentIndexingMsg.RiskCategoryEntityInfo.riskCategory.
+using System.Xml.Serialization;
+
+namespace DM2ContentIndexingMsg
+{
+    [XmlType]
+    public enum SecurityConfigRiskCategory
+    {
+    }
+}
