@@ -6,5 +6,7 @@ namespace CommonMsg
     [XmlType]
     public enum OperationType
     {
+        // The first commit names no member; XmlSerializer refuses an enum without one.
+        None = 0,
     }
 }

@@ -302,12 +302,12 @@ using System;
 			{
 				case 1:
 					if ( fieldId==11270351 )
-						return new Fdef("commcellNo", PrimitiveType.UIntType, 11270351, false, false);
+						return new Fdef("commcellNo", PrimitiveType.Int, 11270351, false, false);
 					goto default;
 
 				case 3:
 					if ( fieldId==16229603 )
-						return new Fdef("searchId", PrimitiveType.UIntType, 16229603, false, false);
+						return new Fdef("searchId", PrimitiveType.Int, 16229603, false, false);
 					if ( fieldId==15711203 )
 						return new Fdef("downLoadId", PrimitiveType.StringType, 15711203, false, false);
 					goto default;
@@ -335,8 +335,8 @@ using System;
 		{
 			List<Fdef> relVec = base.getAllFields();
 			relVec.Add(new Fdef("allItemRestored", PrimitiveType.BoolType, 2818058, false, false));
-			relVec.Add(new Fdef("searchId", PrimitiveType.UIntType, 16229603, false, false));
-			relVec.Add(new Fdef("commcellNo", PrimitiveType.UIntType, 11270351, false, false));
+			relVec.Add(new Fdef("searchId", PrimitiveType.Int, 16229603, false, false));
+			relVec.Add(new Fdef("commcellNo", PrimitiveType.Int, 11270351, false, false));
 			relVec.Add(new Fdef("downLoadId", PrimitiveType.StringType, 15711203, false, false));
 			relVec.Add(new Fdef("restoreAppType", PrimitiveType.SmallEnumType, 15855245, false, true));
 			return relVec;

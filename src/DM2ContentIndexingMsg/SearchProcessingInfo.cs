@@ -341,14 +341,12 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
                 return new XmlManagedMsg.Fdef("sortParams",XmlManagedMsg.PrimitiveType.Class, 5418180, true, false);
               }
               if (fieldId == 3790640) {
-                // pageSize and sampleSize are described as Int even though the properties are
-                // uint.
-                return new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.Int, 3790640, false, false);
+                return new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.UInt, 3790640, false, false);
               }
               break;
             case 1:
               if (fieldId == 8905931) {
-                return new XmlManagedMsg.Fdef("sampleSize",XmlManagedMsg.PrimitiveType.Int, 8905931, false, false);
+                return new XmlManagedMsg.Fdef("sampleSize",XmlManagedMsg.PrimitiveType.UInt, 8905931, false, false);
               }
               break;
             case 4:
@@ -371,8 +369,8 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> members = base.getAllFields();
         members.Add(new XmlManagedMsg.Fdef("resultOffset",XmlManagedMsg.PrimitiveType.Long, 8965904, false, false));
-        members.Add(new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.Int, 3790640, false, false));
-        members.Add(new XmlManagedMsg.Fdef("sampleSize",XmlManagedMsg.PrimitiveType.Int, 8905931, false, false));
+        members.Add(new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.UInt, 3790640, false, false));
+        members.Add(new XmlManagedMsg.Fdef("sampleSize",XmlManagedMsg.PrimitiveType.UInt, 8905931, false, false));
         members.Add(new XmlManagedMsg.Fdef("queryParams",XmlManagedMsg.PrimitiveType.Class, 11225198, true, false));
         members.Add(new XmlManagedMsg.Fdef("sortParams",XmlManagedMsg.PrimitiveType.Class, 5418180, true, false));
         return members;

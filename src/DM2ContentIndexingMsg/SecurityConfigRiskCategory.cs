@@ -6,5 +6,7 @@ namespace DM2ContentIndexingMsg
     [XmlType]
     public enum SecurityConfigRiskCategory
     {
+        // The first commit names no member; XmlSerializer refuses an enum without one.
+        None = 0,
     }
 }

@@ -1255,7 +1255,7 @@ namespace DM2ContentIndexingMsg
 				case 2:
 					if (fieldId == 4855702) //selectedValue
 					{
-						return new Fdef("selectedValue", PrimitiveType.DATETIME, 4855702u, false, false); //name and id hash (selectedValue, 4855702).
+						return new Fdef("selectedValue", PrimitiveType.STRING, 4855702u, false, false); //name and id hash (selectedValue, 4855702).
 					} // if (fieldId == 4855702) //selectedValue
 				break;  // case 2
 					
@@ -1300,7 +1300,7 @@ namespace DM2ContentIndexingMsg
 			retList.Add(new Fdef("dateFormat", PrimitiveType.STRING, 4249925u, false, false)); //name and id hash (dateFormat, 4249925).
 			retList.Add(new Fdef("timeFormat", PrimitiveType.STRING, 13838628u, false, false)); //name and id hash (timeFormat, 13838628).
 			retList.Add(new Fdef("dateAndTimeFormat", PrimitiveType.STRING, 2165069u, false, false)); //name and id hash (dateAndTimeFormat, 2165069).
-			retList.Add(new Fdef("selectedValue", PrimitiveType.DATETIME, 4855702u, false, false)); //name and id hash (selectedValue, 4855702).
+			retList.Add(new Fdef("selectedValue", PrimitiveType.STRING, 4855702u, false, false)); //name and id hash (selectedValue, 4855702).
 			return retList;
 		}    // public override List<Fdef> getAllFields()
 		
