@@ -1,7 +1,6 @@
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using CommonStatusMsg;
 
 namespace CDRMsg {
 	/// <summary>

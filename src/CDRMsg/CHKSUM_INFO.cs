@@ -287,7 +287,7 @@ namespace CDRMsg
             case 7: 
                 switch (fieldId) { 
                 case 3630227: 
-                    return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT, 3630227, false, false);
+                    return new XmlManagedMsg.Fdef("offset", PrimitiveType.Long, 3630227, false, false);
                 default: 
                     break;
                 }
@@ -302,7 +302,7 @@ namespace CDRMsg
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> a = base.getAllFields();
-            a.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT, 3630227, false, false));
+            a.Add(new XmlManagedMsg.Fdef("offset", PrimitiveType.Long, 3630227, false, false));
             a.Add(new XmlManagedMsg.Fdef("CheckSum", XmlManagedMsg.PrimitiveType.STRING, 7686211, false, false));
             a.Add(new XmlManagedMsg.Fdef("length", XmlManagedMsg.PrimitiveType.U_INT, 932582, false, false));
             return a;

@@ -273,7 +273,7 @@ namespace CDRMsg
             case 1: 
                 switch (fieldId) { 
                 case 2577441: 
-                    return new XmlManagedMsg.Fdef("Size", XmlManagedMsg.PrimitiveType.INT, 2577441, false, false);
+                    return new XmlManagedMsg.Fdef("Size", PrimitiveType.Long, 2577441, false, false);
                 default: 
                     break;
                 }
@@ -306,7 +306,7 @@ namespace CDRMsg
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> a = base.getAllFields();
-            a.Add(new XmlManagedMsg.Fdef("Size", XmlManagedMsg.PrimitiveType.INT, 2577441, false, false));
+            a.Add(new XmlManagedMsg.Fdef("Size", PrimitiveType.Long, 2577441, false, false));
             a.Add(new XmlManagedMsg.Fdef("FileName", XmlManagedMsg.PrimitiveType.STRING, 10823, false, false));
             a.Add(new XmlManagedMsg.Fdef("lstChkSum", XmlManagedMsg.PrimitiveType.LIST, 10026482, true, false));
             return a;

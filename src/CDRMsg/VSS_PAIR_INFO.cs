@@ -392,7 +392,7 @@ public class VSS_PAIR_INFO : ProcessingInfoBase
             case 0:
                 if (fieldId == 14011040)
                 {
-                    return new Fdef("RepSetId", PrimitiveType.UINT, 14011040, false, false);
+                    return new Fdef("RepSetId", PrimitiveType.ULong, 14011040, false, false);
                 }
                 break;
 
@@ -417,14 +417,14 @@ public class VSS_PAIR_INFO : ProcessingInfoBase
             case 6:
                 if (fieldId == 16751206)
                 {
-                    return new Fdef("ClientId", PrimitiveType.UINT, 16751206, false, false);
+                    return new Fdef("ClientId", PrimitiveType.ULong, 16751206, false, false);
                 }
                 break;
 
             case 7:
                 if (fieldId == 788917)
                 {
-                    return new Fdef("PairId", PrimitiveType.UINT, 788917, false, false);
+                    return new Fdef("PairId", PrimitiveType.ULong, 788917, false, false);
                 }
                 break;
         }
@@ -441,9 +441,9 @@ public class VSS_PAIR_INFO : ProcessingInfoBase
 
         defs.Add(new Fdef("VolumeName", PrimitiveType.STRING, 4494565, false, false));
         defs.Add(new Fdef("RelativePath", PrimitiveType.STRING, 9625905, false, false));
-        defs.Add(new Fdef("RepSetId", PrimitiveType.UINT, 14011040, false, false));
-        defs.Add(new Fdef("PairId", PrimitiveType.UINT, 788917, false, false));
-        defs.Add(new Fdef("ClientId", PrimitiveType.UINT, 16751206, false, false));
+        defs.Add(new Fdef("RepSetId", PrimitiveType.ULong, 14011040, false, false));
+        defs.Add(new Fdef("PairId", PrimitiveType.ULong, 788917, false, false));
+        defs.Add(new Fdef("ClientId", PrimitiveType.ULong, 16751206, false, false));
         defs.Add(new Fdef("SrcPath", PrimitiveType.STRING, 13016073, false, false));
 
         return defs;

@@ -201,7 +201,7 @@ public class VSS_SNAP_REPSET : ProcessingInfoBase
             case 0:
                 if (fieldId == 14011040)
                 {
-                    return new Fdef("RepSetId", PrimitiveType.UINT, 14011040, false, false);
+                    return new Fdef("RepSetId", PrimitiveType.ULong, 14011040, false, false);
                 }
                 break;
 
@@ -221,7 +221,7 @@ public class VSS_SNAP_REPSET : ProcessingInfoBase
     {
         List<Fdef> defs  = base.getAllFields();
 
-        defs.Add(new Fdef("RepSetId", PrimitiveType.UINT, 14011040, false, false));
+        defs.Add(new Fdef("RepSetId", PrimitiveType.ULong, 14011040, false, false));
         defs.Add(new Fdef("Pairs", PrimitiveType.STRUCT, 9767097, true, false));
 
         return defs;

@@ -8,7 +8,7 @@ namespace CVSimLicUtilsMsg
 	/// must stay equal.
 	/// </summary>
 	[System.Serializable, ProtoContract, ProtoClass(117440525), System.Xml.Serialization.XmlRootAttribute("CVSimLicUtils_PiOSInfo", Namespace="", IsNullable=false)]
-	public class PiOSInfo : CVSimLicUtilsMsg.ProcessingInfoBase
+	public class PiOSInfo : ProcessingInfoBase
 	{
 		private string NodeNameField;
 		[System.Xml.Serialization.XmlAttributeAttribute, ProtoMember(13119437)]
@@ -476,7 +476,7 @@ namespace CVSimLicUtilsMsg
 	/// agree.
 	/// </summary>
 	[System.Serializable, ProtoContract, ProtoClass(117440526), System.Xml.Serialization.XmlRootAttribute("CVSimLicUtils_PiDataAgent", Namespace="", IsNullable=false)]
-	public class PiDataAgent : CVSimLicUtilsMsg.ProcessingInfoBase
+	public class PiDataAgent : ProcessingInfoBase
 	{
 		/// <summary>
 		/// For value-type fields the Specified flag is the only way to tell "never set" apart from

@@ -1,7 +1,6 @@
 namespace CVSimLicUtilsMsg {
     using System;
     using System.Collections.Generic;
-    using CVDotNetXMLBase;
     using XmlManagedMsg;
     
     

@@ -960,13 +960,13 @@ public class ReportOptionsNode: ProcessingInfoBase {
             return new Fdef("trendingFreqType", PrimitiveType.Enum, 11985431, false, true);
         }
         if (fieldId == 7208351) {
-            return new Fdef("intervalType", PrimitiveType.Int32, 7208351, false, false);
+            return new Fdef("intervalType", PrimitiveType.UInt, 7208351, false, false);
         }
         if (fieldId == 164672) {
-            return new Fdef("numOfPoints", PrimitiveType.Int32, 164672, false, false);
+            return new Fdef("numOfPoints", PrimitiveType.UInt, 164672, false, false);
         }
         if (fieldId == 9944792) {
-            return new Fdef("numOfPointsForPrediction", PrimitiveType.Int32, 9944792, false, false);
+            return new Fdef("numOfPointsForPrediction", PrimitiveType.UInt, 9944792, false, false);
         }
         if (fieldId == 14856713) {
             return new Fdef("dataSizeUnitForAdhocQuery", PrimitiveType.Enum, 14856713, false, true);
@@ -975,51 +975,51 @@ public class ReportOptionsNode: ProcessingInfoBase {
             return new Fdef("hideNoDataClients", PrimitiveType.Bool, 6991963, false, false);
         }
         if (fieldId == 1411663) {
-            return new Fdef("startTime", PrimitiveType.Int32, 1411663, false, false);
+            return new Fdef("startTime", PrimitiveType.UInt, 1411663, false, false);
         }
         if (fieldId == 3369544) {
-            return new Fdef("endTime", PrimitiveType.Int32, 3369544, false, false);
+            return new Fdef("endTime", PrimitiveType.UInt, 3369544, false, false);
         }
         if (fieldId == 3364375) {
-            return new Fdef("rangeType", PrimitiveType.Int32, 3364375, false, false);
+            return new Fdef("rangeType", PrimitiveType.UInt, 3364375, false, false);
         }
         if (fieldId == 13627015) {
             // flags is described as Int, not Int32, which matches its signed int property.
             return new Fdef("flags", PrimitiveType.Int, 13627015, false, false);
         }
         if (fieldId == 10228115) {
-            return new Fdef("unitTypeForChart", PrimitiveType.Int32, 10228115, false, false);
+            return new Fdef("unitTypeForChart", PrimitiveType.UInt, 10228115, false, false);
         }
         if (fieldId == 16770245) {
-            return new Fdef("interval", PrimitiveType.Int32, 16770245, false, false);
+            return new Fdef("interval", PrimitiveType.UInt, 16770245, false, false);
         }
         if (fieldId == 182226) {
             return new Fdef("lastNType", PrimitiveType.Enum, 182226, false, true);
         }
         if (fieldId == 15528886) {
-            return new Fdef("numberOfBarPoints", PrimitiveType.Int32, 15528886, false, false);
+            return new Fdef("numberOfBarPoints", PrimitiveType.UInt, 15528886, false, false);
         }
         if (fieldId == 495827) {
-            return new Fdef("numOfPattern", PrimitiveType.Int32, 495827, false, false);
+            return new Fdef("numOfPattern", PrimitiveType.UInt, 495827, false, false);
         }
         if (fieldId == 4719357) {
             return new Fdef("includeAllBarPoints", PrimitiveType.Bool, 4719357, false, false);
         }
         if (fieldId == 839547) {
-            return new Fdef("lastNPoints", PrimitiveType.Int32, 839547, false, false);
+            return new Fdef("lastNPoints", PrimitiveType.UInt, 839547, false, false);
         }
         if (fieldId == 4479097) {
-            return new Fdef("switchAxes", PrimitiveType.Int32, 4479097, false, false);
+            return new Fdef("switchAxes", PrimitiveType.UInt, 4479097, false, false);
         }
         if (fieldId == 13684068) {
             // List field: the fourth argument is true and the element type is given as Int32.
-            return new Fdef("xAxisColumns", PrimitiveType.Int32, 13684068, true, false);
+            return new Fdef("xAxisColumns", PrimitiveType.UInt, 13684068, true, false);
         }
         if (fieldId == 8549059) {
-            return new Fdef("yAxisColumns", PrimitiveType.Int32, 8549059, true, false);
+            return new Fdef("yAxisColumns", PrimitiveType.UInt, 8549059, true, false);
         }
         if (fieldId == 8942979) {
-            return new Fdef("unitTypeForTable", PrimitiveType.Int32, 8942979, false, false);
+            return new Fdef("unitTypeForTable", PrimitiveType.UInt, 8942979, false, false);
         }
         if (fieldId == 9981679) {
             return new Fdef("dataSizeUnit", PrimitiveType.Enum, 9981679, false, true);
@@ -1037,28 +1037,28 @@ public class ReportOptionsNode: ProcessingInfoBase {
         // The base list is extended in place and returned, so the base type's fields come first.
         List<Fdef> list = base.getAllFields();
         list.Add(new Fdef("trendingFreqType", PrimitiveType.Enum, 11985431, false, true));
-        list.Add(new Fdef("numOfPoints", PrimitiveType.Int32, 164672, false, false));
-        list.Add(new Fdef("rangeType", PrimitiveType.Int32, 3364375, false, false));
+        list.Add(new Fdef("numOfPoints", PrimitiveType.UInt, 164672, false, false));
+        list.Add(new Fdef("rangeType", PrimitiveType.UInt, 3364375, false, false));
         list.Add(new Fdef("flags", PrimitiveType.Int, 13627015, false, false));
-        list.Add(new Fdef("unitTypeForTable", PrimitiveType.Int32, 8942979, false, false));
+        list.Add(new Fdef("unitTypeForTable", PrimitiveType.UInt, 8942979, false, false));
         list.Add(new Fdef("dataSizeUnitForAdhocQuery", PrimitiveType.Enum, 14856713, false, true));
-        list.Add(new Fdef("unitTypeForChart", PrimitiveType.Int32, 10228115, false, false));
-        list.Add(new Fdef("numOfPointsForPrediction", PrimitiveType.Int32, 9944792, false, false));
+        list.Add(new Fdef("unitTypeForChart", PrimitiveType.UInt, 10228115, false, false));
+        list.Add(new Fdef("numOfPointsForPrediction", PrimitiveType.UInt, 9944792, false, false));
         list.Add(new Fdef("lastNType", PrimitiveType.Enum, 182226, false, true));
         list.Add(new Fdef("hideNoDataClients", PrimitiveType.Bool, 6991963, false, false));
-        list.Add(new Fdef("intervalType", PrimitiveType.Int32, 7208351, false, false));
-        list.Add(new Fdef("numOfPattern", PrimitiveType.Int32, 495827, false, false));
+        list.Add(new Fdef("intervalType", PrimitiveType.UInt, 7208351, false, false));
+        list.Add(new Fdef("numOfPattern", PrimitiveType.UInt, 495827, false, false));
         list.Add(new Fdef("includeAllBarPoints", PrimitiveType.Bool, 4719357, false, false));
         list.Add(new Fdef("dataSizeUnit", PrimitiveType.Enum, 9981679, false, true));
-        list.Add(new Fdef("lastNPoints", PrimitiveType.Int32, 839547, false, false));
-        list.Add(new Fdef("numberOfBarPoints", PrimitiveType.Int32, 15528886, false, false));
-        list.Add(new Fdef("interval", PrimitiveType.Int32, 16770245, false, false));
-        list.Add(new Fdef("startTime", PrimitiveType.Int32, 1411663, false, false));
-        list.Add(new Fdef("endTime", PrimitiveType.Int32, 3369544, false, false));
-        list.Add(new Fdef("switchAxes", PrimitiveType.Int32, 4479097, false, false));
+        list.Add(new Fdef("lastNPoints", PrimitiveType.UInt, 839547, false, false));
+        list.Add(new Fdef("numberOfBarPoints", PrimitiveType.UInt, 15528886, false, false));
+        list.Add(new Fdef("interval", PrimitiveType.UInt, 16770245, false, false));
+        list.Add(new Fdef("startTime", PrimitiveType.UInt, 1411663, false, false));
+        list.Add(new Fdef("endTime", PrimitiveType.UInt, 3369544, false, false));
+        list.Add(new Fdef("switchAxes", PrimitiveType.UInt, 4479097, false, false));
         list.Add(new Fdef("dataSizeUnitForTable", PrimitiveType.Enum, 632980, false, true));
-        list.Add(new Fdef("yAxisColumns", PrimitiveType.Int32, 8549059, true, false));
-        list.Add(new Fdef("xAxisColumns", PrimitiveType.Int32, 13684068, true, false));
+        list.Add(new Fdef("yAxisColumns", PrimitiveType.UInt, 8549059, true, false));
+        list.Add(new Fdef("xAxisColumns", PrimitiveType.UInt, 13684068, true, false));
         return list;
     }
 

@@ -107,12 +107,12 @@ namespace VSSSWProviderMsg
 						return;
 				}
 			}
-			base.setFieldValue(fieldId, fieldValue);
+			base.setFieldValue(fieldId, (object)fieldValue);
 		}
 		
 		public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
 		{
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
 		} 
 
 		/// <summary>

@@ -15,7 +15,7 @@ namespace VSSSWProviderMsg {
   [ProtoContract()]
   [ProtoClass(318767115L)]
   [XmlRootAttribute("VSSSWProvider_SMVOLUMEINFO",Namespace="",IsNullable=false)]
-  public class SMVOLUMEINFO : VSSSWProviderMsg.ProcessingInfoBase {
+  public class SMVOLUMEINFO : ProcessingInfoBase {
     /// <summary>
     /// Backing fields start at 0 or null with their Specified flag false. The flags are public, so
     /// code outside the setters can clear or raise them without touching the value.

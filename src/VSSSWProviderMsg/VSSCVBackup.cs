@@ -1,7 +1,6 @@
 using System; 
 using System.Collections.Generic; 
 using System.Xml.Serialization; 
-using CVDotNetXMLBase;
 using XmlManagedMsg;
 using System.Xml.Schema;
 using System.Xml; 

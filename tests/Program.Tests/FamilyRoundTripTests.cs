@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+using Xunit;
+
+namespace Program.Tests {
+	/// <summary>
+	/// One message of each family: filled through the generic calls, written and read back by
+	/// XmlSerializer, then read again through the generic calls.
+	/// </summary>
+	public class FamilyRoundTripTests {
+		[Theory]
+		[InlineData("CDRMsg.CDR_SNAPSHOT_INFO")]
+		[InlineData("SRMReportsMsg.ReportOptionsNode")]
+		[InlineData("VSSSWProviderMsg.SMVOLUMEINFO")]
+		[InlineData("CVSimLicUtilsMsg.PiClient")]
+		[InlineData("ExchangeVirtualAgentMsg.PostPageInfo")]
+		public void MessageKeepsItsFieldsThroughXml(string className) {
+			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
+			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);
+			Dictionary<int, object> given = new Dictionary<int, object>();
+			List<string> names = new List<string>();
+			foreach (Fdef field in message.getAllFields()) {
+				PropertyInfo property = type.GetProperty(field.name);
+				if (field.isList || !(property.PropertyType.IsPrimitive || property.PropertyType.IsEnum || property.PropertyType == typeof(string))) {
+					continue;
+				}
+				int id = message.getNameToFieldId(field.name);
+				object value = TestValues.Sample(property.PropertyType);
+				message.setFieldValue(id, value);
+				given[id] = value;
+				XmlAttributeAttribute attribute = property.GetCustomAttribute<XmlAttributeAttribute>();
+				XmlElementAttribute element = property.GetCustomAttribute<XmlElementAttribute>();
+				names.Add(attribute != null ? " " + Named(attribute.AttributeName, field.name) + "=\"" : "<" + Named(element?.ElementName, field.name) + ">");
+			}
+			Assert.NotEmpty(given);
+
+			XmlSerializer serializer = new XmlSerializer(type);
+			StringWriter writer = new StringWriter();
+			serializer.Serialize(writer, message);
+			string xml = writer.ToString();
+			Assert.Contains("<" + type.GetCustomAttribute<XmlRootAttribute>().ElementName + " ", xml);
+			foreach (string name in names) {
+				Assert.Contains(name, xml);
+			}
+
+			ProcessingInfoBase back = (ProcessingInfoBase)serializer.Deserialize(new StringReader(xml));
+			foreach (KeyValuePair<int, object> field in given) {
+				object value = null;
+				Assert.True(back.getFieldValue(field.Key, ref value), "field " + field.Key + " is not set after reading");
+				Assert.Equal(field.Value, value);
+			}
+		}
+
+		static string Named(string declared, string field) {
+			return string.IsNullOrEmpty(declared) ? field : declared;
+		}
+	}
+}
