@@ -11,7 +11,7 @@ namespace CNSessionMsg
 	using CNSessionMsg;
 
 	[XmlManagedMsg.ProtoContract]
-	[XmlManagedMsg.ProtoClass(linkId:153526163)]
+	[XmlManagedMsg.ProtoClass(153526163)]
 	[System.Xml.Serialization.XmlRoot("CNSession_traceInfo", Namespace="", IsNullable=false)]
 
 	[Serializable]
@@ -58,7 +58,7 @@ namespace CNSessionMsg
 		public bool traceInfoListFieldSpecified;
 
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember(tag:11753298)]
+		[XmlManagedMsg.ProtoMember(11753298)]
 		public CNSessionMsg.FwRouteType fwRouteType
 		{
 			get
@@ -80,7 +80,7 @@ namespace CNSessionMsg
 		public bool isfwRouteTypeSet { get { return this.fwRouteTypeFieldSpecified; } set { } }
 
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember(tag:1232979)]
+		[XmlManagedMsg.ProtoMember(1232979)]
 		public System.String hostName
 		{
 			get
@@ -96,7 +96,7 @@ namespace CNSessionMsg
 		public bool ishostNameSet { get { return this.hostNameFieldSpecified; } set { } }
 
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember(tag:13334585)]
+		[XmlManagedMsg.ProtoMember(13334585)]
 		public System.String errorString
 		{
 			get
@@ -112,7 +112,7 @@ namespace CNSessionMsg
 		public bool iserrorStringSet { get { return this.errorStringFieldSpecified; } set { } }
 
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember(tag:11072476)]
+		[XmlManagedMsg.ProtoMember(11072476)]
 		public CNSessionMsg.CvFwConType conType
 		{
 			get
@@ -128,7 +128,7 @@ namespace CNSessionMsg
 		public bool isconTypeSet { get { return this.conTypeFieldSpecified; } set { } }
 
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember(tag:11871489)]
+		[XmlManagedMsg.ProtoMember(11871489)]
 		public System.Int32 cvfwdPort
 		{
 			get
@@ -144,7 +144,7 @@ namespace CNSessionMsg
 		public bool iscvfwdPortSet { get { return this.cvfwdPortFieldSpecified; } set { } }
 
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember(tag:11732214)]
+		[XmlManagedMsg.ProtoMember(11732214)]
 		public System.String clientName
 		{
 			get
@@ -160,7 +160,7 @@ namespace CNSessionMsg
 		public bool isclientNameSet { get { return this.clientNameFieldSpecified; } set { } }
 
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember(tag:11878403)]
+		[XmlManagedMsg.ProtoMember(11878403)]
 		public System.Boolean success
 		{
 			get
@@ -176,7 +176,7 @@ namespace CNSessionMsg
 		public bool issuccessSet { get { return this.successFieldSpecified; } set { } }
 
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember(tag:1219861)]
+		[XmlManagedMsg.ProtoMember(1219861)]
 		public System.String cvfwErrorString
 		{
 			get
@@ -191,9 +191,9 @@ namespace CNSessionMsg
 		}
 		public bool iscvfwErrorStringSet { get { return this.cvfwErrorStringFieldSpecified; } set { } }
 
-	    [XmlManagedMsg.ListAttribute(listValueType:"CNSessionMsg.traceInfo")]
+	    [XmlManagedMsg.ListAttribute("CNSessionMsg.traceInfo")]
 		[System.Xml.Serialization.XmlElement("traceInfoList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMember(tag:16433873)]
+		[XmlManagedMsg.ProtoMember(16433873)]
 		public List<CNSessionMsg.traceInfo> traceInfoList
 		{
 			get
@@ -211,7 +211,7 @@ namespace CNSessionMsg
 		/// <summary>
 		/// Id 153526163 equals the ProtoClass linkId on the class and in getClassAttribute.
 		/// </summary>
-		public override Cdef getClassDef() { return new XmlManagedMsg.Cdef(name:"traceInfo", namespaceName:"CNSessionMsg", id:153526163); }
+		public override Cdef getClassDef() { return new XmlManagedMsg.Cdef("traceInfo", "CNSessionMsg", 153526163); }
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// Fields are bucketed by the last decimal digit of their id, then matched exactly;
 			// 11878403 and 16433873 both end in 3, so both sit under case 3. A new field must go
@@ -584,7 +584,7 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:1219861);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(1219861);   }
 
                 case XmlManagedMsg.AttributeEnum.kXmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute();   }
 
@@ -597,7 +597,7 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:11878403);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(11878403);   }
 
                 case XmlManagedMsg.AttributeEnum.kXmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute();   }
 
@@ -610,11 +610,11 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:16433873);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(16433873);   }
 
                 // The list element type name must match the ListAttribute on the property and the
                 // type built by getElementInstance.
-                case XmlManagedMsg.AttributeEnum.kListType:{ return new XmlManagedMsg.ListAttribute(listValueType:"CNSessionMsg.traceInfo"); }
+                case XmlManagedMsg.AttributeEnum.kListType:{ return new XmlManagedMsg.ListAttribute("CNSessionMsg.traceInfo"); }
 
                 // Must stay in step with the property's XmlElement so that reflected and
                 // hand-built attribute sets agree.
@@ -629,7 +629,7 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:11732214);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(11732214);   }
 
                 case XmlManagedMsg.AttributeEnum.kXmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute();   }
 
@@ -642,7 +642,7 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:13334585);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(13334585);   }
 
                 case XmlManagedMsg.AttributeEnum.kXmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute();   }
 
@@ -655,7 +655,7 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:11072476);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(11072476);   }
 
                 case XmlManagedMsg.AttributeEnum.kXmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute();   }
 
@@ -668,7 +668,7 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:11753298);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(11753298);   }
 
                 case XmlManagedMsg.AttributeEnum.kXmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute();   }
 
@@ -681,7 +681,7 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:1232979);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(1232979);   }
 
                 case XmlManagedMsg.AttributeEnum.kXmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute();   }
 
@@ -694,7 +694,7 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:11871489);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(11871489);   }
 
                 case XmlManagedMsg.AttributeEnum.kXmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute();   }
 
@@ -715,7 +715,7 @@ namespace CNSessionMsg
 			
                 case XmlManagedMsg.AttributeEnum.kProtoContract:  { return new XmlManagedMsg.ProtoContract();  }
     
-                case XmlManagedMsg.AttributeEnum.kProtoClass:  { return new XmlManagedMsg.ProtoClass(linkId:153526163);  }
+                case XmlManagedMsg.AttributeEnum.kProtoClass:  { return new XmlManagedMsg.ProtoClass(153526163);  }
     
                 case XmlManagedMsg.AttributeEnum.kSerializable:  { return new System.SerializableAttribute();  }
 
@@ -729,7 +729,7 @@ namespace CNSessionMsg
 	}
 
 	[XmlManagedMsg.ProtoContract]
-	[XmlManagedMsg.ProtoClass(linkId:152123784)]
+	[XmlManagedMsg.ProtoClass(152123784)]
 	[System.Xml.Serialization.XmlRoot("CNSession_cvsTimeSync", Namespace="", IsNullable=false)]
 
 	[Serializable]
@@ -744,7 +744,7 @@ namespace CNSessionMsg
 		public bool timeValFieldSpecified;
 
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember(tag:1573467)]
+		[XmlManagedMsg.ProtoMember(1573467)]
 		public CNSessionMsg.TimeSyncMsgType msgType
 		{
 			get
@@ -760,7 +760,7 @@ namespace CNSessionMsg
 		public bool ismsgTypeSet { get { return this.msgTypeFieldSpecified; } set { } }
 
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember(tag:11463956)]
+		[XmlManagedMsg.ProtoMember(11463956)]
 		public System.Int64 timeVal
 		{
 			get
@@ -777,7 +777,7 @@ namespace CNSessionMsg
 		}
 		public bool istimeValSet { get { return this.timeValFieldSpecified; } set { } }
 
-		public override Cdef getClassDef() { return new XmlManagedMsg.Cdef(name:"cvsTimeSync", namespaceName:"CNSessionMsg", id:152123784); }
+		public override Cdef getClassDef() { return new XmlManagedMsg.Cdef("cvsTimeSync", "CNSessionMsg", 152123784); }
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// Same last-digit bucketing: 11463956 ends in 6 and 1573467 ends in 7.
 			switch(fieldId % 10) {
@@ -916,7 +916,7 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:11463956);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(11463956);   }
 
                 case XmlManagedMsg.AttributeEnum.kXmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute();   }
 
@@ -929,7 +929,7 @@ namespace CNSessionMsg
                     switch(attributeName)
                     {
 
-                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(tag:1573467);   }
+                case XmlManagedMsg.AttributeEnum.kProtoMember: { return new XmlManagedMsg.ProtoMember(1573467);   }
 
                 case XmlManagedMsg.AttributeEnum.kXmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute();   }
 
@@ -949,7 +949,7 @@ namespace CNSessionMsg
 			
                 case XmlManagedMsg.AttributeEnum.kProtoContract:  { return new XmlManagedMsg.ProtoContract();  }
     
-                case XmlManagedMsg.AttributeEnum.kProtoClass:  { return new XmlManagedMsg.ProtoClass(linkId:152123784);  }
+                case XmlManagedMsg.AttributeEnum.kProtoClass:  { return new XmlManagedMsg.ProtoClass(152123784);  }
     
                 case XmlManagedMsg.AttributeEnum.kSerializable:  { return new System.SerializableAttribute();  }
 

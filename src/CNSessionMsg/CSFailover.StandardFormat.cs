@@ -5,11 +5,6 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Security.Permissions;
 using XmlManagedMsg;
-using FixedInt = XmlManagedMsg.FixedInt;
-using FixedUint = XmlManagedMsg.FixedUint;
-using FixedLong = XmlManagedMsg.FixedLong;
-using FixedUlong = XmlManagedMsg.FixedUlong;
-using cio = XmlManagedMsg.CommonInputOutput;
 namespace CNSessionMsg {
 	/// <summary>
 	/// The id 156180159 appears here, in getClassDef and in getClassAttribute; all three must stay

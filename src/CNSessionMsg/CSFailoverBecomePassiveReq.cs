@@ -11,8 +11,8 @@ namespace CNSessionMsg {
     /// operation type and subtype, and carries flags for ignoring warnings and for rolling back.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(167374528)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(167374528)]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverBecomePassiveReq", Namespace="", IsNullable=false)]
     public class CSFailoverBecomePassiveReq : ProcessingInfoBase  {
         
@@ -44,7 +44,7 @@ namespace CNSessionMsg {
 
         public bool failoverSubOpTypeFieldSpecified;
         
-        [XmlManagedMsg.ProtoMemberAttribute(8158812)]
+        [XmlManagedMsg.ProtoMember(8158812)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string newActiveClientName {
             get {
@@ -72,7 +72,7 @@ namespace CNSessionMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(4029517)]
+        [XmlManagedMsg.ProtoMember(4029517)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int failoverOpType {
             get {
@@ -96,7 +96,7 @@ namespace CNSessionMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(11732214)]
+        [XmlManagedMsg.ProtoMember(11732214)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string clientName {
             get {
@@ -119,7 +119,7 @@ namespace CNSessionMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(7124041)]
+        [XmlManagedMsg.ProtoMember(7124041)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool ignoreWarnings {
             get {
@@ -144,7 +144,7 @@ namespace CNSessionMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(8108236)]
+        [XmlManagedMsg.ProtoMember(8108236)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool rollingBack {
             get {
@@ -167,7 +167,7 @@ namespace CNSessionMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(8482377)]
+        [XmlManagedMsg.ProtoMember(8482377)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int failoverSubOpType {
             get {
@@ -193,7 +193,7 @@ namespace CNSessionMsg {
 
 
         /// <summary>
-        /// 167374528 must match ProtoClassAttribute and getClassAttribute.
+        /// 167374528 must match ProtoClass and getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {
             return new Cdef("CSFailoverBecomePassiveReq", "CNSessionMsg", 167374528);

@@ -87,7 +87,7 @@ namespace CNSessionMsg {
 		}
 		// overridden method
 		public override Cdef getClassDef() {
-			Cdef classDef = new Cdef(ClassName: "CSFailoverBecomeReadOnlyProductionReq", Namespace: "CNSessionMsg", classId: 159624058);
+			Cdef classDef = new Cdef("CSFailoverBecomeReadOnlyProductionReq", "CNSessionMsg", 159624058);
 			return classDef;
 		}
 		// overridden method
@@ -196,17 +196,17 @@ namespace CNSessionMsg {
 			switch (fieldId %10) {
 				case 4:
 					if (fieldId == 11732214) {
-						Fdef fieldDef = new Fdef(Name: "clientName", PrimitiveType.PrimitiveTypeString, 11732214, IsMapEntries: false, IsMapKeyEntry: false);
+						Fdef fieldDef = new Fdef("clientName", PrimitiveType.PrimitiveTypeString, 11732214, false, false);
 						return fieldDef;
 					}
 					break;
 				case 7:
 					if (fieldId == 4029517) {
-						Fdef fieldDef = new Fdef(Name: "failoverOpType", PrimitiveType.PrimitiveTypeInt32, 4029517, IsMapEntries: false, IsMapKeyEntry: false);
+						Fdef fieldDef = new Fdef("failoverOpType", PrimitiveType.PrimitiveTypeInt32, 4029517, false, false);
 						return fieldDef;
 					}
 					if (fieldId == 8482377) {
-						Fdef fieldDef = new Fdef(Name: "failoverSubOpType", PrimitiveType.PrimitiveTypeInt32, 8482377, IsMapEntries: false, IsMapKeyEntry: false);
+						Fdef fieldDef = new Fdef("failoverSubOpType", PrimitiveType.PrimitiveTypeInt32, 8482377, false, false);
 						return fieldDef;
 					}
 					break;
@@ -219,9 +219,9 @@ namespace CNSessionMsg {
 		public override List<Fdef> getAllFields() {
 			// The base class fields come first, then these three in declaration order.
 			List<Fdef> fieldsList = base.getAllFields();
-			fieldsList.Add(item: new Fdef(Name: "failoverOpType", PrimitiveType.PrimitiveTypeInt32, 4029517, IsMapEntries: false, IsMapKeyEntry: false));
-			fieldsList.Add(item: new Fdef(Name: "clientName", PrimitiveType.PrimitiveTypeString, 11732214, IsMapEntries: false, IsMapKeyEntry: false));
-			fieldsList.Add(item: new Fdef(Name: "failoverSubOpType", PrimitiveType.PrimitiveTypeInt32, 8482377, IsMapEntries: false, IsMapKeyEntry: false));
+			fieldsList.Add(item: new Fdef("failoverOpType", PrimitiveType.PrimitiveTypeInt32, 4029517, false, false));
+			fieldsList.Add(item: new Fdef("clientName", PrimitiveType.PrimitiveTypeString, 11732214, false, false));
+			fieldsList.Add(item: new Fdef("failoverSubOpType", PrimitiveType.PrimitiveTypeInt32, 8482377, false, false));
 			return fieldsList;
 		}
 		// overridden method

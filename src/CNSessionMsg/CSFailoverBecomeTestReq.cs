@@ -128,7 +128,7 @@ namespace CNSessionMsg {
 		}
 		// overridden method
 		public override Cdef getClassDef() {
-			Cdef classDef = new Cdef(ClassName: "CSFailoverBecomeTestReq", Namespace: "CNSessionMsg", classId: 162673795);
+			Cdef classDef = new Cdef("CSFailoverBecomeTestReq", "CNSessionMsg", 162673795);
 			return classDef;
 		}
 		// overridden method
@@ -276,29 +276,29 @@ namespace CNSessionMsg {
 			switch (fieldId %10) {
 				case 1:
 					if (fieldId == 9587501) {
-						Fdef fieldDef = new Fdef(Name: "testClientGroupName", PrimitiveType.PrimitiveTypeString, 9587501, IsMapEntries: false, IsMapKeyEntry: false);
+						Fdef fieldDef = new Fdef("testClientGroupName", PrimitiveType.PrimitiveTypeString, 9587501, false, false);
 						return fieldDef;
 					}
 					break;
 				case 4:
 					if (fieldId == 11732214) {
-						Fdef fieldDef = new Fdef(Name: "clientName", PrimitiveType.PrimitiveTypeString, 11732214, IsMapEntries: false, IsMapKeyEntry: false);
+						Fdef fieldDef = new Fdef("clientName", PrimitiveType.PrimitiveTypeString, 11732214, false, false);
 						return fieldDef;
 					}
 					break;
 				case 6:
 					if (fieldId == 8108236) {
-						Fdef fieldDef = new Fdef(Name: "rollingBack", PrimitiveType.PrimitiveTypeBool, 8108236, IsMapEntries: false, IsMapKeyEntry: false);
+						Fdef fieldDef = new Fdef("rollingBack", PrimitiveType.PrimitiveTypeBool, 8108236, false, false);
 						return fieldDef;
 					}
 					break;
 				case 7:
 					if (fieldId == 4029517) {
-						Fdef fieldDef = new Fdef(Name: "failoverOpType", PrimitiveType.PrimitiveTypeInt32, 4029517, IsMapEntries: false, IsMapKeyEntry: false);
+						Fdef fieldDef = new Fdef("failoverOpType", PrimitiveType.PrimitiveTypeInt32, 4029517, false, false);
 						return fieldDef;
 					}
 					if (fieldId == 8482377) {
-						Fdef fieldDef = new Fdef(Name: "failoverSubOpType", PrimitiveType.PrimitiveTypeInt32, 8482377, IsMapEntries: false, IsMapKeyEntry: false);
+						Fdef fieldDef = new Fdef("failoverSubOpType", PrimitiveType.PrimitiveTypeInt32, 8482377, false, false);
 						return fieldDef;
 					}
 					break;
@@ -312,11 +312,11 @@ namespace CNSessionMsg {
 			// The base class fields come first in the list, followed by this class's fields in
 			// declaration order.
 			List<Fdef> fieldsList = base.getAllFields();
-			fieldsList.Add(item: new Fdef(Name: "failoverOpType", PrimitiveType.PrimitiveTypeInt32, 4029517, IsMapEntries: false, IsMapKeyEntry: false));
-			fieldsList.Add(item: new Fdef(Name: "clientName", PrimitiveType.PrimitiveTypeString, 11732214, IsMapEntries: false, IsMapKeyEntry: false));
-			fieldsList.Add(item: new Fdef(Name: "rollingBack", PrimitiveType.PrimitiveTypeBool, 8108236, IsMapEntries: false, IsMapKeyEntry: false));
-			fieldsList.Add(item: new Fdef(Name: "failoverSubOpType", PrimitiveType.PrimitiveTypeInt32, 8482377, IsMapEntries: false, IsMapKeyEntry: false));
-			fieldsList.Add(item: new Fdef(Name: "testClientGroupName", PrimitiveType.PrimitiveTypeString, 9587501, IsMapEntries: false, IsMapKeyEntry: false));
+			fieldsList.Add(item: new Fdef("failoverOpType", PrimitiveType.PrimitiveTypeInt32, 4029517, false, false));
+			fieldsList.Add(item: new Fdef("clientName", PrimitiveType.PrimitiveTypeString, 11732214, false, false));
+			fieldsList.Add(item: new Fdef("rollingBack", PrimitiveType.PrimitiveTypeBool, 8108236, false, false));
+			fieldsList.Add(item: new Fdef("failoverSubOpType", PrimitiveType.PrimitiveTypeInt32, 8482377, false, false));
+			fieldsList.Add(item: new Fdef("testClientGroupName", PrimitiveType.PrimitiveTypeString, 9587501, false, false));
 			return fieldsList;
 		}
 		// overridden method

@@ -45,7 +45,7 @@ namespace CNSessionMsg {
 		}
 		// overridden method
 		public override Cdef getClassDef() {
-			Cdef classDef = new Cdef(ClassName: "CSFailoverBecomeTestResp", Namespace: "CNSessionMsg", classId: 160717963);
+			Cdef classDef = new Cdef("CSFailoverBecomeTestResp", "CNSessionMsg", 160717963);
 			return classDef;
 		}
 		// overridden method
@@ -126,7 +126,7 @@ namespace CNSessionMsg {
 			switch (fieldId %10) {
 				case 3:
 					if (fieldId == 10268693) {
-						Fdef fieldDef = new Fdef(Name: "errorCode", PrimitiveType.PrimitiveTypeBool, 10268693, IsMapEntries: false, IsMapKeyEntry: false);
+						Fdef fieldDef = new Fdef("errorCode", PrimitiveType.PrimitiveTypeBool, 10268693, false, false);
 						return fieldDef;
 					}
 					break;
@@ -138,7 +138,7 @@ namespace CNSessionMsg {
 		// overridden method
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fieldsList = base.getAllFields();
-			fieldsList.Add(item: new Fdef(Name: "errorCode", PrimitiveType.PrimitiveTypeBool, 10268693, IsMapEntries: false, IsMapKeyEntry: false));
+			fieldsList.Add(item: new Fdef("errorCode", PrimitiveType.PrimitiveTypeBool, 10268693, false, false));
 			return fieldsList;
 		}
 		// overridden method

@@ -10,8 +10,8 @@ namespace CNSessionMsg {
     /// Request to fail over production for one client, identified only by clientName.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(156961649)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(156961649)]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverProductionFailoverReq", Namespace="", IsNullable=false)]
     public class CSFailoverProductionFailoverReq : ProcessingInfoBase  {
         
@@ -23,7 +23,7 @@ namespace CNSessionMsg {
         /// The same id, 11732214, is used for clientName in CSFailoverBecomePassiveReq. Field ids
         /// are per-type, so the reuse does not clash.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11732214)]
+        [XmlManagedMsg.ProtoMember(11732214)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string clientName {
             get {
@@ -54,7 +54,7 @@ namespace CNSessionMsg {
 
 
         /// <summary>
-        /// 156961649 must stay in step with ProtoClassAttribute and getClassAttribute.
+        /// 156961649 must stay in step with ProtoClass and getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {
             return new Cdef("CSFailoverProductionFailoverReq", "CNSessionMsg", 156961649);

@@ -10,8 +10,8 @@ namespace CNSessionMsg {
     /// Result of a production failover request, holding a single flag.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(151413597)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(151413597)]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverProductionFailoverResp", Namespace="", IsNullable=false)]
     public class CSFailoverProductionFailoverResp : ProcessingInfoBase  {
         
@@ -23,7 +23,7 @@ namespace CNSessionMsg {
 
         public bool errorCodeFieldSpecified;
         
-        [XmlManagedMsg.ProtoMemberAttribute(10268693)]
+        [XmlManagedMsg.ProtoMember(10268693)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool errorCode {
             get {

@@ -6,7 +6,6 @@ namespace CNSessionMsg{
 	using System.Xml.Serialization;
 
 	using XmlManagedMsg;
-	using XmlManagedMsg.Helper;
 
 	/// <summary>
 	/// Request that carries an OS version string. Other fields go to ProcessingInfoBase.

@@ -6,7 +6,6 @@ namespace CNSessionMsg{
 	using System.Xml.Serialization;
 
 	using XmlManagedMsg;
-	using XmlManagedMsg.Helper;
 
 	/// <summary>
 	/// Reply to the seeding-restore request. Its only own field is errorCode; every other field id

@@ -6,7 +6,6 @@ namespace CNSessionMsg{
 	using System.Xml.Serialization;
 
 	using XmlManagedMsg;
-	using XmlManagedMsg.Helper;
 
 	/// <summary>
 	/// Request to import SQL certificates. It carries one password field and sends every other

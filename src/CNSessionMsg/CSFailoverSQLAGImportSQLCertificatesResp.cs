@@ -6,7 +6,6 @@ namespace CNSessionMsg{
 	using System.Xml.Serialization;
 
 	using XmlManagedMsg;
-	using XmlManagedMsg.Helper;
 
 	/// <summary>
 	/// Reply to the certificate import. Its only own field is errorCode; other ids and names go to

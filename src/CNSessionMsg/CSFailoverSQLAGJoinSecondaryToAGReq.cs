@@ -6,7 +6,6 @@ namespace CNSessionMsg{
 	using System.Xml.Serialization;
 
 	using XmlManagedMsg;
-	using XmlManagedMsg.Helper;
 
 	/// <summary>
 	/// Request to join a secondary node to the group. It carries the target node name; other ids go

@@ -2,7 +2,6 @@ namespace CNSessionMsg {
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using XmlManagedMsg = XmlManagedMsgBaseStandard.XmlManagedMsg;
     
     
     /// <summary>
@@ -291,7 +290,7 @@ namespace CNSessionMsg {
             switch(attributeName) {
             case XmlManagedMsg.AttributeEnum.ProtoClass: 
                 return new XmlManagedMsg.ProtoClass((ulong)160194339);
-            case XmlManagedMsg.AttributeEnum.Xml: 
+            case XmlManagedMsg.AttributeEnum.XmlRoot: 
                 return new System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverSetRCDResp"){
                           Namespace = "", IsNullable = false
                         };

@@ -12,8 +12,8 @@ namespace CNSessionMsg {
     /// an unset field from one holding a default.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(159920307)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(159920307)]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CvFailoverDBInstanceNameResp", Namespace="", IsNullable=false)]
     public class CvFailoverDBInstanceNameResp : ProcessingInfoBase  {
         
@@ -34,7 +34,7 @@ namespace CNSessionMsg {
 
         public bool DBInstanceNameFieldSpecified;
         
-        [XmlManagedMsg.ProtoMemberAttribute(13334585)]
+        [XmlManagedMsg.ProtoMember(13334585)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string errorString {
             get {
@@ -63,7 +63,7 @@ namespace CNSessionMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(10268693)]
+        [XmlManagedMsg.ProtoMember(10268693)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long errorCode {
             get {
@@ -86,7 +86,7 @@ namespace CNSessionMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(8503390)]
+        [XmlManagedMsg.ProtoMember(8503390)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string DBInstanceName {
             get {
@@ -112,7 +112,7 @@ namespace CNSessionMsg {
 
 
         /// <summary>
-        /// The id 159920307 must match ProtoClassAttribute and getClassAttribute. All three places
+        /// The id 159920307 must match ProtoClass and getClassAttribute. All three places
         /// have to change together.
         /// </summary>
         public override Cdef getClassDef() {

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using ControllerMessage;
-using MSTCBaseTypes;
-using PortRangeType_ns;
-using NetworkInterface3_ns;
 namespace CNSessionMsg
 {
     #pragma warning disable 1591

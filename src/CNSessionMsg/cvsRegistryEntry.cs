@@ -15,7 +15,7 @@ namespace CNSessionMsg{
 	[ProtoContract()]
 	[ProtoClass(153489333)]
 	[XmlRoot("CNSession_cvsRegistryEntry", Namespace = "", IsNullable=false)]
-public class cvsRegistryEntry : CNSessionMsg.ProcessingInfoBase{
+public class cvsRegistryEntry : ProcessingInfoBase{
 cvsRegistryValueType regiTypeField;
 public bool regiTypeFieldSpecified = false;
 

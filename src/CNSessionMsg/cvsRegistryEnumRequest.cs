@@ -14,7 +14,7 @@ namespace CNSessionMsg{
 	[ProtoContract()]
 	[ProtoClass(159042385)]
 	[XmlRoot("CNSession_cvsRegistryEnumRequest", Namespace = "", IsNullable=false)]
-public class cvsRegistryEnumRequest : CNSessionMsg.ProcessingInfoBase{
+public class cvsRegistryEnumRequest : ProcessingInfoBase{
 string regiKeyField;
 public bool regiKeyFieldSpecified = false;
 

@@ -14,7 +14,7 @@ namespace CNSessionMsg{
 	[ProtoContract()]
 	[ProtoClass(155165980)]
 	[XmlRoot("CNSession_cvsRegistryReadRequest", Namespace = "", IsNullable=false)]
-public class cvsRegistryReadRequest : CNSessionMsg.ProcessingInfoBase{
+public class cvsRegistryReadRequest : ProcessingInfoBase{
 /// <summary>
 /// Each field is paired with a public Specified flag. The setter raises the flag, so assigning null
 /// or a default value still counts as set.

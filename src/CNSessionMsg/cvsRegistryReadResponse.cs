@@ -15,7 +15,7 @@ namespace CNSessionMsg{
 	[ProtoContract()]
 	[ProtoClass(165458772)]
 	[XmlRoot("CNSession_cvsRegistryReadResponse", Namespace = "", IsNullable=false)]
-public class cvsRegistryReadResponse : CNSessionMsg.ProcessingInfoBase{
+public class cvsRegistryReadResponse : ProcessingInfoBase{
 cvsRegistryEntry entryField;
 public bool entryFieldSpecified = false;
     /// <summary>

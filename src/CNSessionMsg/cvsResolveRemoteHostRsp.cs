@@ -2,7 +2,6 @@ namespace CNSessionMsg {
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using XmlManagedMsg = XmlManagedMsgBaseStandard.XmlManagedMsg;
     
     
     /// <summary>
@@ -409,7 +408,7 @@ namespace CNSessionMsg {
             switch(attributeName) {
             case XmlManagedMsg.AttributeEnum.ProtoClass: 
                 return new XmlManagedMsg.ProtoClass((ulong)164193365);
-            case XmlManagedMsg.AttributeEnum.Xml: 
+            case XmlManagedMsg.AttributeEnum.XmlRoot: 
                 return new System.Xml.Serialization.XmlRootAttribute("CNSession_cvsResolveRemoteHostRsp"){
                           Namespace = "", IsNullable = false
                         };
