@@ -479,7 +479,7 @@ public class cvsSpaceCheckTaskReqInfo : ProcessingInfoBase {
             case 1: if (fieldId == 3452971) { return new XmlManagedMsg.Fdef("spctask", XmlManagedMsg.PrimitiveType.Enum ,3452971 , false, true); }  break;
             // This list field is the only one here built with true as the fourth argument.
             // spctask, an enum, is built with true as the fifth.
-            case 8: if (fieldId == 8728578) { return new XmlManagedMsg.Fdef("taskArgs", XmlManagedMsg.PrimitiveType.List ,8728578 , true, false); }  break;
+            case 8: if (fieldId == 8728578) { return new XmlManagedMsg.Fdef("taskArgs", XmlManagedMsg.PrimitiveType.String ,8728578 , true, false); }  break;
             default: break;
         }
         return base.getFieldDef(fieldId);
@@ -490,7 +490,7 @@ public class cvsSpaceCheckTaskReqInfo : ProcessingInfoBase {
         // The order here, spctask then taskArgs, differs from the declaration order. Callers that
         // depend on the order must allow for this.
         returnList.Add(new XmlManagedMsg.Fdef("spctask", XmlManagedMsg.PrimitiveType.Enum ,3452971 , false, true));
-        returnList.Add(new XmlManagedMsg.Fdef("taskArgs", XmlManagedMsg.PrimitiveType.List ,8728578 , true, false));
+        returnList.Add(new XmlManagedMsg.Fdef("taskArgs", XmlManagedMsg.PrimitiveType.String ,8728578 , true, false));
         return returnList;
     }
 

@@ -178,7 +178,7 @@ namespace CNSessionMsg {
             switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 14632404L)) {
-                        return new XmlManagedMsg.Fdef("configStatus", XmlManagedMsg.PrimitiveType.UINT32, 14632404u, false, false);
+                        return new XmlManagedMsg.Fdef("configStatus", XmlManagedMsg.PrimitiveType.UINT64, 14632404u, false, false);
                     }
                     break;
                 case 7:
@@ -196,7 +196,7 @@ namespace CNSessionMsg {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> ret = base.getAllFields();
             ret.Add(new XmlManagedMsg.Fdef("destNodeName", XmlManagedMsg.PrimitiveType.STRING, 6777967u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("configStatus", XmlManagedMsg.PrimitiveType.UINT32, 14632404u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("configStatus", XmlManagedMsg.PrimitiveType.UINT64, 14632404u, false, false));
             return ret;
         }
         

@@ -269,9 +269,9 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                     {
                         // These returned values mirror the attributes declared on each property
                         // and must be kept in step with them.
-                        case ((AttributeEnum)13):
+                        case AttributeEnum.ProtoMember:
                             return new ProtoMember(15921761);
-                        case ((AttributeEnum)36):
+                        case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -282,9 +282,9 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                 {
                     switch (attributeName)
                     {
-                        case ((AttributeEnum)13):
+                        case AttributeEnum.ProtoMember:
                             return new ProtoMember(1838591);
-                        case ((AttributeEnum)36):
+                        case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -297,9 +297,9 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                 {
                     switch (attributeName)
                     {
-                        case ((AttributeEnum)13):
+                        case AttributeEnum.ProtoMember:
                             return new ProtoMember(6113744);
-                        case ((AttributeEnum)36):
+                        case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -317,14 +317,14 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
     {
         switch (attributeName)
         {
-            case (XmlManagedMsg.AttributeEnum)15:
+            case XmlManagedMsg.AttributeEnum.ProtoContract:
                 return new ProtoContract();
-            case (XmlManagedMsg.AttributeEnum)14:
+            case XmlManagedMsg.AttributeEnum.ProtoClass:
                 //The class contains an element that has an ID>256
                 return new ProtoClass(150999056);
-            case (XmlManagedMsg.AttributeEnum)34:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new SerializableAttribute(); 
-            case (XmlManagedMsg.AttributeEnum)35:
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("CNSession_CvSecAuthenticationReq"){Namespace = "", IsNullable = false};
         }//switch
         return null;
