@@ -18,6 +18,7 @@ namespace Program.Tests {
 		[InlineData("VSSSWProviderMsg.SMVOLUMEINFO")]
 		[InlineData("CVSimLicUtilsMsg.PiClient")]
 		[InlineData("ExchangeVirtualAgentMsg.PostPageInfo")]
+		[InlineData("CNSessionMsg.HeartBeatNode")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);
