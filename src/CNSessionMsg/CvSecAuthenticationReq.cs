@@ -269,9 +269,9 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                     {
                         // These returned values mirror the attributes declared on each property
                         // and must be kept in step with them.
-                        case AttributeEnum.ProtoMember:
+                        case ((AttributeEnum)13):
                             return new ProtoMember(15921761);
-                        case AttributeEnum.XmlAttribute:
+                        case ((AttributeEnum)36):
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -282,9 +282,9 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.ProtoMember:
+                        case ((AttributeEnum)13):
                             return new ProtoMember(1838591);
-                        case AttributeEnum.XmlAttribute:
+                        case ((AttributeEnum)36):
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -297,9 +297,9 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.ProtoMember:
+                        case ((AttributeEnum)13):
                             return new ProtoMember(6113744);
-                        case AttributeEnum.XmlAttribute:
+                        case ((AttributeEnum)36):
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -317,14 +317,14 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
     {
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.ProtoContract:
+            case (XmlManagedMsg.AttributeEnum)15:
                 return new ProtoContract();
-            case XmlManagedMsg.AttributeEnum.ProtoClass:
+            case (XmlManagedMsg.AttributeEnum)14:
                 //The class contains an element that has an ID>256
                 return new ProtoClass(150999056);
-            case XmlManagedMsg.AttributeEnum.Serializable:
+            case (XmlManagedMsg.AttributeEnum)34:
                 return new SerializableAttribute(); 
-            case XmlManagedMsg.AttributeEnum.XmlRoot:
+            case (XmlManagedMsg.AttributeEnum)35:
                 return new System.Xml.Serialization.XmlRootAttribute("CNSession_CvSecAuthenticationReq"){Namespace = "", IsNullable = false};
         }//switch
         return null;

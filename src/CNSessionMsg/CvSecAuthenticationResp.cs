@@ -160,9 +160,9 @@ public class CvSecAuthenticationResp:ProcessingInfoBase
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.ProtoMember:
+                        case ((AttributeEnum)13):
                             return new ProtoMember(10453792);
-                        case AttributeEnum.XmlAttribute:
+                        case ((AttributeEnum)36):
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -177,14 +177,14 @@ public class CvSecAuthenticationResp:ProcessingInfoBase
     {
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.ProtoContract:
+            case (XmlManagedMsg.AttributeEnum)15:
                 return new ProtoContract();
-            case XmlManagedMsg.AttributeEnum.ProtoClass:
+            case (XmlManagedMsg.AttributeEnum)14:
                 //The class contains an element that has an ID>256
                 return new ProtoClass(150999057);
-            case XmlManagedMsg.AttributeEnum.Serializable:
+            case (XmlManagedMsg.AttributeEnum)34:
                 return new SerializableAttribute(); 
-            case XmlManagedMsg.AttributeEnum.XmlRoot:
+            case (XmlManagedMsg.AttributeEnum)35:
                 return new System.Xml.Serialization.XmlRootAttribute("CNSession_CvSecAuthenticationResp"){Namespace = "", IsNullable = false};
         }//switch
         return null;
