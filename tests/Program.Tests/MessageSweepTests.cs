@@ -78,7 +78,9 @@ namespace Program.Tests {
 			string at = t.Name + ": ";
 			Cdef cdef = msg.getClassDef();
 			ProtoClass pc = t.GetCustomAttribute<ProtoClass>();
-			if (cdef == null || pc == null || cdef.id != pc.id || cdef.name != t.Name) {
+			// A class written for the build where no tag dictionary or registry gives an id has neither.
+			bool hasNoId = cdef == null && pc == null;
+			if (!hasNoId && (cdef == null || pc == null || cdef.id != pc.id || cdef.name != t.Name)) {
 				faults.Add(at + "getClassDef " + (cdef == null ? "null" : cdef.name + " " + cdef.id) + " against ProtoClass " + (pc == null ? "none" : pc.id.ToString()));
 			}
 			foreach (Fdef f in msg.getAllFields()) {
