@@ -18,7 +18,7 @@ namespace databrowseMsg
 	[ProtoContract]
 	[ProtoClass(1689683187)]
 	[XmlRoot("databrowse_AFileMapEntry", Namespace="", IsNullable=false)]
-	public class AFileMapEntry : databrowseMsg.ProcessingInfoBase {
+	public class AFileMapEntry : ProcessingInfoBase {
 	
 		/// <summary>
 		/// Zero is both the default and a possible value, so rely on isaFileSet to know whether it

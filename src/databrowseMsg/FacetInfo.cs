@@ -2,7 +2,6 @@ namespace databrowseMsg
 {
 	using System;
 	using System.Collections.Generic;
-	using CVDotNetXmlBase;
 	using XmlManagedMsg;
 	using System.Xml.Serialization;
 

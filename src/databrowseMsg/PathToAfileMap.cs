@@ -18,7 +18,7 @@ namespace databrowseMsg
 	[ProtoContract]
 	[ProtoClass(1683431551)]
 	[XmlRoot("databrowse_PathToAfileMap", Namespace="", IsNullable=false)]
-	public class PathToAfileMap : databrowseMsg.ProcessingInfoBase {
+	public class PathToAfileMap : ProcessingInfoBase {
 	
 		/// <summary>
 		/// Zero is both the default and a legal value, so use isagroupNoSet rather than the number

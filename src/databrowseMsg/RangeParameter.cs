@@ -11,7 +11,7 @@ namespace databrowseMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(1693678348L)]
 	[System.Xml.Serialization.XmlRootAttribute("databrowse_RangeParameter", Namespace = "", IsNullable = false)]
-	public class RangeParameter : databrowseMsg.ProcessingInfoBase
+	public class RangeParameter : ProcessingInfoBase
 	{
 		private string displayNameField;
 		/// <summary>

@@ -22,7 +22,7 @@ namespace databrowseMsg
 	[ProtoContract]
 	[ProtoClass(1688538258)]
 	[XmlRoot("databrowse_ViewIdComponentIdToAfileMap", Namespace="", IsNullable=false)]
-	public class ViewIdComponentIdToAfileMap : databrowseMsg.ProcessingInfoBase {
+	public class ViewIdComponentIdToAfileMap : ProcessingInfoBase {
 	
 		/// <summary>
 		/// The view id starts as "default" and is not marked set, so a reader sees "default" while

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedOperations;
 namespace databrowseMsg {
     /// <summary>
     /// Members of this enum carry no explicit values except Noop, so each value depends on its
