@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using DorreTo;
+using CvEntitiesMsg;
 using VirtualServerMsg;
 using XmlManagedMsg;
 
@@ -31,7 +31,7 @@ public class AmazonAllocationPolicy: ProcessingInfoBase {
 	private List<InstanceTypeDetails> instanceTypeField;
 	public bool instanceTypeFieldSpecified; 
 
-	private List<DorreTo.AvailabilityZoneEntity> availabilityZonesField;
+	private List<CvEntitiesMsg.AvailabilityZoneEntity> availabilityZonesField;
 	public bool availabilityZonesFieldSpecified;
 
 	private List<DINameValue> testFailoverVMNetworkTagsField;
@@ -58,7 +58,7 @@ public class AmazonAllocationPolicy: ProcessingInfoBase {
 	private bool testFailoverRetainSourceVMNetworkTagsField = true;
 	public bool testFailoverRetainSourceVMNetworkTagsFieldSpecified; 
 
-	private List<DorreTo.SecurityGroupEntity> securityGroupsField;
+	private List<CvEntitiesMsg.SecurityGroupEntity> securityGroupsField;
 	public bool securityGroupsFieldSpecified;
 
 	private KeyPairEntity keyPairField; 
@@ -167,9 +167,9 @@ public List<IdaMsg.InstanceTypeDetails> instanceType {
 [TextAttribute(text = "Availability Zones")]
 [ProtoMember(2518444)]
 [XmlElement("availabilityZones", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
- [ListAttribute("DorreTo.AvailabilityZoneEntity")]
+ [ListAttribute("CvEntitiesMsg.AvailabilityZoneEntity")]
  [LocaleMsg(messageId=39977179)]
-public List<DorreTo.AvailabilityZoneEntity> availabilityZones {  
+public List<CvEntitiesMsg.AvailabilityZoneEntity> availabilityZones {  
 	get {
 		return this.availabilityZonesField;
 	}
@@ -341,9 +341,9 @@ public bool testFailoverRetainSourceVMNetworkTags {
 [TextAttribute(text = "Security Groups")]
 [ProtoMember(13552948)]
 [XmlElement("securityGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
- [ListAttribute("DorreTo.SecurityGroupEntity")]
+ [ListAttribute("CvEntitiesMsg.SecurityGroupEntity")]
  [LocaleMsg(messageId=39977181)]
-public List<DorreTo.SecurityGroupEntity> securityGroups {  
+public List<CvEntitiesMsg.SecurityGroupEntity> securityGroups {  
 	get {
 		return this.securityGroupsField;
 	}
@@ -366,7 +366,7 @@ public List<DorreTo.SecurityGroupEntity> securityGroups {
 [ProtoMember(6499801)]
 [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 [LocaleMsg(messageId=39977182)]
-public DorreTo.KeyPairEntity keyPair {  
+public CvEntitiesMsg.KeyPairEntity keyPair {  
 	get {
 		return this.keyPairField;
 	}
@@ -410,9 +410,9 @@ public bool allZonesSelected {
 [TextAttribute(text = "Instance Types")]
 [ProtoMember(3238765)]
  [XmlElement("vmInstanceTypes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
- [ListAttribute("DorreTo.AmazonVMInstanceTypeEntity")]
+ [ListAttribute("CvEntitiesMsg.AmazonVMInstanceTypeEntity")]
  [LocaleMsg(messageId=39977180)]
-public List<DorreTo.AmazonVMInstanceTypeEntity> vmInstanceTypes {  
+public List<CvEntitiesMsg.AmazonVMInstanceTypeEntity> vmInstanceTypes {  
 	get {
 		return this.vmInstanceTypesField;
 	}
@@ -473,7 +473,7 @@ switch(f) {
 	case 1: 
 		if (fieldId == 6499801) {
 			if (keyPair == null) { 
-				fieldValue = new DorreTo.KeyPairEntity(); 
+				fieldValue = new CvEntitiesMsg.KeyPairEntity(); 
 				return false; 
 			} else { 
 				fieldValue = keyPair;  
@@ -529,7 +529,7 @@ switch(f) {
 
 		if (fieldId == 2518444) {
 			if (availabilityZones == null) {
-				fieldValue = new List<DorreTo.AvailabilityZoneEntity>();
+				fieldValue = new List<CvEntitiesMsg.AvailabilityZoneEntity>();
 				return false;
 			} else { 
 				fieldValue = availabilityZones; 
@@ -542,7 +542,7 @@ switch(f) {
 	case 5: 
 		if (fieldId == 3238765) {
 			if (vmInstanceTypes == null) {
-				fieldValue = new List<DorreTo.AmazonVMInstanceTypeEntity>();
+				fieldValue = new List<CvEntitiesMsg.AmazonVMInstanceTypeEntity>();
 				return false;
 			} else { 
 				fieldValue = vmInstanceTypes; 
@@ -585,7 +585,7 @@ switch(f) {
 
 		if (fieldId == 13552948) {
 			if (securityGroups == null) {
-				fieldValue = new List<DorreTo.SecurityGroupEntity>();
+				fieldValue = new List<CvEntitiesMsg.SecurityGroupEntity>();
 				return false;
 			} else { 
 				fieldValue = securityGroups; 
@@ -647,7 +647,7 @@ switch(f) {
 //................... 
 	case 1: 
 		if (fieldId == 6499801) {
-			keyPair = (DorreTo.KeyPairEntity)fieldValue;  
+			keyPair = (CvEntitiesMsg.KeyPairEntity)fieldValue;  
 			return; 
 		}
 
@@ -681,7 +681,7 @@ switch(f) {
 		}
 
 		if (fieldId == 2518444) {
-			availabilityZones = (List<DorreTo.AvailabilityZoneEntity>)fieldValue; 
+			availabilityZones = (List<CvEntitiesMsg.AvailabilityZoneEntity>)fieldValue; 
 			return; 
 		}
 
@@ -689,7 +689,7 @@ switch(f) {
 //................... 
 	case 5: 
 		if (fieldId == 3238765) {
-			vmInstanceTypes = (List<DorreTo.AmazonVMInstanceTypeEntity>)fieldValue; 
+			vmInstanceTypes = (List<CvEntitiesMsg.AmazonVMInstanceTypeEntity>)fieldValue; 
 			return; 
 		}
 
@@ -720,7 +720,7 @@ switch(f) {
 		}
 
 		if (fieldId == 13552948) {
-			securityGroups = (List<DorreTo.SecurityGroupEntity>)fieldValue; 
+			securityGroups = (List<CvEntitiesMsg.SecurityGroupEntity>)fieldValue; 
 			return; 
 		}
 
@@ -784,21 +784,21 @@ switch(f) {
 //................... 
 	case 4: 
 		if (fieldId == 2518444) {
-			return new DorreTo.AvailabilityZoneEntity(); 
+			return new CvEntitiesMsg.AvailabilityZoneEntity(); 
 		}
 
 		break; 
 //................... 
 	case 5: 
 		if (fieldId == 3238765) {
-			return new DorreTo.AmazonVMInstanceTypeEntity(); 
+			return new CvEntitiesMsg.AmazonVMInstanceTypeEntity(); 
 		}
 
 		break; 
 //................... 
 	case 8: 
 		if (fieldId == 13552948) {
-			return new DorreTo.SecurityGroupEntity(); 
+			return new CvEntitiesMsg.SecurityGroupEntity(); 
 		}
 
 		break; 
@@ -1119,7 +1119,7 @@ switch(f) {
 				 case AttributeEnum.xmlElement: 
 					return new XmlElementAttribute("availabilityZones") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; 
 				 case AttributeEnum.list: 
-					return new ListAttribute("DorreTo.AvailabilityZoneEntity"); 
+					return new ListAttribute("CvEntitiesMsg.AvailabilityZoneEntity"); 
 				 case AttributeEnum.localeMsg: 
 					return new LocaleMsgAttribute() {messageId = 39977179}; 
 				 case AttributeEnum.protoMember: 
@@ -1137,7 +1137,7 @@ switch(f) {
 				 case AttributeEnum.xmlElement: 
 					return new XmlElementAttribute("vmInstanceTypes") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; 
 				 case AttributeEnum.list: 
-					return new ListAttribute("DorreTo.AmazonVMInstanceTypeEntity"); 
+					return new ListAttribute("CvEntitiesMsg.AmazonVMInstanceTypeEntity"); 
 				 case AttributeEnum.localeMsg: 
 					return new LocaleMsgAttribute() {messageId = 39977180}; 
 				 case AttributeEnum.protoMember: 
@@ -1203,7 +1203,7 @@ switch(f) {
 				 case AttributeEnum.xmlElement: 
 					return new XmlElementAttribute("securityGroups") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; 
 				 case AttributeEnum.list: 
-					return new ListAttribute("DorreTo.SecurityGroupEntity"); 
+					return new ListAttribute("CvEntitiesMsg.SecurityGroupEntity"); 
 				 case AttributeEnum.localeMsg: 
 					return new LocaleMsgAttribute() {messageId = 39977181}; 
 				 case AttributeEnum.protoMember: 

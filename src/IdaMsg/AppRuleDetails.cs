@@ -14,7 +14,7 @@ namespace IdaMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(385116901L)]
     [global::System.Xml.Serialization.XmlRootAttribute("Ida_AppRuleDetails", Namespace="", IsNullable=false)]
-    public class AppRuleDetails : global::IdaMsg.ProcessingInfoBase
+    public class AppRuleDetails : global::XmlManagedMsg.ProcessingInfoBase
     {
     
         /// <summary>

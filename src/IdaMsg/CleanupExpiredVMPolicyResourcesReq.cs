@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using UnivMsg;
 namespace IdaMsg{
 /// <summary>
 /// Request whose only payload is a GetExpiredVMPolicyResourcesReq, reused to describe the resources

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using UnivMsg;
 namespace IdaMsg{
 /// <summary>
 /// Serializes as root element Ida_ContentIndexFileFilters with no namespace; each field is also

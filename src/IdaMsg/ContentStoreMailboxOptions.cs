@@ -1,4 +1,3 @@
-using CvDotNetXml;
 using CvEntitiesMsg;
 using IdaMsg;
 using System;

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using UnivMsg;
 namespace IdaMsg{
 /// <summary>
 /// Lists expired VM allocation policies, optionally narrowed by runbookId and recoveryGroupId; ids

@@ -14,7 +14,7 @@ namespace IdaMsg {
 [XmlManagedMsg.DescriptionField(functionName ="GetIdForEmailAssociation")]
 [System.Serializable]
 [System.Xml.Serialization.XmlRootAttribute("Ida_EmailAssociation", Namespace="", IsNullable=false)]
-public class EmailAssociation : IdaMsg.ProcessingInfoBase {
+public class EmailAssociation : ProcessingInfoBase {
     
     /// <summary>
     /// Each backing field is paired with a public "Specified" flag. The flag, not a null check, is

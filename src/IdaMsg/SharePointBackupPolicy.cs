@@ -14,7 +14,7 @@ namespace IdaMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(371815749L)]
     [global::System.Xml.Serialization.XmlRootAttribute("Ida_SharePointBackupPolicy", Namespace="", IsNullable=false)]
-    public class SharePointBackupPolicy : global::IdaMsg.ProcessingInfoBase
+    public class SharePointBackupPolicy : global::XmlManagedMsg.ProcessingInfoBase
     {
     
         /// <summary>

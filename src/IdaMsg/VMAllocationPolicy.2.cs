@@ -95,7 +95,7 @@ namespace IdaMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(4600302)]
-        public DorreTo.SubClientEntity subClientEntity {
+        public CvEntitiesMsg.SubClientEntity subClientEntity {
             get {
                 // Returns null until a value is assigned, unless another part of the class sets
                 // the field.
@@ -1153,10 +1153,10 @@ namespace IdaMsg {
         /// <remarks/>
         [XmlManagedMsg.TextAttribute(text = "Data Stores")]
         [System.Xml.Serialization.XmlElementAttribute("dataStores", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("DorreTo.DataStoreEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesMsg.DataStoreEntity")]
         [XmlManagedMsg.ProtoMember(1841148)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 39977154)]
-        public List<DorreTo.DataStoreEntity> dataStores {
+        public List<CvEntitiesMsg.DataStoreEntity> dataStores {
             get {
                 return this.dataStoresField;
             }
@@ -1177,7 +1177,7 @@ namespace IdaMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(7163022)]
-        public DorreTo.ClientGroupEntity associatedClientGroup {
+        public CvEntitiesMsg.ClientGroupEntity associatedClientGroup {
             get {
                 return this.associatedClientGroupField;
             }

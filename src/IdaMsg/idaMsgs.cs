@@ -13,7 +13,7 @@ namespace IdaMsg
     [ProtoContract]
     [ProtoClass(382004364L)]
     [XmlRoot("Ida_GetConfigurationPolicyReq", Namespace="", IsNullable = false)]
-    public class GetConfigurationPolicyReq : IdaMsg.ProcessingInfoBase
+    public class GetConfigurationPolicyReq : ProcessingInfoBase
     {
         /// <summary>
         /// The backing value is read and written only through the propertyLevel property, so
@@ -317,7 +317,7 @@ namespace IdaMsg
     [ProtoContract]
     [ProtoClass(383296930L)]
     [XmlRoot("Ida_GetConfigurationPolicyResp", Namespace="", IsNullable = false)]
-    public class GetConfigurationPolicyResp : IdaMsg.ProcessingInfoBase
+    public class GetConfigurationPolicyResp : ProcessingInfoBase
     {
         private System.Collections.Generic.List<IdaMsg.ConfigurationPolicy> policiesField;
 
@@ -510,7 +510,7 @@ namespace IdaMsg
     [ProtoContract]
     [ProtoClass(369658008L)]
     [XmlRoot("Ida_SetConfigurationPolicyReq", Namespace="", IsNullable = false)]
-    public class SetConfigurationPolicyReq : IdaMsg.ProcessingInfoBase
+    public class SetConfigurationPolicyReq : ProcessingInfoBase
     {
         private IdaMsg.ConfigurationPolicy policyField;
 
@@ -685,7 +685,7 @@ namespace IdaMsg
     [ProtoContract]
     [ProtoClass(382597473L)]
     [XmlRoot("Ida_DeleteConfigurationPolicyReq", Namespace="", IsNullable = false)]
-    public class DeleteConfigurationPolicyReq : IdaMsg.ProcessingInfoBase
+    public class DeleteConfigurationPolicyReq : ProcessingInfoBase
     {
         private CvEntitiesMsg.ConfigurationPolicyEntity policyEntityField;
 

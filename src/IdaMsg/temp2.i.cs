@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;   
-using XmlManagedMsg = CVdotNET.Msg;
-using CVdotNET.Msg;
-using CVase;
+using XmlManagedMsg;
 namespace IdaMsg {
 	[Serializable()]
 	[ProtoContract]
@@ -232,8 +230,8 @@ namespace IdaMsg {
 		get { return enableDeferredDaysFieldSpecified;}
 		set { ; }
 	}				
-	public override CVdotNET.Msg.Cdef getClassDef() { 
-		return new CVdotNET.Msg.Cdef("EmailContentIndexingProps", "IdaMsg",
+	public override XmlManagedMsg.Cdef getClassDef() { 
+		return new XmlManagedMsg.Cdef("EmailContentIndexingProps", "IdaMsg",
 		382719779 ); } 
 	public override bool getFieldValue(int fieldId, ref object fieldValue) { 
 	// Field ids are bucketed by their last decimal digit before the exact match, so each id is
@@ -612,95 +610,95 @@ namespace IdaMsg {
 	/// The fourth constructor argument is true only for pattern, the one list field, matching
 	/// getAllFields.
 	/// </summary>
-	public override CVdotNET.Msg.Fdef getFieldDef(int fieldId) {
+	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 		switch (fieldId % 10) { 
 		case 0:
  			switch(fieldId) {
  			
  			case 14216080:
- 				return new CVdotNET.Msg.Fdef("pattern" , PrimitiveType.COMPLEX , 
+ 				return new XmlManagedMsg.Fdef("pattern" , PrimitiveType.COMPLEX , 
 					14216080u , true , false);
  			} break;
 		case 1:
  			switch(fieldId) {
  			
  			case 10741951:
- 				return new CVdotNET.Msg.Fdef("emailFilters" , PrimitiveType.COMPLEX , 
+ 				return new XmlManagedMsg.Fdef("emailFilters" , PrimitiveType.COMPLEX , 
 					10741951u , false , false);
  			} break;
 		case 2:
  			switch(fieldId) {
  			
  			case 8562522:
- 				return new CVdotNET.Msg.Fdef("retentionDaysForCI" , PrimitiveType.INT32 , 
+ 				return new XmlManagedMsg.Fdef("retentionDaysForCI" , PrimitiveType.INT32 , 
 					8562522u , false , false);
  			} break;
 		case 3:
  			switch(fieldId) {
  			
  			case 1776463:
- 				return new CVdotNET.Msg.Fdef("synchronizeOn" , PrimitiveType.BOOL , 
+ 				return new XmlManagedMsg.Fdef("synchronizeOn" , PrimitiveType.BOOL , 
 					1776463u , false , false);
  			
  			case 138903:
  				// Declared as UINT64 although the property holds a 32-bit uint. Consumers reading
  				// by this definition must narrow the value to uint before calling setFieldValue.
- 				return new CVdotNET.Msg.Fdef("contentIndexDataOver" , PrimitiveType.UINT64 , 
+ 				return new XmlManagedMsg.Fdef("contentIndexDataOver" , PrimitiveType.UINT64 , 
 					138903u , false , false);
  			
  			case 1411663:
- 				return new CVdotNET.Msg.Fdef("startTime" , PrimitiveType.UINT64 , 
+ 				return new XmlManagedMsg.Fdef("startTime" , PrimitiveType.UINT64 , 
 					1411663u , false , false);
  			} break;
 		case 4:
  			switch(fieldId) {
  			
  			case 1054004:
- 				return new CVdotNET.Msg.Fdef("retentionDaysForPreview" , PrimitiveType.INT32 , 
+ 				return new XmlManagedMsg.Fdef("retentionDaysForPreview" , PrimitiveType.INT32 , 
 					1054004u , false , false);
  			} break;
 		case 5:
  			switch(fieldId) {
  			
  			case 10856735:
- 				return new CVdotNET.Msg.Fdef("jobsOlderThan" , PrimitiveType.UINT64 , 
+ 				return new XmlManagedMsg.Fdef("jobsOlderThan" , PrimitiveType.UINT64 , 
 					10856735u , false , false);
  			
  			case 8827385:
- 				return new CVdotNET.Msg.Fdef("enableDeferredDays" , PrimitiveType.BOOL , 
+ 				return new XmlManagedMsg.Fdef("enableDeferredDays" , PrimitiveType.BOOL , 
 					8827385u , false , false);
  			} break;
 		case 6:
  			switch(fieldId) {
  			
  			case 3749116:
- 				return new CVdotNET.Msg.Fdef("enableContentIndex" , PrimitiveType.BOOL , 
+ 				return new XmlManagedMsg.Fdef("enableContentIndex" , PrimitiveType.BOOL , 
 					3749116u , false , false);
  			
  			case 12082496:
- 				return new CVdotNET.Msg.Fdef("previewPathDir" , PrimitiveType.COMPLEX , 
+ 				return new XmlManagedMsg.Fdef("previewPathDir" , PrimitiveType.COMPLEX , 
 					12082496u , false , false);
  			} break;
 		case 8:
  			switch(fieldId) {
  			
  			case 14623748:
- 				return new CVdotNET.Msg.Fdef("enableExactSearch" , PrimitiveType.BOOL , 
+ 				return new XmlManagedMsg.Fdef("enableExactSearch" , PrimitiveType.BOOL , 
 					14623748u , false , false);
  			
  			case 11101398:
- 				return new CVdotNET.Msg.Fdef("deferredDays" , PrimitiveType.UINT64 , 
+ 				return new XmlManagedMsg.Fdef("deferredDays" , PrimitiveType.UINT64 , 
 					11101398u , false , false);
  			} break;
 		case 9:
  			switch(fieldId) {
  			
  			case 248489:
- 				return new CVdotNET.Msg.Fdef("contentIndexBehindAlert" , PrimitiveType.BOOL , 
+ 				return new XmlManagedMsg.Fdef("contentIndexBehindAlert" , PrimitiveType.BOOL , 
 					248489u , false , false);
  			
  			case 6537149:
- 				return new CVdotNET.Msg.Fdef("enablePreviewGeneration" , PrimitiveType.BOOL , 
+ 				return new XmlManagedMsg.Fdef("enablePreviewGeneration" , PrimitiveType.BOOL , 
 					6537149u , false , false);
  			} break;
 		} 
@@ -710,37 +708,37 @@ namespace IdaMsg {
  	/// Appends this record's fields after those of the base class. Order here follows declaration
  	/// for primitive fields, then the complex ones, and is not tied to the id buckets.
  	/// </summary>
- 	public override List<CVdotNET.Msg.Fdef> getAllFields() {
- 		List<CVdotNET.Msg.Fdef> fields = base.getAllFields();
-		fields.Add( new CVdotNET.Msg.Fdef("retentionDaysForPreview" ,
+ 	public override List<XmlManagedMsg.Fdef> getAllFields() {
+ 		List<XmlManagedMsg.Fdef> fields = base.getAllFields();
+		fields.Add( new XmlManagedMsg.Fdef("retentionDaysForPreview" ,
 		 PrimitiveType.INT32 , 1054004u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("enableContentIndex" ,
+		fields.Add( new XmlManagedMsg.Fdef("enableContentIndex" ,
 		 PrimitiveType.BOOL , 3749116u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("contentIndexBehindAlert" ,
+		fields.Add( new XmlManagedMsg.Fdef("contentIndexBehindAlert" ,
 		 PrimitiveType.BOOL , 248489u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("synchronizeOn" ,
+		fields.Add( new XmlManagedMsg.Fdef("synchronizeOn" ,
 		 PrimitiveType.BOOL , 1776463u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("contentIndexDataOver" ,
+		fields.Add( new XmlManagedMsg.Fdef("contentIndexDataOver" ,
 		 PrimitiveType.UINT64 , 138903u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("retentionDaysForCI" ,
+		fields.Add( new XmlManagedMsg.Fdef("retentionDaysForCI" ,
 		 PrimitiveType.INT32 , 8562522u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("startTime" ,
+		fields.Add( new XmlManagedMsg.Fdef("startTime" ,
 		 PrimitiveType.UINT64 , 1411663u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("jobsOlderThan" ,
+		fields.Add( new XmlManagedMsg.Fdef("jobsOlderThan" ,
 		 PrimitiveType.UINT64 , 10856735u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("enableExactSearch" ,
+		fields.Add( new XmlManagedMsg.Fdef("enableExactSearch" ,
 		 PrimitiveType.BOOL , 14623748u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("enablePreviewGeneration" ,
+		fields.Add( new XmlManagedMsg.Fdef("enablePreviewGeneration" ,
 		 PrimitiveType.BOOL , 6537149u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("deferredDays" ,
+		fields.Add( new XmlManagedMsg.Fdef("deferredDays" ,
 		 PrimitiveType.UINT64 , 11101398u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("enableDeferredDays" ,
+		fields.Add( new XmlManagedMsg.Fdef("enableDeferredDays" ,
 		 PrimitiveType.BOOL , 8827385u , false , false ));
-		fields.Add( new CVdotNET.Msg.Fdef("pattern" ,
+		fields.Add( new XmlManagedMsg.Fdef("pattern" ,
 		 PrimitiveType.COMPLEX , 14216080u , true, false ));
-		fields.Add( new CVdotNET.Msg.Fdef("previewPathDir" ,
+		fields.Add( new XmlManagedMsg.Fdef("previewPathDir" ,
 		 PrimitiveType.COMPLEX , 12082496u , false, false ));
-		fields.Add( new CVdotNET.Msg.Fdef("emailFilters" ,
+		fields.Add( new XmlManagedMsg.Fdef("emailFilters" ,
 		 PrimitiveType.COMPLEX , 10741951u , false, false ));
  		return fields; }
 

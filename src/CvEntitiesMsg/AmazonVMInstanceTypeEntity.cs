@@ -1,0 +1,10 @@
+// Written for the build: message class AmazonVMInstanceTypeEntity, used by IdaMsg (AmazonAllocationPolicy.vmInstanceTypes).
+namespace CvEntitiesMsg
+{
+    public class AmazonVMInstanceTypeEntity : ProcessingInfoBase
+    {
+        public AmazonVMInstanceTypeEntity()
+        {
+        }
+    }
+}

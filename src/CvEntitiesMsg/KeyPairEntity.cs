@@ -1,0 +1,10 @@
+// Written for the build: message class KeyPairEntity, used by IdaMsg (AmazonAllocationPolicy.keyPair).
+namespace CvEntitiesMsg
+{
+    public class KeyPairEntity : ProcessingInfoBase
+    {
+        public KeyPairEntity()
+        {
+        }
+    }
+}

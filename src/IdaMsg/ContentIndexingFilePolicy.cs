@@ -1,0 +1,10 @@
+// Written for the build: message class ContentIndexingFilePolicy, used by IdaMsg (FilePolicyDetail.contentIndexingPolicy).
+namespace IdaMsg
+{
+    public class ContentIndexingFilePolicy : ProcessingInfoBase
+    {
+        public ContentIndexingFilePolicy()
+        {
+        }
+    }
+}

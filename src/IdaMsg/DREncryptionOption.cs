@@ -1,0 +1,10 @@
+// Written for the build: message class DREncryptionOption, used by IdaMsg (VMAllocationPolicy.encryptionOption).
+namespace IdaMsg
+{
+    public class DREncryptionOption : ProcessingInfoBase
+    {
+        public DREncryptionOption()
+        {
+        }
+    }
+}

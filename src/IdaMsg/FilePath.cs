@@ -1,0 +1,10 @@
+// Written for the build: message class FilePath, used by IdaMsg (EmailContentIndexingProps.previewPathDir).
+namespace IdaMsg
+{
+    public class FilePath : ProcessingInfoBase
+    {
+        public FilePath()
+        {
+        }
+    }
+}

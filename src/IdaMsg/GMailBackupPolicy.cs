@@ -1,0 +1,10 @@
+// Written for the build: message class GMailBackupPolicy, used by IdaMsg (CloudAppsBackupPolicy.gmailbackupPolicy).
+namespace IdaMsg
+{
+    public class GMailBackupPolicy : ProcessingInfoBase
+    {
+        public GMailBackupPolicy()
+        {
+        }
+    }
+}

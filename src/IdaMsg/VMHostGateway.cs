@@ -1,0 +1,10 @@
+// Written for the build: message class VMHostGateway, used by IdaMsg (VMAllocationPolicy.hostGatewayMapping).
+namespace IdaMsg
+{
+    public class VMHostGateway : ProcessingInfoBase
+    {
+        public VMHostGateway()
+        {
+        }
+    }
+}
