@@ -379,7 +379,7 @@ namespace IdaMsg
         case 3:
           if(fieldId == 1455493) // Ida_ContentStoreMailboxOptions.jobMessagesProtected
           {
-            return new Fdef(name:"jobMessagesProtected", id:1455493, type:PrimitiveType.INT32, repeated:false, map:false);
+            return new Fdef("jobMessagesProtected", PrimitiveType.INT32, 1455493, false, false);
           }
           break;
         case 4:
@@ -387,19 +387,19 @@ namespace IdaMsg
           {
             // The map flag given here is part of what getFieldDef reports for this id.
             // getAllFields repeats the same definition.
-            return new Fdef(name:"envelopeType", id:14527274, type:PrimitiveType.E_CONTENT_STORE_ENVELOPE_TYPES, repeated:false, map:true);
+            return new Fdef("envelopeType", PrimitiveType.E_CONTENT_STORE_ENVELOPE_TYPES, 14527274, false, true);
           }
           break;
         case 7:
           if(fieldId == 516057) // Ida_ContentStoreMailboxOptions.jobHoursRun
           {
-            return new Fdef(name:"jobHoursRun", id:516057, type:PrimitiveType.INT32, repeated:false, map:false);
+            return new Fdef("jobHoursRun", PrimitiveType.INT32, 516057, false, false);
           }
           break;
         case 9:
           if(fieldId == 12603919) // Ida_ContentStoreMailboxOptions.saveConversationMetaData
           {
-            return new Fdef(name:"saveConversationMetaData", id:12603919, type:PrimitiveType.BOOLEAN, repeated:false, map:false);
+            return new Fdef("saveConversationMetaData", PrimitiveType.BOOLEAN, 12603919, false, false);
           }
           break;
       }
@@ -412,11 +412,11 @@ namespace IdaMsg
     {
       // Base fields come first, then this class's four fields in declaration order.
       List<Fdef> m = base.getAllFields();
-      m.Add(new Fdef(name:"jobMessagesProtected", id:1455493, type:PrimitiveType.INT32, repeated:false, map:false));
+      m.Add(new Fdef("jobMessagesProtected", PrimitiveType.INT32, 1455493, false, false));
       // This definition must match the one returned from getFieldDef for 14527274.
-      m.Add(new Fdef(name:"envelopeType", id:14527274, type:PrimitiveType.E_CONTENT_STORE_ENVELOPE_TYPES, repeated:false, map:true));
-      m.Add(new Fdef(name:"jobHoursRun", id:516057, type:PrimitiveType.INT32, repeated:false, map:false));
-      m.Add(new Fdef(name:"saveConversationMetaData", id:12603919, type:PrimitiveType.BOOLEAN, repeated:false, map:false));
+      m.Add(new Fdef("envelopeType", PrimitiveType.E_CONTENT_STORE_ENVELOPE_TYPES, 14527274, false, true));
+      m.Add(new Fdef("jobHoursRun", PrimitiveType.INT32, 516057, false, false));
+      m.Add(new Fdef("saveConversationMetaData", PrimitiveType.BOOLEAN, 12603919, false, false));
       return m;
     }
     /// <summary>

@@ -284,13 +284,13 @@ namespace IdaMsg
         case 5:
           if(fieldId == 4334035) // Ida_DataAccessNodes.numberOfStreams
           {
-            return new Fdef(name:"numberOfStreams", id:4334035, type:PrimitiveType.INT32, repeated:false, map:false);
+            return new Fdef("numberOfStreams", PrimitiveType.INT32, 4334035, false, false);
           }
           else if(fieldId == 6051235) // Ida_DataAccessNodes.dataAccessNodes
           {
             // The dataAccessNodes field is reported as LIST and repeated, which matches the List
             // property and the getElementInstance case.
-            return new Fdef(name:"dataAccessNodes", id:6051235, type:PrimitiveType.LIST, repeated:true, map:false);
+            return new Fdef("dataAccessNodes", PrimitiveType.LIST, 6051235, true, false);
           }
           break;
       }
@@ -304,8 +304,8 @@ namespace IdaMsg
       // Base fields come first, then this class's fields in declaration order. Callers that index
       // into the list depend on that order.
       List<Fdef> m = base.getAllFields();
-      m.Add(new Fdef(name:"numberOfStreams", id:4334035, type:PrimitiveType.INT32, repeated:false, map:false));
-      m.Add(new Fdef(name:"dataAccessNodes", id:6051235, type:PrimitiveType.LIST, repeated:true, map:false));
+      m.Add(new Fdef("numberOfStreams", PrimitiveType.INT32, 4334035, false, false));
+      m.Add(new Fdef("dataAccessNodes", PrimitiveType.LIST, 6051235, true, false));
       return m;
     }
     /// <summary>

@@ -297,17 +297,17 @@ namespace IdaMsg
             {
                 case 2:  //fieldDef 10913182
                     if ( fieldId == 10913182 )
-                        return new Fdef("bExchangeFoldersRetention", PrimitiveType.BOOLEAN, nioFdefMask:10913182);
+                        return new Fdef("bExchangeFoldersRetention", PrimitiveType.BOOLEAN, 10913182);
                     else
                         break;
                 case 3:  //fieldDef 1546353
                     if ( fieldId == 1546353 )
-                        return new Fdef("bAIPRetentionTags", PrimitiveType.BOOLEAN, nioFdefMask:1546353);
+                        return new Fdef("bAIPRetentionTags", PrimitiveType.BOOLEAN, 1546353);
                     else
                         break;
                 case 6:  //fieldDef 6912946
                     if ( fieldId == 6912946 )
-                        return new Fdef("bExchangeRetentionTags", PrimitiveType.BOOLEAN, nioFdefMask:6912946);
+                        return new Fdef("bExchangeRetentionTags", PrimitiveType.BOOLEAN, 6912946);
                     else
                         break;
                 case 7:  //fieldDef 10468057
@@ -324,9 +324,9 @@ namespace IdaMsg
             List<Fdef> fdefList = base.getAllFields();
             // The order of these entries differs from the order in getFieldAttribute and from the
             // declaration order, so nothing should rely on position.
-            fdefList.Add( new Fdef("bAIPRetentionTags", PrimitiveType.BOOLEAN, nioFdefMask:1546353));
-            fdefList.Add( new Fdef("bExchangeFoldersRetention", PrimitiveType.BOOLEAN, nioFdefMask:10913182));
-            fdefList.Add( new Fdef("bExchangeRetentionTags", PrimitiveType.BOOLEAN, nioFdefMask:6912946));
+            fdefList.Add( new Fdef("bAIPRetentionTags", PrimitiveType.BOOLEAN, 1546353));
+            fdefList.Add( new Fdef("bExchangeFoldersRetention", PrimitiveType.BOOLEAN, 10913182));
+            fdefList.Add( new Fdef("bExchangeRetentionTags", PrimitiveType.BOOLEAN, 6912946));
             fdefList.Add( new Fdef("foldersRetention", PrimitiveType.EMBEDDED, 10468057, true, false));
             return fdefList;
         }

@@ -371,25 +371,25 @@ namespace IdaMsg
         case 2:
           if(fieldId == 8195562) // Ida_ExchangeMailboxOptions.completeJobOnSourceError
           {
-            return new Fdef(name:"completeJobOnSourceError", id:8195562, type:PrimitiveType.BOOLEAN, repeated:false, map:false);
+            return new Fdef("completeJobOnSourceError", PrimitiveType.BOOLEAN, 8195562, false, false);
           }
           break;
         case 3:
           if(fieldId == 1455493) // Ida_ExchangeMailboxOptions.jobMessagesProtected
           {
-            return new Fdef(name:"jobMessagesProtected", id:1455493, type:PrimitiveType.INT32, repeated:false, map:false);
+            return new Fdef("jobMessagesProtected", PrimitiveType.INT32, 1455493, false, false);
           }
           break;
         case 7:
           if(fieldId == 516057) // Ida_ExchangeMailboxOptions.jobHoursRun
           {
-            return new Fdef(name:"jobHoursRun", id:516057, type:PrimitiveType.INT32, repeated:false, map:false);
+            return new Fdef("jobHoursRun", PrimitiveType.INT32, 516057, false, false);
           }
           break;
         case 9:
           if(fieldId == 12603919) // Ida_ExchangeMailboxOptions.saveConversationMetaData
           {
-            return new Fdef(name:"saveConversationMetaData", id:12603919, type:PrimitiveType.BOOLEAN, repeated:false, map:false);
+            return new Fdef("saveConversationMetaData", PrimitiveType.BOOLEAN, 12603919, false, false);
           }
           break;
       }
@@ -402,10 +402,10 @@ namespace IdaMsg
     {
       // Base fields come first, then this class's four fields in declaration order.
       List<Fdef> m = base.getAllFields();
-      m.Add(new Fdef(name:"jobMessagesProtected", id:1455493, type:PrimitiveType.INT32, repeated:false, map:false));
-      m.Add(new Fdef(name:"completeJobOnSourceError", id:8195562, type:PrimitiveType.BOOLEAN, repeated:false, map:false));
-      m.Add(new Fdef(name:"jobHoursRun", id:516057, type:PrimitiveType.INT32, repeated:false, map:false));
-      m.Add(new Fdef(name:"saveConversationMetaData", id:12603919, type:PrimitiveType.BOOLEAN, repeated:false, map:false));
+      m.Add(new Fdef("jobMessagesProtected", PrimitiveType.INT32, 1455493, false, false));
+      m.Add(new Fdef("completeJobOnSourceError", PrimitiveType.BOOLEAN, 8195562, false, false));
+      m.Add(new Fdef("jobHoursRun", PrimitiveType.INT32, 516057, false, false));
+      m.Add(new Fdef("saveConversationMetaData", PrimitiveType.BOOLEAN, 12603919, false, false));
       return m;
     }
     /// <summary>

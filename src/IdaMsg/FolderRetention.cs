@@ -209,12 +209,12 @@ namespace IdaMsg
             {
                 case 2:  //fieldDef 15010292
                     if ( fieldId == 15010292 )
-                        return new Fdef("numOfDays", PrimitiveType.INTEGER, nioFdefMask:15010292);
+                        return new Fdef("numOfDays", PrimitiveType.INTEGER, 15010292);
                     else
                         break;
                 case 8:  //fieldDef 12463938
                     if ( fieldId == 12463938 )
-                        return new Fdef("folderPattern", PrimitiveType.LSTRING, nioFdefMask:12463938);
+                        return new Fdef("folderPattern", PrimitiveType.LSTRING, 12463938);
                     else
                         break;
             }
@@ -225,8 +225,8 @@ namespace IdaMsg
         {
             // Base fields come first, then this class's fields in declaration order.
             List<Fdef> fdefList = base.getAllFields();
-            fdefList.Add( new Fdef("numOfDays", PrimitiveType.INTEGER, nioFdefMask:15010292));
-            fdefList.Add( new Fdef("folderPattern", PrimitiveType.LSTRING, nioFdefMask:12463938));
+            fdefList.Add( new Fdef("numOfDays", PrimitiveType.INTEGER, 15010292));
+            fdefList.Add( new Fdef("folderPattern", PrimitiveType.LSTRING, 12463938));
             return fdefList;
         }
         
