@@ -195,12 +195,12 @@ namespace IdaMsg {
 					if (fieldId == 15551134) {
 						// The fourth Fdef argument is true for both lists. The boolean and message
 						// fields elsewhere in these files pass false.
-						return new XmlManagedMsg.Fdef("patternsSelected", PrimitiveType.LIST, 15551134, true, false);
+						return new XmlManagedMsg.Fdef("patternsSelected", PrimitiveType.STRING, 15551134, true, false);
 					}
 				break;
 				case 8:
 					if (fieldId == 4535078) {
-						return new XmlManagedMsg.Fdef("patternsAvailable", PrimitiveType.LIST, 4535078, true, false);
+						return new XmlManagedMsg.Fdef("patternsAvailable", PrimitiveType.STRING, 4535078, true, false);
 					}
 				break;
 			}
@@ -210,8 +210,8 @@ namespace IdaMsg {
 
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> defs = base.getAllFields();
-			defs.Add(new XmlManagedMsg.Fdef("patternsAvailable", PrimitiveType.LIST, 4535078, true, false));
-			defs.Add(new XmlManagedMsg.Fdef("patternsSelected", PrimitiveType.LIST, 15551134, true, false));
+			defs.Add(new XmlManagedMsg.Fdef("patternsAvailable", PrimitiveType.STRING, 4535078, true, false));
+			defs.Add(new XmlManagedMsg.Fdef("patternsSelected", PrimitiveType.STRING, 15551134, true, false));
 			return defs;
 		}
 

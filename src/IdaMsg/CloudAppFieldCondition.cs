@@ -142,7 +142,7 @@ case 9:if(fieldId==15353059) //fieldNumber
 return fieldNumberFieldSpecified;
 }
 if(fieldId==11162549) //fieldId
-{fieldValue=fieldId;
+{fieldValue=this.fieldId;
 return fieldIdFieldSpecified;
 }
 break;
@@ -183,7 +183,7 @@ case 9:if(fieldId==15353059) //fieldNumber
 return;
 }
 if(fieldId==11162549) //fieldId
-{fieldId=(int)fieldValue;
+{this.fieldId=(int)fieldValue;
 return;
 }
 break;

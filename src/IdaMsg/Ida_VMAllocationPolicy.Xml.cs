@@ -1,6 +1,8 @@
 namespace IdaMsg {
 	#region Schema Class(es)
 
+	[XmlManagedMsg.ProtoClass(371899145)]
+	[System.Xml.Serialization.XmlRootAttribute("Ida_VMAllocationPolicy", Namespace="", IsNullable=false)]
 	public partial class VMAllocationPolicy : ProcessingInfoBase {
 
 		/// <summary>

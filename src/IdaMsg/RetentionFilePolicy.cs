@@ -86,10 +86,6 @@ namespace IdaMsg {
             }
         }
         
-        /// <summary>
-        /// The field description reports UINT although the property is int, so a negative value
-        /// stored here may not round-trip through the field-id path.
-        /// </summary>
         [System.Xml.Serialization.XmlAttribute()]
         [DefaultValueAttribute(defaultValue=4)]
         [ProtoMember(10987221)]
@@ -430,15 +426,15 @@ namespace IdaMsg {
                     break;
                 case (1):
                     if ((fieldId == 10987221)) {
-                        return new Fdef("numOfPrevVersionsForRetainedFiles",PrimitiveType.UINT,10987221,false,false);
+                        return new Fdef("numOfPrevVersionsForRetainedFiles",PrimitiveType.INT,10987221,false,false);
                     }
                     if ((fieldId == 8525761)) {
-                        return new Fdef("numOfDaysForDeletedStubs",PrimitiveType.UINT,8525761,false,false);
+                        return new Fdef("numOfDaysForDeletedStubs",PrimitiveType.INT,8525761,false,false);
                     }
                     break;
                 case (2):
                     if ((fieldId == 5774702)) {
-                        return new Fdef("numOfDaysToCopyData",PrimitiveType.UINT,5774702,false,false);
+                        return new Fdef("numOfDaysToCopyData",PrimitiveType.INT,5774702,false,false);
                     }
                     break;
                 case (3):
@@ -448,17 +444,17 @@ namespace IdaMsg {
                     break;
                 case (4):
                     if ((fieldId == 1325844)) {
-                        return new Fdef("numOfDaysForDeconfiguredClients",PrimitiveType.UINT,1325844,false,false);
+                        return new Fdef("numOfDaysForDeconfiguredClients",PrimitiveType.INT,1325844,false,false);
                     }
                     break;
                 case (5):
                     if ((fieldId == 16600055)) {
-                        return new Fdef("numOfDaysForDaysBasedRetention",PrimitiveType.UINT,16600055,false,false);
+                        return new Fdef("numOfDaysForDaysBasedRetention",PrimitiveType.INT,16600055,false,false);
                     }
                     break;
                 case (7):
                     if ((fieldId == 12960947)) {
-                        return new Fdef("numOfDaysForDeletedFiles",PrimitiveType.UINT,12960947,false,false);
+                        return new Fdef("numOfDaysForDeletedFiles",PrimitiveType.INT,12960947,false,false);
                     }
                     break;
             }
@@ -470,13 +466,13 @@ namespace IdaMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             var lstField = base.getAllFields();
-            lstField.Add(new Fdef("numOfDaysForDeconfiguredClients",PrimitiveType.UINT,1325844,false,false));
-            lstField.Add(new Fdef("numOfPrevVersionsForRetainedFiles",PrimitiveType.UINT,10987221,false,false));
-            lstField.Add(new Fdef("numOfDaysForDeletedStubs",PrimitiveType.UINT,8525761,false,false));
-            lstField.Add(new Fdef("numOfDaysForDeletedFiles",PrimitiveType.UINT,12960947,false,false));
+            lstField.Add(new Fdef("numOfDaysForDeconfiguredClients",PrimitiveType.INT,1325844,false,false));
+            lstField.Add(new Fdef("numOfPrevVersionsForRetainedFiles",PrimitiveType.INT,10987221,false,false));
+            lstField.Add(new Fdef("numOfDaysForDeletedStubs",PrimitiveType.INT,8525761,false,false));
+            lstField.Add(new Fdef("numOfDaysForDeletedFiles",PrimitiveType.INT,12960947,false,false));
             lstField.Add(new Fdef("keepPrevVersions",PrimitiveType.BOOL,12911123,false,false));
-            lstField.Add(new Fdef("numOfDaysToCopyData",PrimitiveType.UINT,5774702,false,false));
-            lstField.Add(new Fdef("numOfDaysForDaysBasedRetention",PrimitiveType.UINT,16600055,false,false));
+            lstField.Add(new Fdef("numOfDaysToCopyData",PrimitiveType.INT,5774702,false,false));
+            lstField.Add(new Fdef("numOfDaysForDaysBasedRetention",PrimitiveType.INT,16600055,false,false));
             lstField.Add(new Fdef("type",PrimitiveType.ENUM,3575610,false,true));
             return lstField;
         }

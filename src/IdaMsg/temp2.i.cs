@@ -440,9 +440,8 @@ namespace IdaMsg {
 			}
 
 			case 138903:   {
-				// These fields are declared UINT64 in the field definitions, but the property is
-				// uint, so the incoming object must be a boxed uint. A boxed ulong, even a small
-				// one, fails the cast.
+				// The property is uint, so the incoming object must be a boxed uint. A boxed ulong,
+				// even a small one, fails the cast.
 				contentIndexDataOver = (uint) fieldValue;
 				return;
 			}
@@ -641,13 +640,11 @@ namespace IdaMsg {
 					1776463u , false , false);
  			
  			case 138903:
- 				// Declared as UINT64 although the property holds a 32-bit uint. Consumers reading
- 				// by this definition must narrow the value to uint before calling setFieldValue.
- 				return new XmlManagedMsg.Fdef("contentIndexDataOver" , PrimitiveType.UINT64 , 
+ 				return new XmlManagedMsg.Fdef("contentIndexDataOver" , PrimitiveType.UINT32 , 
 					138903u , false , false);
  			
  			case 1411663:
- 				return new XmlManagedMsg.Fdef("startTime" , PrimitiveType.UINT64 , 
+ 				return new XmlManagedMsg.Fdef("startTime" , PrimitiveType.UINT32 , 
 					1411663u , false , false);
  			} break;
 		case 4:
@@ -661,7 +658,7 @@ namespace IdaMsg {
  			switch(fieldId) {
  			
  			case 10856735:
- 				return new XmlManagedMsg.Fdef("jobsOlderThan" , PrimitiveType.UINT64 , 
+ 				return new XmlManagedMsg.Fdef("jobsOlderThan" , PrimitiveType.UINT32 , 
 					10856735u , false , false);
  			
  			case 8827385:
@@ -687,7 +684,7 @@ namespace IdaMsg {
 					14623748u , false , false);
  			
  			case 11101398:
- 				return new XmlManagedMsg.Fdef("deferredDays" , PrimitiveType.UINT64 , 
+ 				return new XmlManagedMsg.Fdef("deferredDays" , PrimitiveType.UINT32 , 
 					11101398u , false , false);
  			} break;
 		case 9:
@@ -719,19 +716,19 @@ namespace IdaMsg {
 		fields.Add( new XmlManagedMsg.Fdef("synchronizeOn" ,
 		 PrimitiveType.BOOL , 1776463u , false , false ));
 		fields.Add( new XmlManagedMsg.Fdef("contentIndexDataOver" ,
-		 PrimitiveType.UINT64 , 138903u , false , false ));
+		 PrimitiveType.UINT32 , 138903u , false , false ));
 		fields.Add( new XmlManagedMsg.Fdef("retentionDaysForCI" ,
 		 PrimitiveType.INT32 , 8562522u , false , false ));
 		fields.Add( new XmlManagedMsg.Fdef("startTime" ,
-		 PrimitiveType.UINT64 , 1411663u , false , false ));
+		 PrimitiveType.UINT32 , 1411663u , false , false ));
 		fields.Add( new XmlManagedMsg.Fdef("jobsOlderThan" ,
-		 PrimitiveType.UINT64 , 10856735u , false , false ));
+		 PrimitiveType.UINT32 , 10856735u , false , false ));
 		fields.Add( new XmlManagedMsg.Fdef("enableExactSearch" ,
 		 PrimitiveType.BOOL , 14623748u , false , false ));
 		fields.Add( new XmlManagedMsg.Fdef("enablePreviewGeneration" ,
 		 PrimitiveType.BOOL , 6537149u , false , false ));
 		fields.Add( new XmlManagedMsg.Fdef("deferredDays" ,
-		 PrimitiveType.UINT64 , 11101398u , false , false ));
+		 PrimitiveType.UINT32 , 11101398u , false , false ));
 		fields.Add( new XmlManagedMsg.Fdef("enableDeferredDays" ,
 		 PrimitiveType.BOOL , 8827385u , false , false ));
 		fields.Add( new XmlManagedMsg.Fdef("pattern" ,

@@ -488,9 +488,8 @@ namespace databrowseMsg
 		}
 		
 		/// <summary>
-		/// subFacets is the only definition with the list flag (fourth argument) set to true. count
-		/// is declared as INT here although its property is a long; keep this and getAllFields
-		/// identical when editing.
+		/// subFacets is the only definition with the list flag (fourth argument) set to true; keep
+		/// this and getAllFields identical when editing.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
@@ -521,7 +520,7 @@ namespace databrowseMsg
 			{
 				if (fieldId == 10965263)
 				{
-					return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.INT, 10965263u, false, false);
+					return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.INT64, 10965263u, false, false);
 				}
 				if (fieldId == 15195613)
 				{
@@ -553,7 +552,7 @@ namespace databrowseMsg
 			list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941u, false, false));
 			list.Add(new XmlManagedMsg.Fdef("custom", XmlManagedMsg.PrimitiveType.BOOL, 9866097u, false, false));
 			list.Add(new XmlManagedMsg.Fdef("gap", XmlManagedMsg.PrimitiveType.INT64, 102102u, false, false));
-			list.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.INT, 10965263u, false, false));
+			list.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.INT64, 10965263u, false, false));
 			list.Add(new XmlManagedMsg.Fdef("start", XmlManagedMsg.PrimitiveType.INT64, 9094242u, false, false));
 			list.Add(new XmlManagedMsg.Fdef("minCount", XmlManagedMsg.PrimitiveType.INT32, 15195613u, false, false));
 			list.Add(new XmlManagedMsg.Fdef("end", XmlManagedMsg.PrimitiveType.INT64, 100571u, false, false));

@@ -1,8 +1,12 @@
-// Written for the build: a databrowseMsg enum, used by Query.fileOrFolder.
+// Written for the build: a databrowseMsg enum, used by Query.fileOrFolder. The first commit names no member;
+// XmlSerializer cannot reflect an enum without members, so it has the two that the field's name gives.
 namespace databrowseMsg
 {
     [System.Xml.Serialization.XmlType]
     public enum itemType
     {
+        FILE,
+
+        FOLDER,
     }
 }
