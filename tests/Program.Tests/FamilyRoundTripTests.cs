@@ -21,6 +21,8 @@ namespace Program.Tests {
 		[InlineData("CNSessionMsg.HeartBeatNode")]
 		[InlineData("IdxMetadataMsg.SalesforceColumnMetadata")]
 		[InlineData("DM2ContentIndexingMsg.InsertPowerRstCommCellInfo")]
+		[InlineData("databrowseMsg.RangeParameter")]
+		[InlineData("IdaMsg.RetentionFilePolicy")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);
