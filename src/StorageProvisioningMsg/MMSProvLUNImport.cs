@@ -13,7 +13,7 @@ namespace StorageProvisioningMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass( 1809427118 )]
 	[System.Xml.Serialization.XmlRootAttribute( "StorageProvisioning_MMSProvLUNImport", Namespace="", IsNullable=false )]
-	public partial class MMSProvLUNImport : master.ProcessingInfoBase
+	public partial class MMSProvLUNImport : ProcessingInfoBase
 	{
 		private System.String errorStringField;
 		private System.Boolean errorStringFieldSpecified;

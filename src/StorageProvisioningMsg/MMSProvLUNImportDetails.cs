@@ -13,7 +13,7 @@ namespace StorageProvisioningMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass( 1810964404 )]
 	[System.Xml.Serialization.XmlRootAttribute( "StorageProvisioning_MMSProvLUNImportDetails", Namespace="", IsNullable=false )]
-	public partial class MMSProvLUNImportDetails : master.ProcessingInfoBase
+	public partial class MMSProvLUNImportDetails : ProcessingInfoBase
 	{
 		/// <summary>
 		/// Each value field is paired with a Specified flag that records whether the value was ever

@@ -17,7 +17,7 @@ namespace StorageProvisioningMsg
 	/// </summary>
 	[global::System.Serializable]
 	[global::XmlManagedMsg.ProtoContract()]
-	[global::XmlManagedMsg.ProtoClass(typeid : 1802315330)]
+	[global::XmlManagedMsg.ProtoClass(1802315330)]
 	[global::System.Xml.Serialization.XmlRoot("StorageProvisioning_MMSProvProtocolInfo", Namespace="", IsNullable=false)]
 	public class MMSProvProtocolInfo : ProcessingInfoBase
 	{
@@ -820,7 +820,7 @@ namespace StorageProvisioningMsg
 	/// </summary>
 	[global::System.Serializable]
 	[global::XmlManagedMsg.ProtoContract()]
-	[global::XmlManagedMsg.ProtoClass(typeid : 1804734111)]
+	[global::XmlManagedMsg.ProtoClass(1804734111)]
 	[global::System.Xml.Serialization.XmlRoot("StorageProvisioning_MMSProvEndPointInfo", Namespace="", IsNullable=false)]
 	public class MMSProvEndPointInfo : ProcessingInfoBase
 	{
