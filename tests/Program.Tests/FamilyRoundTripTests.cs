@@ -18,6 +18,8 @@ namespace Program.Tests {
 		[InlineData("VSSSWProviderMsg.SMVOLUMEINFO")]
 		[InlineData("CVSimLicUtilsMsg.PiClient")]
 		[InlineData("ExchangeVirtualAgentMsg.PostPageInfo")]
+		[InlineData("StorageProvisioningMsg.MMSProvLUNInfo")]
+		[InlineData("MediaManagerMsg.MMScaleOutHostNWInfo")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);

@@ -11,6 +11,7 @@ namespace Program.Tests {
 		[InlineData("CDRMsg.hashClass", "CDRMsg.VSS_PAIR_INFO", 14)]
 		[InlineData("CVSimLicUtilsMsg.hashClass", "CVSimLicUtilsMsg.PiClient", 15)]
 		[InlineData("VSSSWProviderMsg.hashClass", "VSSSWProviderMsg.SMVOLUMEINFO", 14)]
+		[InlineData("StorageProvisioningMsg.hashClass", "StorageProvisioningMsg.MMSProvLUNInfo", 61)]
 		public void RegistryNamesTheClassOfAnId(string registryName, string className, int entries) {
 			Assembly library = typeof(ProcessingInfoBase).Assembly;
 			Dictionary<int, Cdef> registry = ((ProcessingInfoBase)Activator.CreateInstance(library.GetType(registryName, true))).getHashClass();
