@@ -18,6 +18,7 @@ namespace Program.Tests {
 		[InlineData("VSSSWProviderMsg.SMVOLUMEINFO")]
 		[InlineData("CVSimLicUtilsMsg.PiClient")]
 		[InlineData("ExchangeVirtualAgentMsg.PostPageInfo")]
+		[InlineData("CNSessionMsg.HeartBeatNode")]
 		[InlineData("StorageProvisioningMsg.MMSProvLUNInfo")]
 		[InlineData("MediaManagerMsg.MMScaleOutHostNWInfo")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
