@@ -11,7 +11,7 @@ namespace EVGuiMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(223144266L)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_CCMSIDBPerCommCell", Namespace="", IsNullable=false)]
-    public class CCMSIDBPerCommCell : EVGuiMsg.ProcessingInfoBase {
+    public class CCMSIDBPerCommCell : ProcessingInfoBase {
         
         private System.Collections.Generic.List<CCMSIDBQuestions> SIDBQuestionsField;
 

@@ -11,7 +11,7 @@ namespace EVGuiMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(218106028L)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_CCMSetAnswersReq", Namespace = "", IsNullable = false)]
-    public class CCMSetAnswersReq : EVGuiMsg.ProcessingInfoBase {
+    public class CCMSetAnswersReq : ProcessingInfoBase {
         
         private System.Collections.Generic.List<CCMClientQuestions> clientAnswersField;
 

@@ -655,7 +655,7 @@ namespace EVGuiMsg {
                     return new XmlManagedMsg.ProtoClass(231997665);
                 case XmlManagedMsg.AttributeEnum.SERIALIZE:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLSERIALIZE:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("EVGui_CloudConfiguration") {
                         Namespace = "",
                         IsNullable = false,

@@ -417,7 +417,7 @@ namespace EVGuiMsg {
                     return new XmlManagedMsg.ProtoClass(230784403);
                 case XmlManagedMsg.AttributeEnum.SERIALIZE:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLSERIALIZE:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("EVGui_CloudServices") {
                         Namespace = "",
                         IsNullable = false,

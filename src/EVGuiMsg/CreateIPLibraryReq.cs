@@ -544,14 +544,14 @@ namespace EVGuiMsg {
                             return new Fdef(name:"mediaAgent",
                                              type:PrimitiveType.pUndefined, 
                                              id:15937921u,
-                                             isArray:false,
-                                             isMap:false);
+                                             false,
+                                             false);
                         case 14822821:
                             return new Fdef(name:"driveCount",
                                              type:PrimitiveType.pInt64, 
                                              id:14822821u,
-                                             isArray:false,
-                                             isMap:false);
+                                             false,
+                                             false);
                     }
                     break;
                 case 2:
@@ -560,8 +560,8 @@ namespace EVGuiMsg {
                             return new Fdef(name:"vendor",
                                              type:PrimitiveType.pString, 
                                              id:2008392u,
-                                             isArray:false,
-                                             isMap:false);
+                                             false,
+                                             false);
                     }
                     break;
                 case 3:
@@ -570,8 +570,8 @@ namespace EVGuiMsg {
                             return new Fdef(name:"model",
                                              type:PrimitiveType.pString, 
                                              id:3406633u,
-                                             isArray:false,
-                                             isMap:false);
+                                             false,
+                                             false);
                     }
                     break;
                 case 5:
@@ -580,8 +580,8 @@ namespace EVGuiMsg {
                             return new Fdef(name:"libraryType",
                                              type:PrimitiveType.pString, 
                                              id:11096725u,
-                                             isArray:false,
-                                             isMap:false);
+                                             false,
+                                             false);
                     }
                     break;
                 case 6:
@@ -590,22 +590,22 @@ namespace EVGuiMsg {
                             return new Fdef(name:"host",
                                              type:PrimitiveType.pString, 
                                              id:3208616u,
-                                             isArray:false,
-                                             isMap:false);
+                                             false,
+                                             false);
                         // Kept in step with the entry in getAllFields, which also marks
                         // description as pStringEncoded rather than plain pString.
                         case 3507196:
                             return new Fdef(name:"description",
                                              type:PrimitiveType.pStringEncoded, 
                                              id:3507196u,
-                                             isArray:false,
-                                             isMap:false);
+                                             false,
+                                             false);
                         case 12295286:
                             return new Fdef(name:"workPoolNumber",
                                              type:PrimitiveType.pInt64, 
                                              id:12295286u,
-                                             isArray:false,
-                                             isMap:false);
+                                             false,
+                                             false);
                     }
                     break;
                 case 9:
@@ -614,8 +614,8 @@ namespace EVGuiMsg {
                             return new Fdef(name:"volumeRange",
                                              type:PrimitiveType.pString, 
                                              id:1884739u,
-                                             isArray:false,
-                                             isMap:false);
+                                             false,
+                                             false);
                     }
                     break;
             }
@@ -632,50 +632,50 @@ namespace EVGuiMsg {
             fdrv.Add(new Fdef(name:"vendor",
                              type:PrimitiveType.pString, 
                              id:2008392u,
-                             isArray:false,
-                             isMap:false));
+                             false,
+                             false));
             fdrv.Add(new Fdef(name:"driveCount",
                              type:PrimitiveType.pInt64, 
                              id:14822821u,
-                             isArray:false,
-                             isMap:false));
+                             false,
+                             false));
             fdrv.Add(new Fdef(name:"host",
                              type:PrimitiveType.pString, 
                              id:3208616u,
-                             isArray:false,
-                             isMap:false));
+                             false,
+                             false));
             // Description is the only string declared as pStringEncoded. The same type must appear
             // here and in getFieldDef so both views of the field agree.
             fdrv.Add(new Fdef(name:"description",
                              type:PrimitiveType.pStringEncoded, 
                              id:3507196u,
-                             isArray:false,
-                             isMap:false));
+                             false,
+                             false));
             fdrv.Add(new Fdef(name:"model",
                              type:PrimitiveType.pString, 
                              id:3406633u,
-                             isArray:false,
-                             isMap:false));
+                             false,
+                             false));
             fdrv.Add(new Fdef(name:"libraryType",
                              type:PrimitiveType.pString, 
                              id:11096725u,
-                             isArray:false,
-                             isMap:false));
+                             false,
+                             false));
             fdrv.Add(new Fdef(name:"workPoolNumber",
                              type:PrimitiveType.pInt64, 
                              id:12295286u,
-                             isArray:false,
-                             isMap:false));
+                             false,
+                             false));
             fdrv.Add(new Fdef(name:"volumeRange",
                              type:PrimitiveType.pString, 
                              id:1884739u,
-                             isArray:false,
-                             isMap:false));
+                             false,
+                             false));
             fdrv.Add(new Fdef(name:"mediaAgent",
                              type:PrimitiveType.pUndefined, 
                              id:15937921u,
-                             isArray:false,
-                             isMap:false));
+                             false,
+                             false));
             return fdrv;
         }
 

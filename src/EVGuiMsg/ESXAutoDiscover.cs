@@ -14,7 +14,7 @@ namespace EVGuiMsg{
 [Serializable()]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(231550274L)]
-public class ESXAutoDiscover : EVGuiMsg.ProcessingInfoBase {
+public class ESXAutoDiscover : ProcessingInfoBase {
     private bool defaultBackupSetField;
     /// <summary>
     /// This flag is public and is raised only by the property setter. Writing the private field

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Xml;
 using System.Xml.Schema;
-using CVM.Commcell;
-using CVEntity.ArchiveMgmt.Entity;
 
 namespace EVGuiMsg
 {

@@ -1,17 +1,6 @@
 namespace EVGuiMsg {
     using System.Xml.Serialization;
     using System;
-    using static CommonMsg.SoftwareProtocolType;
-    using static CommonMsg.VersionDescriptor;
-    using static CvConnectivityEnumsMsg.ConnectivityTypes.CvFtpClient;
-    using static CvConnectivityEnumsMsg.ConnectivityTypes.HttpGateway;
-    using static CvConnectivityEnumsMsg.ConnectivityTypes.InternetGateway;
-    using static CvConnectivityEnumsMsg.ConnectivityTypes.ProxyGateway;
-    using static CvConnectivityEnumsMsg.DefaultValues;
-    using static EVGuiMsg.XmlScalarValueTypes;
-    using static EnvisionApiMsg.XmlScalarValueTypes;
-    using static MaiaXmlEnumsMsg.MaiaXmlTypes.M2M;
-    using static XmlManagedMsg;
     
     
     ///<remarks>

@@ -1,5 +1,6 @@
 namespace EVGuiMsg
 {
+    using System;
     /// <summary>
     /// Message class for registration details. Each field has a private value, a public "Specified"
     /// flag and an is*Set property. Field lookups go by numeric id, and each id must match the

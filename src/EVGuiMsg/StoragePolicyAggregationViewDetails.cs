@@ -3,7 +3,6 @@ namespace EVGuiMsg
 {
 	using XmlManagedMsg;
 	using System.Collections.Generic;
-	using PMapEntryTemplate;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	

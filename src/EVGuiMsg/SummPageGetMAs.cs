@@ -465,7 +465,7 @@ public override XmlManagedMsg.Cdef getClassDef() {
                         return new XmlManagedMsg.TextAttribute { text = "Netware MediaAgents Offline" };
                     // XmlElem returns an XmlAttributeAttribute because every count is written as
                     // an XML attribute, not a child element.
-                    case XmlManagedMsg.AttributeEnum.XmlElem:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.Locale:
                         return new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490173 };
@@ -484,7 +484,7 @@ public override XmlManagedMsg.Cdef getClassDef() {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.Text:
                         return new XmlManagedMsg.TextAttribute { text = "Unix MediaAgents" };
-                    case XmlManagedMsg.AttributeEnum.XmlElem:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.Locale:
                         return new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490167 };
@@ -501,7 +501,7 @@ public override XmlManagedMsg.Cdef getClassDef() {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.Text:
                         return new XmlManagedMsg.TextAttribute { text = "Unix MediaAgents Offline" };
-                    case XmlManagedMsg.AttributeEnum.XmlElem:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.Locale:
                         return new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490171 };
@@ -518,7 +518,7 @@ public override XmlManagedMsg.Cdef getClassDef() {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.Text:
                         return new XmlManagedMsg.TextAttribute { text = "Windows MediaAgents Offline" };
-                    case XmlManagedMsg.AttributeEnum.XmlElem:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.Locale:
                         return new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490172 };
@@ -531,7 +531,7 @@ public override XmlManagedMsg.Cdef getClassDef() {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.Text:
                         return new XmlManagedMsg.TextAttribute { text = "MediaAgents Offline" };
-                    case XmlManagedMsg.AttributeEnum.XmlElem:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.Locale:
                         return new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490170 };
@@ -548,7 +548,7 @@ public override XmlManagedMsg.Cdef getClassDef() {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.Text:
                         return new XmlManagedMsg.TextAttribute { text = "Total MediaAgents" };
-                    case XmlManagedMsg.AttributeEnum.XmlElem:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.Locale:
                         return new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490166 };
@@ -561,7 +561,7 @@ public override XmlManagedMsg.Cdef getClassDef() {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.Text:
                         return new XmlManagedMsg.TextAttribute { text = "Windows MediaAgents" };
-                    case XmlManagedMsg.AttributeEnum.XmlElem:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.Locale:
                         return new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490168 };
@@ -576,7 +576,7 @@ public override XmlManagedMsg.Cdef getClassDef() {
                         return new XmlManagedMsg.UIAttribute { visible = false };
                     case XmlManagedMsg.AttributeEnum.Text:
                         return new XmlManagedMsg.TextAttribute { text = "Netware MediaAgents" };
-                    case XmlManagedMsg.AttributeEnum.XmlElem:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.Locale:
                         return new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490169 };

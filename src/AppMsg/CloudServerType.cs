@@ -1,0 +1,7 @@
+// Written for the build: enum CloudServerType, used by GetClientDataSourceResp.
+namespace AppMsg
+{
+    public enum CloudServerType
+    {
+    }
+}

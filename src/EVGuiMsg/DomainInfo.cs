@@ -1,0 +1,10 @@
+// Written for the build: message class DomainInfo, used by VMHostInfo.
+namespace EVGuiMsg
+{
+    public class DomainInfo : ProcessingInfoBase
+    {
+        public DomainInfo()
+        {
+        }
+    }
+}

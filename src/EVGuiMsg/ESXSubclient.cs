@@ -1,0 +1,10 @@
+// Written for the build: message class ESXSubclient, used by ESXAutoDiscover.
+namespace EVGuiMsg
+{
+    public class ESXSubclient : ProcessingInfoBase
+    {
+        public ESXSubclient()
+        {
+        }
+    }
+}

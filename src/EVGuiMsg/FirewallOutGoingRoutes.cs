@@ -1,0 +1,10 @@
+// Written for the build: message class FirewallOutGoingRoutes, used by GetFirewallConfigResp, SetFirewallConfig.
+namespace EVGuiMsg
+{
+    public class FirewallOutGoingRoutes : ProcessingInfoBase
+    {
+        public FirewallOutGoingRoutes()
+        {
+        }
+    }
+}

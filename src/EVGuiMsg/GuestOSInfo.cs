@@ -1,0 +1,10 @@
+// Written for the build: message class GuestOSInfo, used by VMHostInfo.
+namespace EVGuiMsg
+{
+    public class GuestOSInfo : ProcessingInfoBase
+    {
+        public GuestOSInfo()
+        {
+        }
+    }
+}

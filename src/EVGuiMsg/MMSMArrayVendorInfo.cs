@@ -1,0 +1,10 @@
+// Written for the build: message class MMSMArrayVendorInfo, used by MMSMGetArrayVendorListResp.
+namespace EVGuiMsg
+{
+    public class MMSMArrayVendorInfo : ProcessingInfoBase
+    {
+        public MMSMArrayVendorInfo()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+// Written for the build: enum MMSMDeviceGroupOption, used by MMSMHostDG.
+namespace EVGuiMsg
+{
+    public enum MMSMDeviceGroupOption
+    {
+    }
+}

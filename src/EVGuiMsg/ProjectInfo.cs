@@ -1,0 +1,10 @@
+// Written for the build: message class ProjectInfo, used by VMHostInfo.
+namespace EVGuiMsg
+{
+    public class ProjectInfo : ProcessingInfoBase
+    {
+        public ProjectInfo()
+        {
+        }
+    }
+}

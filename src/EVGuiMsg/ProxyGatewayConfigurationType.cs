@@ -1,0 +1,8 @@
+// Written for the build: enum ProxyGatewayConfigurationType, used by ProxyClientConfiguration.
+namespace EVGuiMsg
+{
+    public enum ProxyGatewayConfigurationType
+    {
+        noGateway,
+    }
+}

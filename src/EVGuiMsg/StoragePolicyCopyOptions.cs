@@ -1,0 +1,10 @@
+// Written for the build: message class StoragePolicyCopyOptions, used by StoragePolicySummaryResp.
+namespace EVGuiMsg
+{
+    public class StoragePolicyCopyOptions : ProcessingInfoBase
+    {
+        public StoragePolicyCopyOptions()
+        {
+        }
+    }
+}

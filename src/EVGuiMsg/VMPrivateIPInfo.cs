@@ -1,0 +1,10 @@
+// Written for the build: message class VMPrivateIPInfo, used by VMHostInfo.
+namespace EVGuiMsg
+{
+    public class VMPrivateIPInfo : ProcessingInfoBase
+    {
+        public VMPrivateIPInfo()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+// Written for the build: message class VMSoleTenancyNodeGroupInfo, used by VMHostInfo.
+namespace EVGuiMsg
+{
+    public class VMSoleTenancyNodeGroupInfo : ProcessingInfoBase
+    {
+        public VMSoleTenancyNodeGroupInfo()
+        {
+        }
+    }
+}
