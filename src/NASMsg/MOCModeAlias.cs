@@ -13,7 +13,7 @@ namespace NASMsg
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(931241100)]
   [System.Xml.Serialization.XmlRootAttribute("NAS_MOCModeAlias", Namespace="", IsNullable=false)]
-  public class MOCModeAlias : NASMsg.ProcessingInfoBase {
+  public class MOCModeAlias : ProcessingInfoBase {
     private MO_CMODEALIASROLE RoleField;
     private bool RoleFieldSpecified;
 

@@ -13,7 +13,7 @@ namespace NASMsg
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(924324915)]
   [System.Xml.Serialization.XmlRootAttribute("NAS_NccMA_ManageOntapResponseHdr", Namespace="", IsNullable=false)]
-  public class NccMA_ManageOntapResponseHdr : NASMsg.ProcessingInfoBase {
+  public class NccMA_ManageOntapResponseHdr : ProcessingInfoBase {
 
     private int ReserveField1Field;
     private bool ReserveField1FieldSpecified;
