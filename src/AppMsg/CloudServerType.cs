@@ -3,5 +3,7 @@ namespace AppMsg
 {
     public enum CloudServerType
     {
+        // The first commit names no member; XmlSerializer refuses an enum without one.
+        None = 0,
     }
 }

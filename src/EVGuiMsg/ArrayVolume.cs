@@ -845,9 +845,7 @@ namespace EVGuiMsg {
 	    if(fieldId == 13509400) {
 	      return new Fdef("snapDetails", PrimitiveType.Message, 13509400, true,false);
 	    } else if(fieldId == 1756550) {
-	      // The declared type here is Double, while the property is a long. getFieldValue still
-	      // returns a boxed long, and setFieldValue still requires one.
-	      return new Fdef("snapshotUsedSpaceBytes", PrimitiveType.Double, 1756550, false,false);
+	      return new Fdef("snapshotUsedSpaceBytes", PrimitiveType.Int64, 1756550, false,false);
 	    } 
 	  break;
 	case 1: 
@@ -922,7 +920,7 @@ namespace EVGuiMsg {
 	retval.Add(new Fdef("lunCount", PrimitiveType.Int64, 13727754, false,false));
 	retval.Add(new Fdef("usedSpaceMB", PrimitiveType.Int64, 12730014, false,false));
 	retval.Add(new Fdef("freeSpaceMB", PrimitiveType.Int64, 15958287, false,false));
-	retval.Add(new Fdef("snapshotUsedSpaceBytes", PrimitiveType.Double, 1756550, false,false));
+	retval.Add(new Fdef("snapshotUsedSpaceBytes", PrimitiveType.Int64, 1756550, false,false));
 	retval.Add(new Fdef("uniqueId", PrimitiveType.String, 7529676, false,false));
 	retval.Add(new Fdef("status", PrimitiveType.String, 13488114, false,false));
 	retval.Add(new Fdef("lastUpdateTime", PrimitiveType.UInt32, 13835884, false,false));

@@ -1068,9 +1068,7 @@ namespace EVGuiMsg
 					}
 					if(fieldId==13488114)
 					{
-						// The status string is described as an enum type here, while the property
-						// itself is a plain string.
-						return new Fdef( "status", PrimitiveType.typeEnum, (uint)fieldId, false, false);
+						return new Fdef( "status", PrimitiveType.typeString, (uint)fieldId, false, false);
 					}
 					if(fieldId==13835884)
 					{
@@ -1154,7 +1152,7 @@ namespace EVGuiMsg
 			fList.Add(new Fdef( "freeSpaceMB", PrimitiveType.typeINT32, 15958287, false, false));
 			fList.Add(new Fdef( "snapshotUsedSpaceBytes", PrimitiveType.typeINT64, 1756550, false, false));
 			fList.Add(new Fdef( "arrayControlId", PrimitiveType.typeINT32, 12700927, false, false));
-			fList.Add(new Fdef( "status", PrimitiveType.typeEnum, 13488114, false, false));
+			fList.Add(new Fdef( "status", PrimitiveType.typeString, 13488114, false, false));
 			fList.Add(new Fdef( "lastUpdateTime", PrimitiveType.typeUINT32, 13835884, false, false));
 			fList.Add(new Fdef( "hostDetails", PrimitiveType.typeMessage, 9987962, true, false));
 			fList.Add(new Fdef( "volumeDetails", PrimitiveType.typeMessage, 8606152, true, false));

@@ -3,5 +3,7 @@ namespace EVGuiMsg
 {
     public enum MMSMDeviceGroupOption
     {
+        // The first commit names no member; XmlSerializer refuses an enum without one.
+        None = 0,
     }
 }

@@ -1681,9 +1681,7 @@ namespace EVGuiMsg {
           }
         case 4: {
 
-            // The primitive type recorded for this id is the one the descriptor reports. Readers
-            // of the descriptor see this value, not the C# property type.
-            if (fieldId == 8596544) return new XmlManagedMsg.Fdef("PruneArchiveFilesAvgTime",XmlManagedMsg.PrimitiveType.DOUBLE,8596544,false,false);
+            if (fieldId == 8596544) return new XmlManagedMsg.Fdef("PruneArchiveFilesAvgTime",XmlManagedMsg.PrimitiveType.INT64,8596544,false,false);
 
             if (fieldId == 13765514) return new XmlManagedMsg.Fdef("maxSIDBAverageQITime",XmlManagedMsg.PrimitiveType.INT32,13765514,false,false);
 
@@ -1765,7 +1763,7 @@ namespace EVGuiMsg {
       retVal.Add(new XmlManagedMsg.Fdef("commcellId",XmlManagedMsg.PrimitiveType.INT32,11270185,false,false));
       retVal.Add(new XmlManagedMsg.Fdef("timeTakenForRecovery",XmlManagedMsg.PrimitiveType.UINT32,2510116,false,false));
       retVal.Add(new XmlManagedMsg.Fdef("offlineReason",XmlManagedMsg.PrimitiveType.STRING,349703,false,false));
-      retVal.Add(new XmlManagedMsg.Fdef("PruneArchiveFilesAvgTime",XmlManagedMsg.PrimitiveType.DOUBLE,8596544,false,false));
+      retVal.Add(new XmlManagedMsg.Fdef("PruneArchiveFilesAvgTime",XmlManagedMsg.PrimitiveType.INT64,8596544,false,false));
       retVal.Add(new XmlManagedMsg.Fdef("maxSIDBPrimaryRecords",XmlManagedMsg.PrimitiveType.INT64,12424376,false,false));
       retVal.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.UINT32,13627015,false,false));
       retVal.Add(new XmlManagedMsg.Fdef("freeDiskSpaceMB",XmlManagedMsg.PrimitiveType.INT64,16504498,false,false));

@@ -879,9 +879,7 @@ namespace EVGuiMsg {
 					}
 					if (fieldId == 1236309)
 					{
-						// encryptionStatus is reported as ENUM here and in getAllFields even
-						// though the property is declared as a string.
-						return new global::XmlManagedMsg.Fdef("encryptionStatus",global::XmlManagedMsg.PrimitiveType.ENUM,1236309,false,false);
+						return new global::XmlManagedMsg.Fdef("encryptionStatus",global::XmlManagedMsg.PrimitiveType.STRING,1236309,false,false);
 					}
 					break;
 				}
@@ -899,7 +897,7 @@ namespace EVGuiMsg {
 			baseFields.Add(new global::XmlManagedMsg.Fdef("hostName",global::XmlManagedMsg.PrimitiveType.STRING,1232979,false,false));
 			baseFields.Add(new global::XmlManagedMsg.Fdef("os",global::XmlManagedMsg.PrimitiveType.STRING,3556,false,false));
 			baseFields.Add(new global::XmlManagedMsg.Fdef("clientName",global::XmlManagedMsg.PrimitiveType.STRING,11732214,false,false));
-			baseFields.Add(new global::XmlManagedMsg.Fdef("encryptionStatus",global::XmlManagedMsg.PrimitiveType.ENUM,1236309,false,false));
+			baseFields.Add(new global::XmlManagedMsg.Fdef("encryptionStatus",global::XmlManagedMsg.PrimitiveType.STRING,1236309,false,false));
 			baseFields.Add(new global::XmlManagedMsg.Fdef("provisionedStorage",global::XmlManagedMsg.PrimitiveType.STRING,2143143,false,false));
 			baseFields.Add(new global::XmlManagedMsg.Fdef("virtualFlag",global::XmlManagedMsg.PrimitiveType.STRING,14554391,false,false));
 			baseFields.Add(new global::XmlManagedMsg.Fdef("timeZone",global::XmlManagedMsg.PrimitiveType.STRING,3193881,false,false));

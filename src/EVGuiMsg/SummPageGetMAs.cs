@@ -286,8 +286,7 @@ public override XmlManagedMsg.Cdef getClassDef() {
             switch (fieldId) {
             case 5414433:
                 // The unboxing cast requires a boxed int; a boxed long or other numeric type
-                // throws InvalidCastException even though the field definition reports LONG. A
-                // null value throws NullReferenceException.
+                // throws InvalidCastException. A null value throws NullReferenceException.
                 this.numOfNetwareMAsOffline = ((int)(fieldValue));
                 return;
             }
@@ -389,43 +388,41 @@ public override XmlManagedMsg.Cdef getClassDef() {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            // Every field is described as LONG although the properties are int; values read
-            // through getFieldValue are still boxed ints.
             switch (fieldId % 10) {
             case 3:
                 switch (fieldId) {
                 case 5414433:
-                    return new XmlManagedMsg.Fdef("numOfNetwareMAsOffline", XmlManagedMsg.PrimitiveType.LONG, 5414433, false, false);
+                    return new XmlManagedMsg.Fdef("numOfNetwareMAsOffline", XmlManagedMsg.PrimitiveType.INT, 5414433, false, false);
                 }
                 break;
             case 4:
                 switch (fieldId) {
                 case 1845274:
-                    return new XmlManagedMsg.Fdef("numOfUnixMAs", XmlManagedMsg.PrimitiveType.LONG, 1845274, false, false);
+                    return new XmlManagedMsg.Fdef("numOfUnixMAs", XmlManagedMsg.PrimitiveType.INT, 1845274, false, false);
                 }
                 break;
             case 5:
                 switch (fieldId) {
                 case 3148905:
-                    return new XmlManagedMsg.Fdef("numOfUnixMAsOffline", XmlManagedMsg.PrimitiveType.LONG, 3148905, false, false);
+                    return new XmlManagedMsg.Fdef("numOfUnixMAsOffline", XmlManagedMsg.PrimitiveType.INT, 3148905, false, false);
                 }
                 break;
             case 7:
                 switch (fieldId) {
                 case 11735907:
-                    return new XmlManagedMsg.Fdef("numOfWinMAsOffline", XmlManagedMsg.PrimitiveType.LONG, 11735907, false, false);
+                    return new XmlManagedMsg.Fdef("numOfWinMAsOffline", XmlManagedMsg.PrimitiveType.INT, 11735907, false, false);
                 case 15259457:
-                    return new XmlManagedMsg.Fdef("numOfMAsOffline", XmlManagedMsg.PrimitiveType.LONG, 15259457, false, false);
+                    return new XmlManagedMsg.Fdef("numOfMAsOffline", XmlManagedMsg.PrimitiveType.INT, 15259457, false, false);
                 }
                 break;
             case 8:
                 switch (fieldId) {
                 case 8609858:
-                    return new XmlManagedMsg.Fdef("numOfMAs", XmlManagedMsg.PrimitiveType.LONG, 8609858, false, false);
+                    return new XmlManagedMsg.Fdef("numOfMAs", XmlManagedMsg.PrimitiveType.INT, 8609858, false, false);
                 case 10593888:
-                    return new XmlManagedMsg.Fdef("numOfWinMAs", XmlManagedMsg.PrimitiveType.LONG, 10593888, false, false);
+                    return new XmlManagedMsg.Fdef("numOfWinMAs", XmlManagedMsg.PrimitiveType.INT, 10593888, false, false);
                 case 13210978:
-                    return new XmlManagedMsg.Fdef("numOfNetwareMAs", XmlManagedMsg.PrimitiveType.LONG, 13210978, false, false);
+                    return new XmlManagedMsg.Fdef("numOfNetwareMAs", XmlManagedMsg.PrimitiveType.INT, 13210978, false, false);
                 }
                 break;
             }
@@ -438,14 +435,14 @@ public override XmlManagedMsg.Cdef getClassDef() {
             var lst = base.getAllFields();
             // Keep this list in step with getFieldDef; a field added in one and not the other
             // shows up in enumeration but not in lookup, or the reverse.
-            lst.Add(new XmlManagedMsg.Fdef("numOfWinMAsOffline", XmlManagedMsg.PrimitiveType.LONG, 11735907, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("numOfMAs", XmlManagedMsg.PrimitiveType.LONG, 8609858, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("numOfWinMAs", XmlManagedMsg.PrimitiveType.LONG, 10593888, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("numOfNetwareMAsOffline", XmlManagedMsg.PrimitiveType.LONG, 5414433, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("numOfUnixMAs", XmlManagedMsg.PrimitiveType.LONG, 1845274, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("numOfMAsOffline", XmlManagedMsg.PrimitiveType.LONG, 15259457, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("numOfUnixMAsOffline", XmlManagedMsg.PrimitiveType.LONG, 3148905, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("numOfNetwareMAs", XmlManagedMsg.PrimitiveType.LONG, 13210978, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("numOfWinMAsOffline", XmlManagedMsg.PrimitiveType.INT, 11735907, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("numOfMAs", XmlManagedMsg.PrimitiveType.INT, 8609858, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("numOfWinMAs", XmlManagedMsg.PrimitiveType.INT, 10593888, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("numOfNetwareMAsOffline", XmlManagedMsg.PrimitiveType.INT, 5414433, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("numOfUnixMAs", XmlManagedMsg.PrimitiveType.INT, 1845274, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("numOfMAsOffline", XmlManagedMsg.PrimitiveType.INT, 15259457, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("numOfUnixMAsOffline", XmlManagedMsg.PrimitiveType.INT, 3148905, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("numOfNetwareMAs", XmlManagedMsg.PrimitiveType.INT, 13210978, false, false));
             return lst;
         }
         

@@ -197,11 +197,11 @@ namespace EVGuiMsg
 			switch (fieldId%10) {
 			case 4:			// userId
 				if (fieldId == 2829894)
-					return(new Fdef("userId", PrimitiveType.UINTEGER, 2829894, false, false));
+					return(new Fdef("userId", PrimitiveType.UINT, 2829894, false, false));
 				break;
 			case 9:			// localeId
 				if (fieldId == 4974869)
-					return(new Fdef("localeId", PrimitiveType.UINTEGER, 4974869, false, false));
+					return(new Fdef("localeId", PrimitiveType.UINT, 4974869, false, false));
 				break;
 			}
 			return(base.getFieldDef(fieldId));
@@ -214,8 +214,8 @@ namespace EVGuiMsg
 		public override List<Fdef> getAllFields() 
 		{
 			List<Fdef> lFields = base.getAllFields();
-			lFields.Add(new Fdef("userId", PrimitiveType.UINTEGER, 2829894,  false, false));
-			lFields.Add(new Fdef("localeId", PrimitiveType.UINTEGER, 4974869,  false, false));
+			lFields.Add(new Fdef("userId", PrimitiveType.UINT, 2829894,  false, false));
+			lFields.Add(new Fdef("localeId", PrimitiveType.UINT, 4974869,  false, false));
 			return(lFields);
 		}
 
@@ -436,7 +436,7 @@ namespace EVGuiMsg
 			switch (fieldId%10) {
 			case 3:			// errorCode
 				if (fieldId == 10268693)
-					return(new Fdef("errorCode", PrimitiveType.UINTEGER, 10268693, false, false));
+					return(new Fdef("errorCode", PrimitiveType.UINT, 10268693, false, false));
 				break;
 			case 5:			// errorString
 				if (fieldId == 13334585)
@@ -454,7 +454,7 @@ namespace EVGuiMsg
 		{
 			List<Fdef> lFields = base.getAllFields();
 			lFields.Add(new Fdef("errorString", PrimitiveType.STRING, 13334585,  false, false));
-			lFields.Add(new Fdef("errorCode", PrimitiveType.UINTEGER, 10268693,  false, false));
+			lFields.Add(new Fdef("errorCode", PrimitiveType.UINT, 10268693,  false, false));
 			return(lFields);
 		}
 

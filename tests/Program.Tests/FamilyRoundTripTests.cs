@@ -19,6 +19,8 @@ namespace Program.Tests {
 		[InlineData("CVSimLicUtilsMsg.PiClient")]
 		[InlineData("ExchangeVirtualAgentMsg.PostPageInfo")]
 		[InlineData("CNSessionMsg.HeartBeatNode")]
+		[InlineData("EVGuiMsg.ArrayVolume")]
+		[InlineData("NASMsg.MOVserverInfo")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);
