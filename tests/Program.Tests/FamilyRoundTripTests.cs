@@ -19,6 +19,8 @@ namespace Program.Tests {
 		[InlineData("CVSimLicUtilsMsg.PiClient")]
 		[InlineData("ExchangeVirtualAgentMsg.PostPageInfo")]
 		[InlineData("CNSessionMsg.HeartBeatNode")]
+		[InlineData("IdxMetadataMsg.SalesforceColumnMetadata")]
+		[InlineData("DM2ContentIndexingMsg.InsertPowerRstCommCellInfo")]
 		[InlineData("EVGuiMsg.ArrayVolume")]
 		[InlineData("NASMsg.MOVserverInfo")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
