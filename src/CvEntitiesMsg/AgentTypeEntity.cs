@@ -1,4 +1,4 @@
-// Written for the build: message class AgentTypeEntity, used by IdaMsg (ConfigurationPolicy.agentType).
+// Written for the build: message class AgentTypeEntity, used by ConfigurationPolicy (IdaMsg), GetArrayClientVolumesReq, GetArrayClientVolumesResp, groupGetArrayClients_GetArrayClients (EVGuiMsg).
 namespace CvEntitiesMsg
 {
     public class AgentTypeEntity : ProcessingInfoBase

@@ -25,6 +25,8 @@ namespace Program.Tests {
 		[InlineData("IdaMsg.RetentionFilePolicy")]
 		[InlineData("StorageProvisioningMsg.MMSProvLUNInfo")]
 		[InlineData("MediaManagerMsg.MMScaleOutHostNWInfo")]
+		[InlineData("EVGuiMsg.ArrayVolume")]
+		[InlineData("NASMsg.MOVserverInfo")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);

@@ -13,6 +13,7 @@ namespace Program.Tests {
 		[InlineData("VSSSWProviderMsg.hashClass", "VSSSWProviderMsg.SMVOLUMEINFO", 14)]
 		[InlineData("CNSessionMsg.hashClass", "CNSessionMsg.HeartBeatNode", 177)]
 		[InlineData("StorageProvisioningMsg.hashClass", "StorageProvisioningMsg.MMSProvLUNInfo", 61)]
+		[InlineData("NASMsg.hashClass", "NASMsg.MOVserverInfo", 36)]
 		public void RegistryNamesTheClassOfAnId(string registryName, string className, int entries) {
 			Assembly library = typeof(ProcessingInfoBase).Assembly;
 			Dictionary<int, Cdef> registry = ((ProcessingInfoBase)Activator.CreateInstance(library.GetType(registryName, true))).getHashClass();
