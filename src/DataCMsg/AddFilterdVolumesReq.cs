@@ -14,7 +14,7 @@ namespace DataCMsg {
 	[Serializable]
 	[XmlManagedMsg.ProtoClass(285212684)]
 	[XmlRoot("DataC_AddFilterdVolumesReq",  Namespace="", IsNullable=false)]
-	public class AddFilterdVolumesReq : handler.XmlManagedMessageEnhanced.ProcessingInfoBase {
+	public class AddFilterdVolumesReq : ProcessingInfoBase {
 		
 		private string modeField;
 		

@@ -7,7 +7,7 @@ namespace DataCMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(285212695)]
     [System.Xml.Serialization.XmlRootAttribute("DataC_ClientAuthenticationReq", Namespace="", IsNullable=false)]
-    public class ClientAuthenticationReq : DataCMsg.ProcessingInfoBase {
+    public class ClientAuthenticationReq : ProcessingInfoBase {
         private string pwdField;
         
         /// <summary>

@@ -6,7 +6,7 @@ using XmlManagedMsg;
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.DCMsgFactory;
+    using MsgFactory = DataCMsg.hashClass;
 
     /// <summary>
     ///  Snap Mount Req;
@@ -288,7 +288,7 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.DCMsgFactory;
+    using MsgFactory = DataCMsg.hashClass;
 
     /// <summary>
     ///  GetDCClientListReq; </summary>
@@ -536,7 +536,7 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.DCMsgFactory;
+    using MsgFactory = DataCMsg.hashClass;
 
     /// <summary>
     ///  DataC Client Vector; </summary>
@@ -823,7 +823,7 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.DCMsgFactory;
+    using MsgFactory = DataCMsg.hashClass;
 
     /// <summary>
     ///  ExchangeHookStartStopReq </summary>
@@ -1066,7 +1066,7 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.DCMsgFactory;
+    using MsgFactory = DataCMsg.hashClass;
 
     /// <summary>
     ///  SetExchangePluginPropertiesReq </summary>
@@ -1330,7 +1330,7 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.DCMsgFactory;
+    using MsgFactory = DataCMsg.hashClass;
 
     /// <summary>
     ///  SnapUnMountReq;
@@ -1574,7 +1574,7 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.DCMsgFactory;
+    using MsgFactory = DataCMsg.hashClass;
 
     /// <summary>
     ///  VolumeFailReq; fail request from the exchange mail client </summary>

@@ -7,7 +7,7 @@ namespace DataCMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(285212697)]
     [System.Xml.Serialization.XmlRootAttribute("DataC_DefragReq", Namespace="", IsNullable=false)]
-    public class DefragReq : DataCMsg.ProcessingInfoBase {
+    public class DefragReq : ProcessingInfoBase {
         private string volumeNameField;
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace DataCMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(285212700)]
     [System.Xml.Serialization.XmlRootAttribute("DataC_FreezeReq", Namespace="", IsNullable=false)]
-    public class FreezeReq : DataCMsg.ProcessingInfoBase {
+    public class FreezeReq : ProcessingInfoBase {
         private string volumeNameField;
         
         public bool volumeNameFieldSpecified;

@@ -7,7 +7,7 @@ namespace DataCMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(285212701)]
     [System.Xml.Serialization.XmlRootAttribute("DataC_UnFreezeReq", Namespace="", IsNullable=false)]
-    public class UnFreezeReq : DataCMsg.ProcessingInfoBase {
+    public class UnFreezeReq : ProcessingInfoBase {
         private string volumeNameField;
         
         public bool volumeNameFieldSpecified;

@@ -7,7 +7,7 @@ namespace DataCMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(285212699)]
     [System.Xml.Serialization.XmlRootAttribute("DataC_VolumeFailOverReq", Namespace="", IsNullable=false)]
-    public class VolumeFailOverReq : DataCMsg.ProcessingInfoBase {
+    public class VolumeFailOverReq : ProcessingInfoBase {
         private uint dummyField;
         
         /// <summary>

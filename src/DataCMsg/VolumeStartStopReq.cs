@@ -7,7 +7,7 @@ namespace DataCMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(285212698)]
     [System.Xml.Serialization.XmlRootAttribute("DataC_VolumeStartStopReq", Namespace="", IsNullable=false)]
-    public class VolumeStartStopReq : DataCMsg.ProcessingInfoBase {
+    public class VolumeStartStopReq : ProcessingInfoBase {
         private uint startStopField;
         
         /// <summary>

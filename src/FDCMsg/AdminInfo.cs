@@ -1,4 +1,3 @@
-using GALLANIX.CVDotNetXMLBase;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using System;
@@ -7,7 +6,7 @@ using System.Xml;
 
 namespace FDCMsg{
 	// The FDC_AdminInfo class.
-	// Extends CVDotNetXMLBase.ProcessingInfoBase
+	// Extends XmlManagedMsg.ProcessingInfoBase
 	[System.SerializableAttribute()]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(549108861)]

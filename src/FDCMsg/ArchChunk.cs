@@ -3,10 +3,10 @@ namespace FDCMsg
     using System.Xml.Serialization;
 
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(537413527)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(537413527)]
     [System.Xml.Serialization.XmlRootAttribute("FDC_ArchChunk", Namespace = "", IsNullable = false)]
-    public class ArchChunk : FDCMsg.ProcessingInfoBase
+    public class ArchChunk : ProcessingInfoBase
     {
 
         private long physicalSizeField;
@@ -71,7 +71,7 @@ namespace FDCMsg
         /// Changing it in one place breaks the lookup by id for this field.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1634680)]
+        [XmlManagedMsg.ProtoMember(1634680)]
         public long physicalSize
         {
             get => this.physicalSizeField;
@@ -102,7 +102,7 @@ namespace FDCMsg
         /// </summary>
         [XmlManagedMsg.XDateAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2955084)]
+        [XmlManagedMsg.ProtoMember(2955084)]
         public ulong writeTime
         {
             get => this.writeTimeField;
@@ -123,7 +123,7 @@ namespace FDCMsg
 
         [XmlManagedMsg.XDateAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12008758)]
+        [XmlManagedMsg.ProtoMember(12008758)]
         public ulong modifiedTime
         {
             get => this.modifiedTimeField;
@@ -143,7 +143,7 @@ namespace FDCMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015)]
+        [XmlManagedMsg.ProtoMember(13627015)]
         public int flags
         {
             get => this.flagsField;
@@ -163,7 +163,7 @@ namespace FDCMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2442344)]
+        [XmlManagedMsg.ProtoMember(2442344)]
         public int chunkId
         {
             get => this.chunkIdField;
@@ -183,7 +183,7 @@ namespace FDCMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16063704)]
+        [XmlManagedMsg.ProtoMember(16063704)]
         public int version
         {
             get => this.versionField;
@@ -203,7 +203,7 @@ namespace FDCMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4695062)]
+        [XmlManagedMsg.ProtoMember(4695062)]
         public int chunkNumber
         {
             get => this.chunkNumberField;
@@ -226,7 +226,7 @@ namespace FDCMsg
         /// cclip is a string, so null can be stored, and storing it still counts as set.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10598963)]
+        [XmlManagedMsg.ProtoMember(10598963)]
         public string cclip
         {
             get => this.cclipField;
@@ -246,7 +246,7 @@ namespace FDCMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2331959)]
+        [XmlManagedMsg.ProtoMember(2331959)]
         public int fileMarkerNo
         {
             get => this.fileMarkerNoField;
@@ -270,7 +270,7 @@ namespace FDCMsg
         /// </summary>
         [XmlManagedMsg.XDateAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10258921)]
+        [XmlManagedMsg.ProtoMember(10258921)]
         public int createTime
         {
             get => this.createTimeField;
@@ -290,7 +290,7 @@ namespace FDCMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14664618)]
+        [XmlManagedMsg.ProtoMember(14664618)]
         public long logicalSize
         {
             get => this.logicalSizeField;
@@ -313,7 +313,7 @@ namespace FDCMsg
         /// Any string, including null or empty, marks this field as set.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(5798701)]
+        [XmlManagedMsg.ProtoMember(5798701)]
         public string hardwareEncKey
         {
             get => this.hardwareEncKeyField;
@@ -333,7 +333,7 @@ namespace FDCMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9277909)]
+        [XmlManagedMsg.ProtoMember(9277909)]
         public int volumeId
         {
             get => this.volumeIdField;
@@ -760,7 +760,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(1634680);
+                                return new XmlManagedMsg.ProtoMember(1634680);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -774,7 +774,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10258921);
+                                return new XmlManagedMsg.ProtoMember(10258921);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XDateAttr:
@@ -788,7 +788,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(5798701);
+                                return new XmlManagedMsg.ProtoMember(5798701);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -802,7 +802,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(4695062);
+                                return new XmlManagedMsg.ProtoMember(4695062);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -816,7 +816,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10598963);
+                                return new XmlManagedMsg.ProtoMember(10598963);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -830,7 +830,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2955084);
+                                return new XmlManagedMsg.ProtoMember(2955084);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XDateAttr:
@@ -844,7 +844,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2442344);
+                                return new XmlManagedMsg.ProtoMember(2442344);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -856,7 +856,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(16063704);
+                                return new XmlManagedMsg.ProtoMember(16063704);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -870,7 +870,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(13627015);
+                                return new XmlManagedMsg.ProtoMember(13627015);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -884,7 +884,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12008758);
+                                return new XmlManagedMsg.ProtoMember(12008758);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XDateAttr:
@@ -898,7 +898,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(14664618);
+                                return new XmlManagedMsg.ProtoMember(14664618);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -912,7 +912,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2331959);
+                                return new XmlManagedMsg.ProtoMember(2331959);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -924,7 +924,7 @@ namespace FDCMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
-                                return new XmlManagedMsg.ProtoMemberAttribute(9277909);
+                                return new XmlManagedMsg.ProtoMember(9277909);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -951,9 +951,9 @@ namespace FDCMsg
                     // attribute, so reflection and this lookup give equal results.
                     return new System.Xml.Serialization.XmlRootAttribute("FDC_ArchChunk") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.ProtoContractAttr:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClassAttr:
-                    return new XmlManagedMsg.ProtoClassAttribute(537413527);
+                    return new XmlManagedMsg.ProtoClass(537413527);
                 default:
                     break;
             }

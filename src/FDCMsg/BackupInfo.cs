@@ -10,7 +10,7 @@ namespace FDCMsg {
     [System.Serializable]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(538999216)]
-    public class BackupInfo : FDCMsg.ProcessingInfoBase {
+    public class BackupInfo : ProcessingInfoBase {
         
         /// <summary>
         /// A value of 0 here is indistinguishable from "not set" unless modifiedTimeFieldSpecified

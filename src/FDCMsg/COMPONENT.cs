@@ -3,7 +3,6 @@ namespace FDCMsg
 	using System;
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
-	using GALLANIX.NetUtils.XmlManagedMsg;
 	using System.Collections.Generic;
 	
 	

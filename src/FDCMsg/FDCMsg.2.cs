@@ -7,8 +7,8 @@ namespace FDCMsg {
     /// the root name "FDC_ForeignLibraryList".
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(539249317)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(539249317)]
     [System.Xml.Serialization.XmlRootAttribute("FDC_ForeignLibraryList", Namespace="", IsNullable=false)]
     public class ForeignLibraryList : ProcessingInfoBase {
         private System.Collections.Generic.List<ForeignLibraryItem> foreignLibraryItemField;
@@ -24,7 +24,7 @@ namespace FDCMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("foreignLibraryItem", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("FDCMsg.ForeignLibraryItem")]
-        [XmlManagedMsg.ProtoMemberAttribute(6248698)]
+        [XmlManagedMsg.ProtoMember(6248698)]
         public System.Collections.Generic.List<ForeignLibraryItem> foreignLibraryItem {
             get {
                 return this.foreignLibraryItemField;
@@ -180,7 +180,7 @@ namespace FDCMsg {
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("FDCMsg.ForeignLibraryItem");
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(6248698);
+                                return new XmlManagedMsg.ProtoMember(6248698);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
                                 // Rebuilds the same element name and unqualified form as the
                                 // attribute on the property.
@@ -199,9 +199,9 @@ namespace FDCMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(539249317);
+                    return new XmlManagedMsg.ProtoClass(539249317);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
@@ -217,8 +217,8 @@ namespace FDCMsg {
     /// getClassAttribute.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(543636195)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(543636195)]
     [System.Xml.Serialization.XmlRootAttribute("FDC_ForeignMedias", Namespace="", IsNullable=false)]
     public class ForeignMedias : ProcessingInfoBase {
         private int vendorTypeField;
@@ -244,7 +244,7 @@ namespace FDCMsg {
         /// example 6472866 for vendorType.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6472866)]
+        [XmlManagedMsg.ProtoMember(6472866)]
         public int vendorType {
             get {
                 return this.vendorTypeField;
@@ -273,7 +273,7 @@ namespace FDCMsg {
         /// Written as a child element, whereas the scalar fields are written as XML attributes.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9503394)]
+        [XmlManagedMsg.ProtoMember(9503394)]
         public ForeignMediaList mediaList {
             get {
                 return this.mediaListField;
@@ -293,7 +293,7 @@ namespace FDCMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2850579)]
+        [XmlManagedMsg.ProtoMember(2850579)]
         public int EDCInstanceType {
             get {
                 return this.EDCInstanceTypeField;
@@ -313,7 +313,7 @@ namespace FDCMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(279565)]
+        [XmlManagedMsg.ProtoMember(279565)]
         public bool forceMerge {
             get {
                 return this.forceMergeField;
@@ -335,7 +335,7 @@ namespace FDCMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10037346)]
+        [XmlManagedMsg.ProtoMember(10037346)]
         public string foreignServerName {
             get {
                 return this.foreignServerNameField;
@@ -356,7 +356,7 @@ namespace FDCMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7444189)]
+        [XmlManagedMsg.ProtoMember(7444189)]
         public string foreignProductVersion {
             get {
                 return this.foreignProductVersionField;
@@ -582,7 +582,7 @@ namespace FDCMsg {
                     if (fieldId == 9503394) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(9503394);
+                                return new XmlManagedMsg.ProtoMember(9503394);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
                                 // No element name is given, matching the property attribute, so
                                 // the XML element takes the member name.
@@ -595,7 +595,7 @@ namespace FDCMsg {
                     if (fieldId == 279565) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(279565);
+                                return new XmlManagedMsg.ProtoMember(279565);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -606,7 +606,7 @@ namespace FDCMsg {
                     if (fieldId == 6472866) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(6472866);
+                                return new XmlManagedMsg.ProtoMember(6472866);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -615,7 +615,7 @@ namespace FDCMsg {
                     if (fieldId == 10037346) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10037346);
+                                return new XmlManagedMsg.ProtoMember(10037346);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -626,7 +626,7 @@ namespace FDCMsg {
                     if (fieldId == 2850579) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2850579);
+                                return new XmlManagedMsg.ProtoMember(2850579);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -635,7 +635,7 @@ namespace FDCMsg {
                     if (fieldId == 7444189) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(7444189);
+                                return new XmlManagedMsg.ProtoMember(7444189);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -652,9 +652,9 @@ namespace FDCMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(543636195);
+                    return new XmlManagedMsg.ProtoClass(543636195);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
@@ -670,8 +670,8 @@ namespace FDCMsg {
     /// must match getClassDef and getClassAttribute.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(550388805)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(550388805)]
     [System.Xml.Serialization.XmlRootAttribute("FDC_ForeignLibraries", Namespace="", IsNullable=false)]
     public class ForeignLibraries : ProcessingInfoBase {
         private int vendorTypeField;
@@ -692,7 +692,7 @@ namespace FDCMsg {
         private bool libraryListFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6472866)]
+        [XmlManagedMsg.ProtoMember(6472866)]
         public int vendorType {
             get {
                 return this.vendorTypeField;
@@ -712,7 +712,7 @@ namespace FDCMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2850579)]
+        [XmlManagedMsg.ProtoMember(2850579)]
         public int EDCInstanceType {
             get {
                 return this.EDCInstanceTypeField;
@@ -735,7 +735,7 @@ namespace FDCMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(279565)]
+        [XmlManagedMsg.ProtoMember(279565)]
         public bool forceMerge {
             get {
                 return this.forceMergeField;
@@ -755,7 +755,7 @@ namespace FDCMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10037346)]
+        [XmlManagedMsg.ProtoMember(10037346)]
         public string foreignServerName {
             get {
                 return this.foreignServerNameField;
@@ -775,7 +775,7 @@ namespace FDCMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7444189)]
+        [XmlManagedMsg.ProtoMember(7444189)]
         public string foreignProductVersion {
             get {
                 return this.foreignProductVersionField;
@@ -798,7 +798,7 @@ namespace FDCMsg {
         /// libraryList nests a whole ForeignLibraryList message as a child element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(10843129)]
+        [XmlManagedMsg.ProtoMember(10843129)]
         public ForeignLibraryList libraryList {
             get {
                 return this.libraryListField;
@@ -1014,7 +1014,7 @@ namespace FDCMsg {
                     if (fieldId == 279565) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(279565);
+                                return new XmlManagedMsg.ProtoMember(279565);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1025,7 +1025,7 @@ namespace FDCMsg {
                     if (fieldId == 6472866) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(6472866);
+                                return new XmlManagedMsg.ProtoMember(6472866);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1034,7 +1034,7 @@ namespace FDCMsg {
                     if (fieldId == 10037346) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10037346);
+                                return new XmlManagedMsg.ProtoMember(10037346);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1045,7 +1045,7 @@ namespace FDCMsg {
                     if (fieldId == 2850579) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2850579);
+                                return new XmlManagedMsg.ProtoMember(2850579);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1054,7 +1054,7 @@ namespace FDCMsg {
                     if (fieldId == 7444189) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(7444189);
+                                return new XmlManagedMsg.ProtoMember(7444189);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1063,7 +1063,7 @@ namespace FDCMsg {
                     if (fieldId == 10843129) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10843129);
+                                return new XmlManagedMsg.ProtoMember(10843129);
                             case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
@@ -1080,9 +1080,9 @@ namespace FDCMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(550388805);
+                    return new XmlManagedMsg.ProtoClass(550388805);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:

@@ -8,7 +8,7 @@ namespace FDCMsg {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(539135919)]
 	[Serializable()]
-	public class ForeignLibraryHost : FDCMsg.ProcessingInfoBase {
+	public class ForeignLibraryHost : ProcessingInfoBase {
         
 		/// <summary>
 		/// Each value field is paired with a Specified flag that records whether the value was ever

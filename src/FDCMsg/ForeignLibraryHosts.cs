@@ -8,7 +8,7 @@ namespace FDCMsg {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(539977380)]
 	[System.SerializableAttribute()]
-	public class ForeignLibraryHosts : FDCMsg.ProcessingInfoBase {
+	public class ForeignLibraryHosts : ProcessingInfoBase {
         
 		/// <summary>
 		/// The list is stored by reference. The setter does not copy it, so changes the caller

@@ -8,7 +8,7 @@ namespace FDCMsg {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(539170074)]
 	[Serializable()]
-	public class ForeignLibraryItem : FDCMsg.ProcessingInfoBase {
+	public class ForeignLibraryItem : ProcessingInfoBase {
 
 		private string foreignIdField;
 

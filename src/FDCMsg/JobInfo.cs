@@ -13,7 +13,7 @@ namespace FDCMsg {
     [ProtoContract]
     [ProtoClass(545187307L)]
     [System.Xml.Serialization.XmlRootAttribute("FDC_JobInfo", Namespace="", IsNullable=false)]
-    public class JobInfo : FDCMsg.ProcessingInfoBase
+    public class JobInfo : ProcessingInfoBase
     {
         
         /// <summary>

@@ -1,5 +1,4 @@
 namespace FDCMsg {
-    using CVDotNetXMLBase;
     using XmlManagedMsg;
 
     /// <summary>

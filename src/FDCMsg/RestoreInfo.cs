@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using GALLANIX.XmlDefinition;
 using XmlManagedMsg;
 
 namespace FDCMsg

@@ -5,7 +5,6 @@ namespace FDCMsg {
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using XmlManagedMsg.Helper;
     
     
     [Serializable()]
@@ -126,10 +125,7 @@ namespace FDCMsg {
         }
 
         public override Cdef getClassDef() {
-            Cdef cdef = new Cdef();
-            cdef.name = "SnapDetails";
-            cdef.ns = "FDCMsg";
-            cdef.type = 540527352;
+            Cdef cdef = new Cdef("SnapDetails", "FDCMsg", 540527352);
             return cdef;
         }
 
@@ -221,14 +217,14 @@ namespace FDCMsg {
                     }
                     break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
             int fieldType = (fieldId % 10);
             switch (fieldType) {
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ namespace FDCMsg {
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using XmlManagedMsg.Helper;
     
     
     [Serializable()]
@@ -158,10 +157,7 @@ namespace FDCMsg {
         /// returned by getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {
-            Cdef cdef = new Cdef();
-            cdef.name = "SnapDetailsInfo";
-            cdef.ns = "FDCMsg";
-            cdef.type = 537683910;
+            Cdef cdef = new Cdef("SnapDetailsInfo", "FDCMsg", 537683910);
             return cdef;
         }
 
@@ -255,7 +251,7 @@ namespace FDCMsg {
                     }
                     break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         /// <summary>
@@ -265,7 +261,7 @@ namespace FDCMsg {
             int fieldType = (fieldId % 10);
             switch (fieldType) {
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
 
         /// <summary>

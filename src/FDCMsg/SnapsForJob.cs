@@ -5,7 +5,6 @@ namespace FDCMsg {
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using XmlManagedMsg.Helper;
     
     
     [Serializable()]
@@ -74,10 +73,7 @@ namespace FDCMsg {
         }
 
         public override Cdef getClassDef() {
-            Cdef cdef = new Cdef();
-            cdef.name = "SnapsForJob";
-            cdef.ns = "FDCMsg";
-            cdef.type = 542589277;
+            Cdef cdef = new Cdef("SnapsForJob", "FDCMsg", 542589277);
             return cdef;
         }
 
@@ -124,14 +120,14 @@ namespace FDCMsg {
                     }
                     break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
             int fieldType = (fieldId % 10);
             switch (fieldType) {
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace FDCMsg {
   [global::XmlManagedMsg.ProtoContract]
   [global::XmlManagedMsg.ProtoClass(547295829)]
   [global::System.Xml.Serialization.XmlRoot("FDC_VEEAMClientVMGuestSize", Namespace = "", IsNullable = false)]
-  public class VEEAMClientVMGuestSize : global::FDCMsg.ProcessingInfoBase  {
+  public class VEEAMClientVMGuestSize : global::XmlManagedMsg.ProcessingInfoBase  {
     /// <summary>
     /// Each value field is paired with a Specified flag; the flag turns true only through the
     /// property setter and never goes back to false, so once a field has been assigned, even with

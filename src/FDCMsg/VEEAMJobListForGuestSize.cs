@@ -8,7 +8,7 @@ namespace FDCMsg {
   [global::XmlManagedMsg.ProtoContract]
   [global::XmlManagedMsg.ProtoClass(540719945)]
   [global::System.Xml.Serialization.XmlRoot("FDC_VEEAMJobListForGuestSize", Namespace = "", IsNullable = false)]
-  public class VEEAMJobListForGuestSize : global::FDCMsg.ProcessingInfoBase  {
+  public class VEEAMJobListForGuestSize : global::XmlManagedMsg.ProcessingInfoBase  {
     private string serverNetHostnameField;
     private bool serverNetHostnameFieldSpecified;
     private int EDCInstanceTypeField;
