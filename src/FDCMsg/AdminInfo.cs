@@ -571,7 +571,7 @@ namespace FDCMsg{
 					break; 
 				case 3:
 					if (fieldId == 9891173){
-						return new Fdef("totalSize", PrimitiveType.INTEGER, 9891173u, false, false);
+						return new Fdef("totalSize", PrimitiveType.INT64, 9891173u, false, false);
 					}
 					if (fieldId == 8113473){
 						return new Fdef("operationType", PrimitiveType.UINTEGER, 8113473u, false, false);
@@ -582,7 +582,7 @@ namespace FDCMsg{
 						return new Fdef("initFrom", PrimitiveType.ENUM, 16378074u, false, true);
 					}
 					if (fieldId == 10867394){
-						return new Fdef("totalSkiped", PrimitiveType.INTEGER, 10867394u, false, false);
+						return new Fdef("totalSkiped", PrimitiveType.INT64, 10867394u, false, false);
 					}
 					if (fieldId == 13488114){
 						return new Fdef("status", PrimitiveType.UINTEGER, 13488114u, false, false);
@@ -605,10 +605,10 @@ namespace FDCMsg{
 					break; 
 				case 9:
 					if (fieldId == 9394579){
-						return new Fdef("totalFiles", PrimitiveType.INTEGER, 9394579u, false, false);
+						return new Fdef("totalFiles", PrimitiveType.INT64, 9394579u, false, false);
 					}
 					if (fieldId == 3047459){
-						return new Fdef("uncompBytes", PrimitiveType.INTEGER, 3047459u, false, false);
+						return new Fdef("uncompBytes", PrimitiveType.INT64, 3047459u, false, false);
 					}
 					break; 
 			
@@ -625,13 +625,13 @@ namespace FDCMsg{
 			fieldDefList.Add(new Fdef("duration", PrimitiveType.UINTEGER, 4476308u, false, false));
 			fieldDefList.Add(new Fdef("servStartTime", PrimitiveType.TM, 2855641u, false, false));
 			fieldDefList.Add(new Fdef("initFrom", PrimitiveType.ENUM, 16378074u, false, true));
-			fieldDefList.Add(new Fdef("totalSize", PrimitiveType.INTEGER, 9891173u, false, false));
+			fieldDefList.Add(new Fdef("totalSize", PrimitiveType.INT64, 9891173u, false, false));
 			fieldDefList.Add(new Fdef("servEndTime", PrimitiveType.TM, 6688082u, false, false));
-			fieldDefList.Add(new Fdef("totalSkiped", PrimitiveType.INTEGER, 10867394u, false, false));
+			fieldDefList.Add(new Fdef("totalSkiped", PrimitiveType.INT64, 10867394u, false, false));
 			fieldDefList.Add(new Fdef("operationType", PrimitiveType.UINTEGER, 8113473u, false, false));
 			fieldDefList.Add(new Fdef("priority", PrimitiveType.UINTEGER, 8944036u, false, false));
-			fieldDefList.Add(new Fdef("totalFiles", PrimitiveType.INTEGER, 9394579u, false, false));
-			fieldDefList.Add(new Fdef("uncompBytes", PrimitiveType.INTEGER, 3047459u, false, false));
+			fieldDefList.Add(new Fdef("totalFiles", PrimitiveType.INT64, 9394579u, false, false));
+			fieldDefList.Add(new Fdef("uncompBytes", PrimitiveType.INT64, 3047459u, false, false));
 			fieldDefList.Add(new Fdef("status", PrimitiveType.UINTEGER, 13488114u, false, false));
 			fieldDefList.Add(new Fdef("numStreams", PrimitiveType.UINTEGER, 12757645u, false, false));
 			return fieldDefList;

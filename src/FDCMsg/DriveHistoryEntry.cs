@@ -679,7 +679,7 @@ namespace FDCMsg {
                     if ((fieldId == 4371981)) {
                         // dataWritten is declared long on the property, while its Fdef gives
                         // UINT32. setFieldValue still expects a boxed long for this id.
-                        return new Fdef("dataWritten", PrimitiveType.UINT32, 4371981u, false, false);
+                        return new Fdef("dataWritten", PrimitiveType.INT64, 4371981u, false, false);
                     }
                     break;
                 case 2:
@@ -723,7 +723,7 @@ namespace FDCMsg {
                     break;
                 case 8:
                     if ((fieldId == 10606688)) {
-                        return new Fdef("dataRead", PrimitiveType.UINT32, 10606688u, false, false);
+                        return new Fdef("dataRead", PrimitiveType.INT64, 10606688u, false, false);
                     }
                     if ((fieldId == 3375158)) {
                         return new Fdef("hardErrors", PrimitiveType.INT, 3375158u, false, false);
@@ -747,12 +747,12 @@ namespace FDCMsg {
             List<Fdef> result = base.getAllFields();
             result.Add(new Fdef("libraryName", PrimitiveType.STR, 10894822u, false, false));
             result.Add(new Fdef("MAName", PrimitiveType.STR, 1969727u, false, false));
-            result.Add(new Fdef("dataRead", PrimitiveType.UINT32, 10606688u, false, false));
+            result.Add(new Fdef("dataRead", PrimitiveType.INT64, 10606688u, false, false));
             result.Add(new Fdef("hardErrors", PrimitiveType.INT, 3375158u, false, false));
             result.Add(new Fdef("mounts", PrimitiveType.INT, 5457786u, false, false));
             result.Add(new Fdef("driveName", PrimitiveType.STR, 8368949u, false, false));
             result.Add(new Fdef("restores", PrimitiveType.INT, 15695781u, false, false));
-            result.Add(new Fdef("dataWritten", PrimitiveType.UINT32, 4371981u, false, false));
+            result.Add(new Fdef("dataWritten", PrimitiveType.INT64, 4371981u, false, false));
             result.Add(new Fdef("dataWrittenDurationSec", PrimitiveType.INT, 16758224u, false, false));
             result.Add(new Fdef("dataReadDurationSec", PrimitiveType.INT, 13627805u, false, false));
             result.Add(new Fdef("timeStart", PrimitiveType.UINT64, 8796565u, false, false));
