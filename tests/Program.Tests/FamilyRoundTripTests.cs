@@ -23,6 +23,8 @@ namespace Program.Tests {
 		[InlineData("DM2ContentIndexingMsg.InsertPowerRstCommCellInfo")]
 		[InlineData("databrowseMsg.RangeParameter")]
 		[InlineData("IdaMsg.RetentionFilePolicy")]
+		[InlineData("FDCMsg.DiscoveryError")]
+		[InlineData("DataCMsg.VolumeStartStopReq")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);
