@@ -27,6 +27,8 @@ namespace Program.Tests {
 		[InlineData("MediaManagerMsg.MMScaleOutHostNWInfo")]
 		[InlineData("EVGuiMsg.ArrayVolume")]
 		[InlineData("NASMsg.MOVserverInfo")]
+		[InlineData("FDCMsg.DiscoveryError")]
+		[InlineData("DataCMsg.VolumeStartStopReq")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);

@@ -14,6 +14,8 @@ namespace Program.Tests {
 		[InlineData("CNSessionMsg.hashClass", "CNSessionMsg.HeartBeatNode", 177)]
 		[InlineData("StorageProvisioningMsg.hashClass", "StorageProvisioningMsg.MMSProvLUNInfo", 61)]
 		[InlineData("NASMsg.hashClass", "NASMsg.MOVserverInfo", 36)]
+		[InlineData("FDCMsg.hashClass", "FDCMsg.DiscoveryError", 85)]
+		[InlineData("DataCMsg.hashClass", "DataCMsg.VolumeStartStopReq", 39)]
 		public void RegistryNamesTheClassOfAnId(string registryName, string className, int entries) {
 			Assembly library = typeof(ProcessingInfoBase).Assembly;
 			Dictionary<int, Cdef> registry = ((ProcessingInfoBase)Activator.CreateInstance(library.GetType(registryName, true))).getHashClass();
