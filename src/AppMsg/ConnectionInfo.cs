@@ -1,0 +1,10 @@
+// Written for the build: message class ConnectionInfo, used by ResponseFileMsg.ResponseFile.gatewayList.
+namespace AppMsg
+{
+    public class ConnectionInfo : ProcessingInfoBase
+    {
+        public ConnectionInfo()
+        {
+        }
+    }
+}
