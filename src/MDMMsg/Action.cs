@@ -18,7 +18,7 @@ namespace MDMMsg
   [System.Xml.Serialization.XmlRootAttribute("MDM_Action",Namespace="", IsNullable=false)]
 
 
-  public class Action : MDMMsg.ProcessingInfoBase {
+  public class Action : ProcessingInfoBase {
     
     private string actionValueField;
 

@@ -18,7 +18,7 @@ namespace MDMMsg
   [System.Xml.Serialization.XmlRootAttribute("MDM_DeviceUserAssoc",Namespace="", IsNullable=false)]
 
 
-  public class DeviceUserAssoc : MDMMsg.ProcessingInfoBase {
+  public class DeviceUserAssoc : ProcessingInfoBase {
     
     private MDMMsg.MDMUserEntity mdmUserField;
 

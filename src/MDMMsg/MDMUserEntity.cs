@@ -18,7 +18,7 @@ namespace MDMMsg
   [System.Xml.Serialization.XmlRootAttribute("MDM_MDMUserEntity",Namespace="", IsNullable=false)]
 
 
-  public class MDMUserEntity : MDMMsg.ProcessingInfoBase {
+  public class MDMUserEntity : ProcessingInfoBase {
     
     private CvEntitiesMsg.UserEntity userField;
 

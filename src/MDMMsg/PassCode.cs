@@ -18,7 +18,7 @@ namespace MDMMsg
   [System.Xml.Serialization.XmlRootAttribute("MDM_PassCode",Namespace="", IsNullable=false)]
 
 
-  public class PassCode : MDMMsg.ProcessingInfoBase {
+  public class PassCode : ProcessingInfoBase {
     
     private ulong otpKeyField;
 
