@@ -1,0 +1,10 @@
+// Written for the build: message class EntityFlags, used by IndexingMsg (ICiDA, ICBackupset, ICSubclient).
+namespace CvEntitiesMsg
+{
+    public class EntityFlags : ProcessingInfoBase
+    {
+        public EntityFlags()
+        {
+        }
+    }
+}
