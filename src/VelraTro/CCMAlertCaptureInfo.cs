@@ -7,7 +7,7 @@ namespace VelraTro {
     [System.Xml.Serialization.XmlRootAttribute("CVGui_CCMAlertCaptureInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [ProtoContract]
-    [ProtoClass(typeId:16778247)]
+    [ProtoClass(16778247)]
     public class CCMAlertCaptureInfo : ProcessingInfoBase {
     
         /// <summary>
@@ -23,8 +23,8 @@ namespace VelraTro {
         public bool alertDetailListFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute("alertDetailList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMember(typeId:2887435)]
-        [ListAttribute(typeName: "VelraTro.AlertDetail")]
+        [ProtoMember(2887435)]
+        [ListAttribute("VelraTro.AlertDetail")]
         [LocaleMsg(messageId=1962934782)]
         public System.Collections.Generic.List<AlertDetail> alertDetailList {
             get {
@@ -241,10 +241,10 @@ namespace VelraTro {
                     {
 
                     case AttributeEnum.attList:
-                        return new ListAttribute(typeName: "VelraTro.AlertDetail");
+                        return new ListAttribute("VelraTro.AlertDetail");
 
                     case AttributeEnum.attProtoMember:
-                        return new ProtoMember(typeId: 2887435);
+                        return new ProtoMember(2887435);
 
                     case AttributeEnum.attXmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("alertDetailList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -274,7 +274,7 @@ namespace VelraTro {
             case AttributeEnum.attProtoContract:
                 return new ProtoContract();
             case AttributeEnum.attProtoClass:
-                return new ProtoClass(typeId: 16778247);
+                return new ProtoClass(16778247);
             case AttributeEnum.attSerializable:
                 return new SerializableAttribute();
             case AttributeEnum.attXmlRoot:

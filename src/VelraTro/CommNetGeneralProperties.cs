@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using CVDotNetXMLBase;
 using XmlManagedMsg;
 
 namespace VelraTro

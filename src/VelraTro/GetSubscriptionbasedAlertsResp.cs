@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace VelraTro
 {
     [Serializable, XmlManagedMsg.ProtoContract, XmlManagedMsg.ProtoClass(19915591L), System.Xml.Serialization.XmlRootAttribute("CVGui_GetSubscriptionbasedAlertsResp", Namespace="", IsNullable = false)]
-    public class GetSubscriptionbasedAlertsResp : VelraTro.ProcessingInfoBase
+    public class GetSubscriptionbasedAlertsResp : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<VelraTro.AlertSubScriptions> globalSubscriptionListField;

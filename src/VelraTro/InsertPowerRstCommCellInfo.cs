@@ -7,7 +7,7 @@ namespace VelraTro {
     [System.Xml.Serialization.XmlRootAttribute("CVGui_InsertPowerRstCommCellInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [ProtoContract]
-    [ProtoClass(typeId:16779220)]
+    [ProtoClass(16779220)]
     public class InsertPowerRstCommCellInfo : ProcessingInfoBase {
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace VelraTro {
         public bool restoreAppTypeFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember(typeId:2818058)]
+        [ProtoMember(2818058)]
         [LocaleMsg(messageId=1962934794)]
         public bool allItemRestored {
             get {
@@ -64,7 +64,7 @@ namespace VelraTro {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember(typeId:16229603)]
+        [ProtoMember(16229603)]
         [LocaleMsg(messageId=1962934791)]
         public int searchId {
             get {
@@ -85,7 +85,7 @@ namespace VelraTro {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember(typeId:11270351)]
+        [ProtoMember(11270351)]
         [LocaleMsg(messageId=1962934792)]
         public int commcellNo {
             get {
@@ -106,7 +106,7 @@ namespace VelraTro {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember(typeId:15711203)]
+        [ProtoMember(15711203)]
         [LocaleMsg(messageId=1962934793)]
         public string downLoadId {
             get {
@@ -128,7 +128,7 @@ namespace VelraTro {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DefaultValueAttribute(defaultValue=RestoreAppType.NONWBA)]
-        [ProtoMember(typeId:15855245)]
+        [ProtoMember(15855245)]
         [LocaleMsg(messageId=1962934795)]
         public RestoreAppType restoreAppType {
             get {
@@ -407,7 +407,7 @@ namespace VelraTro {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                                 case AttributeEnum.attProtoMember:
-                                    return new ProtoMember(typeId: 11270351);
+                                    return new ProtoMember(11270351);
                             }
                             return null;
 
@@ -427,7 +427,7 @@ namespace VelraTro {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                                 case AttributeEnum.attProtoMember:
-                                    return new ProtoMember(typeId: 16229603);
+                                    return new ProtoMember(16229603);
                             }
                             return null;
                         
@@ -440,7 +440,7 @@ namespace VelraTro {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                                 case AttributeEnum.attProtoMember:
-                                    return new ProtoMember(typeId: 15711203);
+                                    return new ProtoMember(15711203);
                             }
                             return null;
 
@@ -462,7 +462,7 @@ namespace VelraTro {
                                     return new DefaultValueAttribute { defaultValue = RestoreAppType.NONWBA};
 
                                 case AttributeEnum.attProtoMember:
-                                    return new ProtoMember(typeId: 15855245);
+                                    return new ProtoMember(15855245);
 
                                 case AttributeEnum.attXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -485,7 +485,7 @@ namespace VelraTro {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                                 case AttributeEnum.attProtoMember:
-                                    return new ProtoMember(typeId: 2818058);
+                                    return new ProtoMember(2818058);
                             }
                             return null;
 
@@ -505,7 +505,7 @@ namespace VelraTro {
                 case AttributeEnum.attProtoContract:
                     return new ProtoContract();
                 case AttributeEnum.attProtoClass:
-                    return new ProtoClass(typeId: 16779220);
+                    return new ProtoClass(16779220);
                 case AttributeEnum.attSerializable:
                     return new SerializableAttribute();
                 case AttributeEnum.attXmlRoot:

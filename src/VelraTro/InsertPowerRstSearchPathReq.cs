@@ -7,7 +7,7 @@ namespace VelraTro {
     [System.Xml.Serialization.XmlRootAttribute("CVGui_InsertPowerRstSearchPathReq", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [ProtoContract]
-    [ProtoClass(typeId:16779218)]
+    [ProtoClass(16779218)]
     public class InsertPowerRstSearchPathReq : ProcessingInfoBase {
     
         /// <summary>
@@ -30,7 +30,7 @@ namespace VelraTro {
         /// Written as an XML attribute, not an element, both here and in getFieldAttribute.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember(typeId:16229603)]
+        [ProtoMember(16229603)]
         [LocaleMsg(messageId=1962934784)]
         public int searchId {
             get {
@@ -51,8 +51,8 @@ namespace VelraTro {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("paths", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMember(typeId:5775598)]
-        [ListAttribute(typeName: "VelraTro.PowerRstSearchItem")]
+        [ProtoMember(5775598)]
+        [ListAttribute("VelraTro.PowerRstSearchItem")]
         [LocaleMsg(messageId=1962934785)]
         public System.Collections.Generic.List<PowerRstSearchItem> paths {
             get {
@@ -73,7 +73,7 @@ namespace VelraTro {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMember(typeId:103158)]
+        [ProtoMember(103158)]
         [LocaleMsg(messageId=1962934783)]
         public Header hdr {
             get {
@@ -306,7 +306,7 @@ namespace VelraTro {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                                 case AttributeEnum.attProtoMember:
-                                    return new ProtoMember(typeId: 16229603);
+                                    return new ProtoMember(16229603);
                             }
                             return null;
 
@@ -321,10 +321,10 @@ namespace VelraTro {
                             switch (attributeName)
                             {
                                 case AttributeEnum.attList:
-                                    return new ListAttribute(typeName: "VelraTro.PowerRstSearchItem");
+                                    return new ListAttribute("VelraTro.PowerRstSearchItem");
 
                                 case AttributeEnum.attProtoMember:
-                                    return new ProtoMember(typeId: 5775598);
+                                    return new ProtoMember(5775598);
 
                                 case AttributeEnum.attXmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("paths") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -336,7 +336,7 @@ namespace VelraTro {
                             switch (attributeName)
                             {
                                 case AttributeEnum.attProtoMember:
-                                    return new ProtoMember(typeId: 103158);
+                                    return new ProtoMember(103158);
 
                                 case AttributeEnum.attXmlElement:
                                     // No element name is given, so XmlSerializer uses the member
@@ -361,7 +361,7 @@ namespace VelraTro {
                 case AttributeEnum.attProtoContract:
                     return new ProtoContract();
                 case AttributeEnum.attProtoClass:
-                    return new ProtoClass(typeId: 16779218);
+                    return new ProtoClass(16779218);
                 case AttributeEnum.attSerializable:
                     return new SerializableAttribute();
                 case AttributeEnum.attXmlRoot:

@@ -7,7 +7,7 @@ namespace VelraTro {
     [System.Xml.Serialization.XmlRootAttribute("CVGui_InsertPowerRstSearchPathResp", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [ProtoContract]
-    [ProtoClass(typeId:16779219)]
+    [ProtoClass(16779219)]
     public class InsertPowerRstSearchPathResp : ProcessingInfoBase {
     
         /// <summary>
@@ -19,7 +19,7 @@ namespace VelraTro {
         public bool searchIdFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember(typeId:16229603)]
+        [ProtoMember(16229603)]
         [LocaleMsg(messageId=1962934786)]
         public int searchId {
             get {
@@ -184,7 +184,7 @@ namespace VelraTro {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                         
                                 case AttributeEnum.attProtoMember:
-                                    return new ProtoMember(typeId: 16229603);
+                                    return new ProtoMember(16229603);
                             }
                             return null;
 
@@ -207,7 +207,7 @@ namespace VelraTro {
                 case AttributeEnum.attProtoContract:
                     return new ProtoContract();
                 case AttributeEnum.attProtoClass:
-                    return new ProtoClass(typeId: 16779219);
+                    return new ProtoClass(16779219);
                 case AttributeEnum.attSerializable:
                     return new SerializableAttribute();
                 case AttributeEnum.attXmlRoot:

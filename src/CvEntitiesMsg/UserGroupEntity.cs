@@ -1,0 +1,10 @@
+// Written for the build: message class UserGroupEntity, used by StorageProvisioningMsg.
+namespace CvEntitiesMsg
+{
+    public class UserGroupEntity : ProcessingInfoBase
+    {
+        public UserGroupEntity()
+        {
+        }
+    }
+}

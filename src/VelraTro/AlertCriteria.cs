@@ -1,0 +1,10 @@
+// Written for the build: message class AlertCriteria, used by AlertDetail.criteria.
+namespace VelraTro
+{
+    public class AlertCriteria : ProcessingInfoBase
+    {
+        public AlertCriteria()
+        {
+        }
+    }
+}
