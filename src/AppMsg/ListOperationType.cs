@@ -1,4 +1,4 @@
-// Written for the build: enum ListOperationType, used by MDMMsg.SetPolicyRequest.operationType and SetActionsRequest.operationType.
+// Written for the build: enum ListOperationType, used by MDMMsg.SetPolicyRequest.operationType and SetActionsRequest.operationType; members as VelraTro.ListOperationType has them.
 using System.Xml.Serialization;
 
 namespace AppMsg
@@ -6,5 +6,10 @@ namespace AppMsg
     [XmlType]
     public enum ListOperationType
     {
+        NONE = 0,
+        OVERWRITE = 1,
+        ADD = 2,
+        DELETE = 3,
+        CLEAR = 4,
     }
 }

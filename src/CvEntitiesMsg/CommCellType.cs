@@ -1,4 +1,4 @@
-// Written for the build: enum CommCellType, used by IndexingMsg (ICiDA, ICBackupset, ICSubclient: type).
+// Written for the build: enum CommCellType, used by IndexingMsg (ICiDA, ICBackupset, ICSubclient: type); no caller names a member, the one here lets XmlSerializer write it.
 using System.Xml.Serialization;
 
 namespace CvEntitiesMsg
@@ -6,5 +6,6 @@ namespace CvEntitiesMsg
     [XmlType]
     public enum CommCellType
     {
+        UNKNOWN = 0,
     }
 }

@@ -1786,7 +1786,7 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 10005056)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.INT64, (System.UInt32)10005056, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)10005056, false, false);
             return fdef;
           }
           if (fieldId == 2438726)
@@ -1893,7 +1893,7 @@ public class ICBackupset : ProcessingInfoBase {
     allFields.Add(new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)7028281, false, false));
     allFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)12831888, false, false));
     allFields.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)3823340, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.INT64, (System.UInt32)10005056, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)10005056, false, false));
     allFields.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)1107017, false, false));
     allFields.Add(new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)11430775, false, false));
     allFields.Add(new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11548137, false, false));

@@ -2075,7 +2075,7 @@ namespace IndexingMsg
                     {
                         // The kind declared here for providerDomainName is repeated in
                         // getAllFields. The two must stay identical.
-                        return new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.DATE, 10005056u, false, false);
+                        return new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.STRING, 10005056u, false, false);
                     }
                     if (fieldId == 2438726)
                     {
@@ -2166,7 +2166,7 @@ namespace IndexingMsg
             fdefList.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, 12831888u, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.INT, 3823340u, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.INT, 15049458u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.DATE, 10005056u, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.STRING, 10005056u, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017u, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.INT, 11430775u, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.STRING, 11548137u, false, false));

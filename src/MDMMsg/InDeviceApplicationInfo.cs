@@ -668,7 +668,7 @@ namespace MDMMsg {
         /// <summary>
         /// Field metadata per id, bucketed the same way as getFieldValue. The first boolean is true
         /// only for attributes, which matches the list-typed field. Both date fields are declared
-        /// UINT, matching their ulong storage.
+        /// UINT64, matching their ulong storage.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
@@ -690,7 +690,7 @@ namespace MDMMsg {
                     break;
                 case 3: 
                     if (fieldId == 12338153) /*installDate-3*/
-                        return new Fdef("installDate",PrimitiveType.UINT,12338153,false,false);
+                        return new Fdef("installDate",PrimitiveType.UINT64,12338153,false,false);
                     else if (fieldId == 2753493) /*Location-3*/
                         return new Fdef("Location",PrimitiveType.STRING,2753493,false,false);
 
@@ -709,7 +709,7 @@ namespace MDMMsg {
                     break;
                 case 9: 
                     if (fieldId == 5574679) /*updateDate-9*/
-                        return new Fdef("updateDate",PrimitiveType.UINT,5574679,false,false);
+                        return new Fdef("updateDate",PrimitiveType.UINT64,5574679,false,false);
                     else if (fieldId == 10641099) /*dataSize-9*/
                         return new Fdef("dataSize",PrimitiveType.STRING,10641099,false,false);
 
@@ -724,9 +724,9 @@ namespace MDMMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = base.getAllFields();
-            ret.Add(new Fdef("updateDate",PrimitiveType.UINT,5574679,false,false));
+            ret.Add(new Fdef("updateDate",PrimitiveType.UINT64,5574679,false,false));
             ret.Add(new Fdef("appPermissions",PrimitiveType.STRING,1127331,false,false));
-            ret.Add(new Fdef("installDate",PrimitiveType.UINT,12338153,false,false));
+            ret.Add(new Fdef("installDate",PrimitiveType.UINT64,12338153,false,false));
             ret.Add(new Fdef("appName",PrimitiveType.STRING,11169868,false,false));
             ret.Add(new Fdef("appDescription",PrimitiveType.STRING,11780891,false,false));
             ret.Add(new Fdef("dataSize",PrimitiveType.STRING,10641099,false,false));
