@@ -19,6 +19,10 @@ namespace Program.Tests {
 		[InlineData("CVSimLicUtilsMsg.PiClient")]
 		[InlineData("ExchangeVirtualAgentMsg.PostPageInfo")]
 		[InlineData("CNSessionMsg.HeartBeatNode")]
+		[InlineData("VelraTro.InsertPowerRstCommCellInfo")]
+		[InlineData("IndexingMsg.CheckPointJobDetails")]
+		[InlineData("MDMMsg.Location")]
+		[InlineData("ResponseFileMsg.IP")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);

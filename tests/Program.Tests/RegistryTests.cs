@@ -12,6 +12,7 @@ namespace Program.Tests {
 		[InlineData("CVSimLicUtilsMsg.hashClass", "CVSimLicUtilsMsg.PiClient", 15)]
 		[InlineData("VSSSWProviderMsg.hashClass", "VSSSWProviderMsg.SMVOLUMEINFO", 14)]
 		[InlineData("CNSessionMsg.hashClass", "CNSessionMsg.HeartBeatNode", 177)]
+		[InlineData("MDMMsg.hashClass", "MDMMsg.DeviceInfo", 22)]
 		public void RegistryNamesTheClassOfAnId(string registryName, string className, int entries) {
 			Assembly library = typeof(ProcessingInfoBase).Assembly;
 			Dictionary<int, Cdef> registry = ((ProcessingInfoBase)Activator.CreateInstance(library.GetType(registryName, true))).getHashClass();
