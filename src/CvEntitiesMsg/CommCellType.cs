@@ -6,6 +6,6 @@ namespace CvEntitiesMsg
     [XmlType]
     public enum CommCellType
     {
-        UNKNOWN = 0,
+        None = 0,
     }
 }
