@@ -29,6 +29,10 @@ namespace Program.Tests {
 		[InlineData("NASMsg.MOVserverInfo")]
 		[InlineData("FDCMsg.DiscoveryError")]
 		[InlineData("DataCMsg.VolumeStartStopReq")]
+		[InlineData("VelraTro.InsertPowerRstCommCellInfo")]
+		[InlineData("IndexingMsg.CheckPointJobDetails")]
+		[InlineData("MDMMsg.Location")]
+		[InlineData("ResponseFileMsg.IP")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);

@@ -16,6 +16,7 @@ namespace Program.Tests {
 		[InlineData("NASMsg.hashClass", "NASMsg.MOVserverInfo", 36)]
 		[InlineData("FDCMsg.hashClass", "FDCMsg.DiscoveryError", 85)]
 		[InlineData("DataCMsg.hashClass", "DataCMsg.VolumeStartStopReq", 39)]
+		[InlineData("MDMMsg.hashClass", "MDMMsg.DeviceInfo", 22)]
 		public void RegistryNamesTheClassOfAnId(string registryName, string className, int entries) {
 			Assembly library = typeof(ProcessingInfoBase).Assembly;
 			Dictionary<int, Cdef> registry = ((ProcessingInfoBase)Activator.CreateInstance(library.GetType(registryName, true))).getHashClass();
