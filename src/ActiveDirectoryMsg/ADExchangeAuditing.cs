@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Xml;
-using CvTasksMsg;
 using CvEntitiesMsg;
-using CvBaseMsg;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System;

@@ -8,8 +8,8 @@ using XmlManagedMsg;
     
 #pragma warning disable 1591
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(2035851636L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2035851636L)]
     [System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_AttachmentOffsetList", Namespace="", IsNullable=false)]
     public class AttachmentOffsetList : ProcessingInfoBase
     {
@@ -26,7 +26,7 @@ using XmlManagedMsg;
         private bool OffsetListFieldSpecified;
         [System.Xml.Serialization.XmlElementAttribute("OffsetList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("GoogleWorkspaceMsg.AttachmentOffsetInfo")]
-        [XmlManagedMsg.ProtoMemberAttribute(15918065)]
+        [XmlManagedMsg.ProtoMember(15918065)]
         public System.Collections.Generic.List<AttachmentOffsetInfo> OffsetList
         {
             get
@@ -163,7 +163,7 @@ using XmlManagedMsg;
                             case (AttributeEnum)37: 
                                 return new System.Xml.Serialization.XmlElementAttribute("OffsetList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case (AttributeEnum)25: return new XmlManagedMsg.ListAttribute("GoogleWorkspaceMsg.AttachmentOffsetInfo");
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(15918065);
+                            case (AttributeEnum)13: return new ProtoMember(15918065);
                         }
                         // A known field with an attribute kind it does not carry gives null, not
                         // the base class answer.
@@ -179,8 +179,8 @@ using XmlManagedMsg;
                 // must match ProtoClass.
                 case (AttributeEnum )35: return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_AttachmentOffsetList") { Namespace="", IsNullable=false };
                 case (AttributeEnum )34: return new System.SerializableAttribute();
-                case (AttributeEnum )14: return new ProtoClassAttribute(2035851636);
-                case (AttributeEnum )15: return new ProtoContractAttribute();
+                case (AttributeEnum )14: return new ProtoClass(2035851636);
+                case (AttributeEnum )15: return new ProtoContract();
             }
             return null;
         }

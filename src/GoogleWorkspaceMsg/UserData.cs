@@ -9,8 +9,8 @@ using XmlManagedMsg;
     
 #pragma warning disable 1591
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(2045826613L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2045826613L)]
     [System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_UserData", Namespace="", IsNullable=false)]
     public class UserData : ProcessingInfoBase
     {
@@ -57,7 +57,7 @@ using XmlManagedMsg;
         
         private bool UserPrefixFieldSpecified;
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14655678)]
+        [XmlManagedMsg.ProtoMember(14655678)]
         public string SMTPAddress
         {
             get
@@ -82,7 +82,7 @@ using XmlManagedMsg;
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11542757)]
+        [XmlManagedMsg.ProtoMember(11542757)]
         public long ThreadId
         {
             get
@@ -108,7 +108,7 @@ using XmlManagedMsg;
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3861852)]
+        [XmlManagedMsg.ProtoMember(3861852)]
         public UserInfo OriginalUser
         {
             get
@@ -134,7 +134,7 @@ using XmlManagedMsg;
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177)]
+        [XmlManagedMsg.ProtoMember(2199177)]
         public string GUID
         {
             get
@@ -159,7 +159,7 @@ using XmlManagedMsg;
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9797197)]
+        [XmlManagedMsg.ProtoMember(9797197)]
         public string DisplayName
         {
             get
@@ -184,7 +184,7 @@ using XmlManagedMsg;
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6037669)]
+        [XmlManagedMsg.ProtoMember(6037669)]
         public bool IsHardThrottled
         {
             get
@@ -212,7 +212,7 @@ using XmlManagedMsg;
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7807581)]
+        [XmlManagedMsg.ProtoMember(7807581)]
         public string UserPrefix
         {
             get
@@ -416,7 +416,7 @@ using XmlManagedMsg;
                         switch (attributeName) {
                             case (AttributeEnum)36: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(7807581);
+                            case (AttributeEnum)13: return new ProtoMember(7807581);
                         }
                         return null;
                     }
@@ -429,7 +429,7 @@ using XmlManagedMsg;
                             // OriginalUser property.
                             case (AttributeEnum)37: 
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(3861852);
+                            case (AttributeEnum)13: return new ProtoMember(3861852);
                         }
                         return null;
                     }
@@ -440,21 +440,21 @@ using XmlManagedMsg;
                         switch (attributeName) {
                             case (AttributeEnum)36: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(11542757);
+                            case (AttributeEnum)13: return new ProtoMember(11542757);
                         }
                         return null;
                     case 2199177:
                         switch (attributeName) {
                             case (AttributeEnum)36: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(2199177);
+                            case (AttributeEnum)13: return new ProtoMember(2199177);
                         }
                         return null;
                     case 9797197:
                         switch (attributeName) {
                             case (AttributeEnum)36: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(9797197);
+                            case (AttributeEnum)13: return new ProtoMember(9797197);
                         }
                         return null;
                     }
@@ -465,7 +465,7 @@ using XmlManagedMsg;
                         switch (attributeName) {
                             case (AttributeEnum)36: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(14655678);
+                            case (AttributeEnum)13: return new ProtoMember(14655678);
                         }
                         return null;
                     }
@@ -476,7 +476,7 @@ using XmlManagedMsg;
                         switch (attributeName) {
                             case (AttributeEnum)36: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(6037669);
+                            case (AttributeEnum)13: return new ProtoMember(6037669);
                         }
                         return null;
                     }
@@ -489,8 +489,8 @@ using XmlManagedMsg;
                 // Must match the attributes on the class and the ID in getClassDef.
                 case (AttributeEnum )35: return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_UserData") { Namespace="", IsNullable=false };
                 case (AttributeEnum )34: return new System.SerializableAttribute();
-                case (AttributeEnum )14: return new ProtoClassAttribute(2045826613);
-                case (AttributeEnum )15: return new ProtoContractAttribute();
+                case (AttributeEnum )14: return new ProtoClass(2045826613);
+                case (AttributeEnum )15: return new ProtoContract();
             }
             return null;
         }

@@ -9,8 +9,8 @@ using XmlManagedMsg;
     
 #pragma warning disable 1591
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(2045987641L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2045987641L)]
     [System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_UserInfo", Namespace="", IsNullable=false)]
     public class UserInfo : ProcessingInfoBase
     {
@@ -35,7 +35,7 @@ using XmlManagedMsg;
         
         private bool UserPrefixFieldSpecified;
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14655678)]
+        [XmlManagedMsg.ProtoMember(14655678)]
         public string SMTPAddress
         {
             get
@@ -64,7 +64,7 @@ using XmlManagedMsg;
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177)]
+        [XmlManagedMsg.ProtoMember(2199177)]
         public string GUID
         {
             get
@@ -89,7 +89,7 @@ using XmlManagedMsg;
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9797197)]
+        [XmlManagedMsg.ProtoMember(9797197)]
         public string DisplayName
         {
             get
@@ -114,7 +114,7 @@ using XmlManagedMsg;
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7807581)]
+        [XmlManagedMsg.ProtoMember(7807581)]
         public string UserPrefix
         {
             get
@@ -274,7 +274,7 @@ using XmlManagedMsg;
                             // Keep this in step with the attributes on the UserPrefix property.
                             case (AttributeEnum)36: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(7807581);
+                            case (AttributeEnum)13: return new ProtoMember(7807581);
                         }
                         // A known field asked for an attribute it does not carry gives null, not
                         // the base class answer.
@@ -287,14 +287,14 @@ using XmlManagedMsg;
                         switch (attributeName) {
                             case (AttributeEnum)36: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(2199177);
+                            case (AttributeEnum)13: return new ProtoMember(2199177);
                         }
                         return null;
                     case 9797197:
                         switch (attributeName) {
                             case (AttributeEnum)36: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(9797197);
+                            case (AttributeEnum)13: return new ProtoMember(9797197);
                         }
                         return null;
                     }
@@ -305,7 +305,7 @@ using XmlManagedMsg;
                         switch (attributeName) {
                             case (AttributeEnum)36: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMemberAttribute(14655678);
+                            case (AttributeEnum)13: return new ProtoMember(14655678);
                         }
                         return null;
                     }
@@ -318,8 +318,8 @@ using XmlManagedMsg;
                 // Must match the XmlRoot, Serializable and ProtoClass attributes on the class.
                 case (AttributeEnum )35: return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_UserInfo") { Namespace="", IsNullable=false };
                 case (AttributeEnum )34: return new System.SerializableAttribute();
-                case (AttributeEnum )14: return new ProtoClassAttribute(2045987641);
-                case (AttributeEnum )15: return new ProtoContractAttribute();
+                case (AttributeEnum )14: return new ProtoClass(2045987641);
+                case (AttributeEnum )15: return new ProtoContract();
             }
             return null;
         }

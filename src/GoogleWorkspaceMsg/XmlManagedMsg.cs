@@ -6,16 +6,11 @@ using System.Xml.Serialization;
 
 namespace GoogleWorkspaceMsg
 {
-using FieldBase = XmlManagedMsg.FieldBase;
 using ProcessingInfoBase = XmlManagedMsg.ProcessingInfoBase;
-using ValidatorBase = XmlManagedMsg.ValidatorBase;
-using hashClassBase = XmlManagedMsg.hashClassBase;
 using Cdef = XmlManagedMsg.Cdef;
 using Fdef = XmlManagedMsg.Fdef;
-using Tuple = XmlManagedMsg.Tuple;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using KeyAttribute = XmlManagedMsg.KeyAttribute;
 using ListAttribute = XmlManagedMsg.ListAttribute;
 using ProtoContract = XmlManagedMsg.ProtoContract;
 using ProtoClass = XmlManagedMsg.ProtoClass;
