@@ -124,10 +124,6 @@ namespace GoogleWorkspaceMsg
         }
         public bool isRestartedJobSet { get { return RestartedJobFieldSpecified; } set { } }
 
-        /// <summary>
-        /// CurrentStreamId is an int here but is listed as UINT in the field table, so a negative
-        /// value is not ruled out by this class.
-        /// </summary>
         [XmlAttribute]
         [ProtoMember(10733876L)]
         public int CurrentStreamId
@@ -144,9 +140,6 @@ namespace GoogleWorkspaceMsg
         }
         public bool isCurrentStreamIdSet { get { return CurrentStreamIdFieldSpecified; } set { } }
 
-        /// <summary>
-        /// LastStreamOffset is a long and is listed as INT in the field table.
-        /// </summary>
         [XmlAttribute]
         [ProtoMember(5569033L)]
         public long LastStreamOffset
@@ -383,10 +376,6 @@ namespace GoogleWorkspaceMsg
             }
             return base.getNameToFieldId(fieldName);
         }
-        /// <summary>
-        /// The type codes here follow the message schema and not the C# types: CurrentStreamId is
-        /// UINT and LastStreamOffset is INT.
-        /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
@@ -400,7 +389,7 @@ namespace GoogleWorkspaceMsg
                 case 3:
                     if (fieldId == 5569033)
                     {
-                        return new Fdef("LastStreamOffset", PrimitiveType.INT, 5569033u, false, false);
+                        return new Fdef("LastStreamOffset", PrimitiveType.INT64, 5569033u, false, false);
                     }
                     break;
                 case 4:
@@ -420,7 +409,7 @@ namespace GoogleWorkspaceMsg
                 case 6:
                     if (fieldId == 10733876)
                     {
-                        return new Fdef("CurrentStreamId", PrimitiveType.UINT, 10733876u, false, false);
+                        return new Fdef("CurrentStreamId", PrimitiveType.INT, 10733876u, false, false);
                     }
                     break;
                 case 8:
@@ -446,8 +435,8 @@ namespace GoogleWorkspaceMsg
             ret.Add(new Fdef("FullJob", PrimitiveType.BOOL, 12540558u, false, false));
             ret.Add(new Fdef("RestartString", PrimitiveType.STRING, 13832928u, false, false));
             ret.Add(new Fdef("RestartedJob", PrimitiveType.BOOL, 11142671u, false, false));
-            ret.Add(new Fdef("CurrentStreamId", PrimitiveType.UINT, 10733876u, false, false));
-            ret.Add(new Fdef("LastStreamOffset", PrimitiveType.INT, 5569033u, false, false));
+            ret.Add(new Fdef("CurrentStreamId", PrimitiveType.INT, 10733876u, false, false));
+            ret.Add(new Fdef("LastStreamOffset", PrimitiveType.INT64, 5569033u, false, false));
             ret.Add(new Fdef("AdditionalDetails", PrimitiveType.MESSAGE, 12298235u, true, false));
             ret.Add(new Fdef("BackupPolicy", PrimitiveType.MESSAGE, 15434164u, false, false));
 
