@@ -33,6 +33,8 @@ namespace Program.Tests {
 		[InlineData("IndexingMsg.CheckPointJobDetails")]
 		[InlineData("MDMMsg.Location")]
 		[InlineData("ResponseFileMsg.IP")]
+		[InlineData("ActiveDirectoryMsg.RunbookDomainController")]
+		[InlineData("GoogleWorkspaceMsg.GmailBackupJobStats")]
 		public void MessageKeepsItsFieldsThroughXml(string className) {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);

@@ -17,6 +17,8 @@ namespace Program.Tests {
 		[InlineData("FDCMsg.hashClass", "FDCMsg.DiscoveryError", 85)]
 		[InlineData("DataCMsg.hashClass", "DataCMsg.VolumeStartStopReq", 39)]
 		[InlineData("MDMMsg.hashClass", "MDMMsg.DeviceInfo", 22)]
+		[InlineData("ActiveDirectoryMsg.hashClass", "ActiveDirectoryMsg.RunbookDomainController", 74)]
+		[InlineData("GoogleWorkspaceMsg.hashClass", "GoogleWorkspaceMsg.UserInfo", 24)]
 		public void RegistryNamesTheClassOfAnId(string registryName, string className, int entries) {
 			Assembly library = typeof(ProcessingInfoBase).Assembly;
 			Dictionary<int, Cdef> registry = ((ProcessingInfoBase)Activator.CreateInstance(library.GetType(registryName, true))).getHashClass();
