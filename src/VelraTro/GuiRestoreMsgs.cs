@@ -257,23 +257,23 @@ public string toTime {
     public override Fdef getFieldDef(int fieldId)
     {
         // Every id handled in getFieldValue needs an entry here with the same name and id. All six
-        // fields are declared as String, matching their string type.
+        // fields are declared as CString, matching their string type.
         switch(fieldId%10) {
             case 1:
-                    if(fieldId == 923771L) return new Fdef("backupSetId", PrimitiveType.String, 923771, false, false);
+                    if(fieldId == 923771L) return new Fdef("backupSetId", PrimitiveType.CString, 923771, false, false);
                     break;
             case 2:
-                    if(fieldId == 3547112L) return new Fdef("toTime", PrimitiveType.String, 3547112, false, false);
+                    if(fieldId == 3547112L) return new Fdef("toTime", PrimitiveType.CString, 3547112, false, false);
                     break;
             case 5:
-                    if(fieldId == 14661505L) return new Fdef("sourceClientId", PrimitiveType.String, 14661505, false, false);
+                    if(fieldId == 14661505L) return new Fdef("sourceClientId", PrimitiveType.CString, 14661505, false, false);
                     break;
             case 7:
-                    if(fieldId == 13629847L) return new Fdef("fromTime", PrimitiveType.String, 13629847, false, false);
+                    if(fieldId == 13629847L) return new Fdef("fromTime", PrimitiveType.CString, 13629847, false, false);
                     break;
             case 8:
-                    if(fieldId == 12831888L) return new Fdef("instanceId", PrimitiveType.String, 12831888, false, false);
-                    if(fieldId == 6306678L) return new Fdef("appTypeId", PrimitiveType.String, 6306678, false, false);
+                    if(fieldId == 12831888L) return new Fdef("instanceId", PrimitiveType.CString, 12831888, false, false);
+                    if(fieldId == 6306678L) return new Fdef("appTypeId", PrimitiveType.CString, 6306678, false, false);
                     break;
         }
         return base.getFieldDef(fieldId);
@@ -287,12 +287,12 @@ public string toTime {
         // inherited definitions always come before these. The order within this class follows the
         // property declarations. It does not follow the id order.
         System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("instanceId", PrimitiveType.String, 12831888, false, false));
-            allFields.Add(new Fdef("backupSetId", PrimitiveType.String, 923771, false, false));
-            allFields.Add(new Fdef("appTypeId", PrimitiveType.String, 6306678, false, false));
-            allFields.Add(new Fdef("fromTime", PrimitiveType.String, 13629847, false, false));
-            allFields.Add(new Fdef("sourceClientId", PrimitiveType.String, 14661505, false, false));
-            allFields.Add(new Fdef("toTime", PrimitiveType.String, 3547112, false, false));
+            allFields.Add(new Fdef("instanceId", PrimitiveType.CString, 12831888, false, false));
+            allFields.Add(new Fdef("backupSetId", PrimitiveType.CString, 923771, false, false));
+            allFields.Add(new Fdef("appTypeId", PrimitiveType.CString, 6306678, false, false));
+            allFields.Add(new Fdef("fromTime", PrimitiveType.CString, 13629847, false, false));
+            allFields.Add(new Fdef("sourceClientId", PrimitiveType.CString, 14661505, false, false));
+            allFields.Add(new Fdef("toTime", PrimitiveType.CString, 3547112, false, false));
         return allFields;
     }
         /// This method returns attributes that are attached to this field.
@@ -613,13 +613,13 @@ public string sourcePath {
     {
         switch(fieldId%10) {
             case 0:
-                    if(fieldId == 12499680L) return new Fdef("sourcePath", PrimitiveType.String, 12499680, false, false);
+                    if(fieldId == 12499680L) return new Fdef("sourcePath", PrimitiveType.CString, 12499680, false, false);
                     break;
             case 2:
-                    if(fieldId == 2584242L) return new Fdef("browseAppId", PrimitiveType.String, 2584242, false, false);
+                    if(fieldId == 2584242L) return new Fdef("browseAppId", PrimitiveType.CString, 2584242, false, false);
                     break;
             case 3:
-                    if(fieldId == 10965373L) return new Fdef("restoreMaId", PrimitiveType.String, 10965373, false, false);
+                    if(fieldId == 10965373L) return new Fdef("restoreMaId", PrimitiveType.CString, 10965373, false, false);
                     break;
             case 7:
                     // CTypeMove marks this field as a nested message object and not a primitive
@@ -635,9 +635,9 @@ public string sourcePath {
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("browseAppId", PrimitiveType.String, 2584242, false, false));
-            allFields.Add(new Fdef("restoreMaId", PrimitiveType.String, 10965373, false, false));
-            allFields.Add(new Fdef("sourcePath", PrimitiveType.String, 12499680, false, false));
+            allFields.Add(new Fdef("browseAppId", PrimitiveType.CString, 2584242, false, false));
+            allFields.Add(new Fdef("restoreMaId", PrimitiveType.CString, 10965373, false, false));
+            allFields.Add(new Fdef("sourcePath", PrimitiveType.CString, 12499680, false, false));
             // The nested header is listed last, after the string fields, even though it is
             // declared first.
             allFields.Add(new Fdef("restoreHeaderData", PrimitiveType.CTypeMove, 1084677, false, false));

@@ -94,7 +94,7 @@ namespace XmlManagedMsg {
 		CONTAINED_OBJECT = Message,
 		CsInt = Int,
 		CsString = String,
-		CString = Int,
+		CString = String,
 		CsUserType = Message,
 		CTypeMove = Message,
 		CUSTOM = Message,
