@@ -114,6 +114,10 @@ namespace Program.Tests {
 				if (!msg.getFieldValue(id, ref back) || !Equals(value, back)) {
 					faults.Add(fat + "set " + value + " but read " + back);
 				}
+				PropertyInfo isSet = t.GetProperty("is" + f.name + "Set");
+				if (!Equals(value, p.GetValue(msg)) || (isSet != null && !(bool)isSet.GetValue(msg))) {
+					faults.Add(fat + "set " + value + " but the property holds " + p.GetValue(msg) + (isSet == null ? "" : ", is" + f.name + "Set " + isSet.GetValue(msg)));
+				}
 				Type element = ElementType(p.PropertyType);
 				if (f.isList && typeof(ProcessingInfoBase).IsAssignableFrom(element)) {
 					object made = msg.getElementInstance(id);
