@@ -544,7 +544,7 @@ namespace XmlManagedMsg {
 		xmlAttr_xmlElementAttribute = XmlElement,
 		xmlAttr_xmlListAttribute = List,
 		xmlAttr_xmlRootAttribute = XmlRoot,
-		XMLATTRIB = XmlElement,
+		XMLATTRIB = XmlAttribute,
 		XMLATTRIBUTE = XmlAttribute,
 		xmlAttribute = XmlAttribute,
 		xmlattribute = XmlAttribute,

@@ -102,6 +102,7 @@ namespace Program.Tests {
 					faults.Add(fat + "the property carries " + (p == null ? "no property" : declared == null ? "no ProtoMember" : declared.tag.ToString()));
 					continue;
 				}
+				XmlFault(msg, id, p, fat, faults);
 				string kind = KindFault(f, p.PropertyType);
 				if (kind != null) {
 					faults.Add(fat + kind);
@@ -126,6 +127,16 @@ namespace Program.Tests {
 				}
 			}
 			new XmlSerializer(t);
+		}
+
+		/// <summary>A property declared an XML attribute or element is answered with the same kind.</summary>
+		static void XmlFault(ProcessingInfoBase msg, int id, PropertyInfo p, string fat, List<string> faults) {
+			if (p.GetCustomAttribute<XmlAttributeAttribute>() != null && !(msg.getFieldAttribute(id, AttributeEnum.XmlAttribute) is XmlAttributeAttribute)) {
+				faults.Add(fat + "declares XmlAttribute but getFieldAttribute(XmlAttribute) gives " + msg.getFieldAttribute(id, AttributeEnum.XmlAttribute));
+			}
+			if (p.GetCustomAttribute<XmlElementAttribute>() != null && !(msg.getFieldAttribute(id, AttributeEnum.XmlElement) is XmlElementAttribute)) {
+				faults.Add(fat + "declares XmlElement but getFieldAttribute(XmlElement) gives " + msg.getFieldAttribute(id, AttributeEnum.XmlElement));
+			}
 		}
 
 		static Type ElementType(Type t) {
