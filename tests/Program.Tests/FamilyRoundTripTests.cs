@@ -72,6 +72,33 @@ namespace Program.Tests {
 			}
 		}
 
+		[Fact]
+		public void VMAllocationPolicyKeepsItsFieldsAndListsThroughXml() {
+			IdaMsg.VMAllocationPolicy policy = new IdaMsg.VMAllocationPolicy();
+			Dictionary<string, object> given = new Dictionary<string, object> {
+				{ "vCloudOrgName", "org" }, { "maxVMQuota", 12 }, { "useLinkedClone", true }, { "quotaType", IdaMsg.VMQuotaType.MEMORY_CPU_QUOTA },
+			};
+			foreach (KeyValuePair<string, object> field in given) {
+				policy.setFieldValue(policy.getNameToFieldId(field.Key), field.Value);
+			}
+			int tags = policy.getNameToFieldId("vmNetworkTags");
+			policy.setFieldValue(tags, new List<IdaMsg.DINameValue> { (IdaMsg.DINameValue)policy.getElementInstance(tags), (IdaMsg.DINameValue)policy.getElementInstance(tags) });
+
+			XmlSerializer serializer = new XmlSerializer(typeof(IdaMsg.VMAllocationPolicy));
+			StringWriter writer = new StringWriter();
+			serializer.Serialize(writer, policy);
+			ProcessingInfoBase back = (ProcessingInfoBase)serializer.Deserialize(new StringReader(writer.ToString()));
+
+			foreach (KeyValuePair<string, object> field in given) {
+				object value = null;
+				Assert.True(back.getFieldValue(back.getNameToFieldId(field.Key), ref value), field.Key + " is not set after reading");
+				Assert.Equal(field.Value, value);
+			}
+			object list = null;
+			Assert.True(back.getFieldValue(tags, ref list));
+			Assert.Equal(2, ((List<IdaMsg.DINameValue>)list).Count);
+		}
+
 		static string Named(string declared, string field) {
 			return string.IsNullOrEmpty(declared) ? field : declared;
 		}

@@ -82,7 +82,11 @@ namespace Program.Tests {
 			if (!hasNoId && (cdef == null || pc == null || cdef.id != pc.id || cdef.name != t.Name)) {
 				faults.Add(at + "getClassDef " + (cdef == null ? "null" : cdef.name + " " + cdef.id) + " against ProtoClass " + (pc == null ? "none" : pc.id.ToString()));
 			}
-			foreach (Fdef f in msg.getAllFields()) {
+			List<Fdef> fields = msg.getAllFields();
+			foreach (PropertyInfo listed in t.GetProperties().Where(x => x.GetCustomAttribute<ProtoMember>() != null && !fields.Any(f => f.name == x.Name))) {
+				faults.Add(at + listed.Name + " carries a ProtoMember but getAllFields leaves it out");
+			}
+			foreach (Fdef f in fields) {
 				string fat = at + f.name + " (" + f.id + "): ";
 				int id = (int)f.id;
 				if (msg.getNameToFieldId(f.name) != id) {
