@@ -106,7 +106,8 @@ namespace Program.Tests {
 					faults.Add(fat + "the property carries " + (p == null ? "no property" : declared == null ? "no ProtoMember" : declared.tag.ToString()));
 					continue;
 				}
-				XmlFault(msg, id, p, fat, faults);
+				XmlKindFault(msg, id, p, typeof(XmlAttributeAttribute), AttributeEnum.XmlAttribute, fat, faults);
+				XmlKindFault(msg, id, p, typeof(XmlElementAttribute), AttributeEnum.XmlElement, fat, faults);
 				string kind = KindFault(f, p.PropertyType);
 				if (kind != null) {
 					faults.Add(fat + kind);
@@ -133,13 +134,14 @@ namespace Program.Tests {
 			new XmlSerializer(t);
 		}
 
-		/// <summary>A property declared an XML attribute or element is answered with the same kind.</summary>
-		static void XmlFault(ProcessingInfoBase msg, int id, PropertyInfo p, string fat, List<string> faults) {
-			if (p.GetCustomAttribute<XmlAttributeAttribute>() != null && !(msg.getFieldAttribute(id, AttributeEnum.XmlAttribute) is XmlAttributeAttribute)) {
-				faults.Add(fat + "declares XmlAttribute but getFieldAttribute(XmlAttribute) gives " + msg.getFieldAttribute(id, AttributeEnum.XmlAttribute));
+		/// <summary>A property declaring an XML attribute or element is answered with the same kind.</summary>
+		static void XmlKindFault(ProcessingInfoBase msg, int id, PropertyInfo p, Type kind, AttributeEnum asked, string fat, List<string> faults) {
+			if (p.GetCustomAttribute(kind) == null) {
+				return;
 			}
-			if (p.GetCustomAttribute<XmlElementAttribute>() != null && !(msg.getFieldAttribute(id, AttributeEnum.XmlElement) is XmlElementAttribute)) {
-				faults.Add(fat + "declares XmlElement but getFieldAttribute(XmlElement) gives " + msg.getFieldAttribute(id, AttributeEnum.XmlElement));
+			Attribute answer = msg.getFieldAttribute(id, asked);
+			if (!kind.IsInstanceOfType(answer)) {
+				faults.Add(fat + "declares " + kind.Name + " but getFieldAttribute gives " + answer);
 			}
 		}
 
