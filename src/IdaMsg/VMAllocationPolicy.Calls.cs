@@ -1,5 +1,5 @@
 // Written for the build: the generic calls of VMAllocationPolicy, whose pieces (VMAllocationPolicy.cs,
-// VMAllocationPolicy.2.cs, VMAllocationPolicy.3.cs, Ida_VMAllocationPolicy.Xml.cs) hold its properties,
+// VMAllocationPolicy.MoreProperties.cs, VMAllocationPolicy.FieldAttributes.cs, Ida_VMAllocationPolicy.Xml.cs) hold its properties,
 // getFieldAttribute and getClassDef but not these; written in the form of IdaMsg's other classes.
 using System;
 using System.Collections.Generic;

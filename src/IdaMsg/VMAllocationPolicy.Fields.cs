@@ -1,5 +1,5 @@
 // Written for the build: the backing fields of VMAllocationPolicy, whose properties (VMAllocationPolicy.cs,
-// VMAllocationPolicy.2.cs, Ida_VMAllocationPolicy.Xml.cs) read and write them and no file of the first commit declares.
+// VMAllocationPolicy.MoreProperties.cs, Ida_VMAllocationPolicy.Xml.cs) read and write them and no file of the first commit declares.
 namespace IdaMsg {
     using System.Collections.Generic;
 
