@@ -628,55 +628,55 @@ namespace EVGuiMsg {
         /// output see that order.
         /// </summary>
         public override List<Fdef> getAllFields() {
-            List<Fdef> fdrv = base.getAllFields();
-            fdrv.Add(new Fdef(name:"vendor",
+            List<Fdef> fields = base.getAllFields();
+            fields.Add(new Fdef(name:"vendor",
                              type:PrimitiveType.pString, 
                              id:2008392u,
                              false,
                              false));
-            fdrv.Add(new Fdef(name:"driveCount",
+            fields.Add(new Fdef(name:"driveCount",
                              type:PrimitiveType.pInt64, 
                              id:14822821u,
                              false,
                              false));
-            fdrv.Add(new Fdef(name:"host",
+            fields.Add(new Fdef(name:"host",
                              type:PrimitiveType.pString, 
                              id:3208616u,
                              false,
                              false));
             // Description is the only string declared as pStringEncoded. The same type must appear
             // here and in getFieldDef so both views of the field agree.
-            fdrv.Add(new Fdef(name:"description",
+            fields.Add(new Fdef(name:"description",
                              type:PrimitiveType.pStringEncoded, 
                              id:3507196u,
                              false,
                              false));
-            fdrv.Add(new Fdef(name:"model",
+            fields.Add(new Fdef(name:"model",
                              type:PrimitiveType.pString, 
                              id:3406633u,
                              false,
                              false));
-            fdrv.Add(new Fdef(name:"libraryType",
+            fields.Add(new Fdef(name:"libraryType",
                              type:PrimitiveType.pString, 
                              id:11096725u,
                              false,
                              false));
-            fdrv.Add(new Fdef(name:"workPoolNumber",
+            fields.Add(new Fdef(name:"workPoolNumber",
                              type:PrimitiveType.pInt64, 
                              id:12295286u,
                              false,
                              false));
-            fdrv.Add(new Fdef(name:"volumeRange",
+            fields.Add(new Fdef(name:"volumeRange",
                              type:PrimitiveType.pString, 
                              id:1884739u,
                              false,
                              false));
-            fdrv.Add(new Fdef(name:"mediaAgent",
+            fields.Add(new Fdef(name:"mediaAgent",
                              type:PrimitiveType.pUndefined, 
                              id:15937921u,
                              false,
                              false));
-            return fdrv;
+            return fields;
         }
 
         /// <summary>
