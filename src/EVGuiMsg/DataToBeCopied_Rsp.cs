@@ -398,8 +398,8 @@ namespace EVGuiMsg
 
         public override object getMapKeyInstance(int fieldId)
 		{
-			int refinedFieldId = fieldId % 10;
-			switch (refinedFieldId)
+			int lastDigit = fieldId % 10;
+			switch (lastDigit)
 			{
 				default:
 					break;
@@ -409,8 +409,8 @@ namespace EVGuiMsg
 
         public override object getMapValueInstance(int fieldId)
 		{
-			int refinedFieldId = fieldId % 10;
-			switch (refinedFieldId)
+			int lastDigit = fieldId % 10;
+			switch (lastDigit)
 			{
 				default:
 					break;

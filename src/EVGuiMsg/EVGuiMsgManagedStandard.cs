@@ -80,8 +80,8 @@ namespace EVGuiMsg {
             // The id's last digit picks the bucket, so 11964144 % 10 = 4 and 12898824 % 10 = 4
             // both land in case 4. A new field must go under the case for its own last digit, or
             // the lookup falls through to the base class.
-            int baseClassSuffixId = fieldId % 10;
-            switch (baseClassSuffixId) { 
+            int lastDigit = fieldId % 10;
+            switch (lastDigit) { 
                 case 4:
                     switch (fieldId) {
                             case 11964144: {
@@ -117,8 +117,8 @@ namespace EVGuiMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int baseClassSuffixId = fieldId % 10;
-            switch (baseClassSuffixId) { 
+            int lastDigit = fieldId % 10;
+            switch (lastDigit) { 
                 case 4:
                     switch (fieldId) {
                             case 11964144: {
@@ -141,8 +141,8 @@ namespace EVGuiMsg {
         /// This type has no map fields, so every call is passed straight to the base class.
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int baseClassSuffixId = fieldId % 10;
-            switch (baseClassSuffixId) { 
+            int lastDigit = fieldId % 10;
+            switch (lastDigit) { 
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
@@ -345,8 +345,8 @@ namespace EVGuiMsg {
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
             // Same last-digit bucketing: 10915336 % 10 = 6 and 5139839 % 10 = 9. The two list
             // fields therefore sit in different cases.
-            int baseClassSuffixId = fieldId % 10;
-            switch (baseClassSuffixId) { 
+            int lastDigit = fieldId % 10;
+            switch (lastDigit) { 
                 case 6:
                     switch (fieldId) {
                             case 10915336: {
@@ -382,8 +382,8 @@ namespace EVGuiMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int baseClassSuffixId = fieldId % 10;
-            switch (baseClassSuffixId) { 
+            int lastDigit = fieldId % 10;
+            switch (lastDigit) { 
                 case 6:
                     switch (fieldId) {
                             case 10915336: {
@@ -407,8 +407,8 @@ namespace EVGuiMsg {
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int baseClassSuffixId = fieldId % 10;
-            switch (baseClassSuffixId) { 
+            int lastDigit = fieldId % 10;
+            switch (lastDigit) { 
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
@@ -729,8 +729,8 @@ namespace EVGuiMsg {
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
             // Buckets for this class: 6591671 → 1, 11511334 → 4, 675806 and 14994316 → 6, 3920498
             // and 454588 → 8, 8422549 → 9.
-            int baseClassSuffixId = fieldId % 10;
-            switch (baseClassSuffixId) { 
+            int lastDigit = fieldId % 10;
+            switch (lastDigit) { 
                 case 1:
                     switch (fieldId) {
                             case 6591671: {
@@ -793,8 +793,8 @@ namespace EVGuiMsg {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Last-digit buckets must stay the same as in getFieldValue so reads and writes reach
             // the same fields.
-            int baseClassSuffixId = fieldId % 10;
-            switch (baseClassSuffixId) { 
+            int lastDigit = fieldId % 10;
+            switch (lastDigit) { 
                 case 1:
                     switch (fieldId) {
                             case 6591671: {
@@ -855,8 +855,8 @@ namespace EVGuiMsg {
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int baseClassSuffixId = fieldId % 10;
-            switch (baseClassSuffixId) { 
+            int lastDigit = fieldId % 10;
+            switch (lastDigit) { 
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }

@@ -64,8 +64,8 @@ namespace StorageProvisioningMsg
 		{
 			// Field ids are first grouped by their last decimal digit and only then matched
 			// exactly. For example, 3187730 % 10 gives 0, so it is looked up under case 0.
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -92,8 +92,8 @@ namespace StorageProvisioningMsg
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -111,25 +111,25 @@ namespace StorageProvisioningMsg
 
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 
 		public override Object getElementInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			return null;
 		}
 
 		public override Object getMapKeyInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			return null;
 		}
 
 		public override Object getMapValueInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			return null;
 		}
 
@@ -146,8 +146,8 @@ namespace StorageProvisioningMsg
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -171,8 +171,8 @@ namespace StorageProvisioningMsg
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)

@@ -122,8 +122,8 @@ namespace StorageProvisioningMsg
 		{
 			// Digit groups used in this class: 3187730 falls under 0, 10268693 under 3, and
 			// 13334585 under 5.
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -166,8 +166,8 @@ namespace StorageProvisioningMsg
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -198,25 +198,25 @@ namespace StorageProvisioningMsg
 
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 
 		public override Object getElementInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			return null;
 		}
 
 		public override Object getMapKeyInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			return null;
 		}
 
 		public override Object getMapValueInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			return null;
 		}
 
@@ -237,8 +237,8 @@ namespace StorageProvisioningMsg
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -280,8 +280,8 @@ namespace StorageProvisioningMsg
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)

@@ -118,8 +118,8 @@ namespace StorageProvisioningMsg
 		{
 			// Digit groups used in this class: 6556860 falls under 0, 8715937 under 7, and
 			// 15703729 under 9.
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -163,8 +163,8 @@ namespace StorageProvisioningMsg
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -193,26 +193,26 @@ namespace StorageProvisioningMsg
 
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 
 		public override Object getElementInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			// This class has no list or map fields, so no element instance is offered for any id.
 			return null;
 		}
 
 		public override Object getMapKeyInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			return null;
 		}
 
 		public override Object getMapValueInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			return null;
 		}
 
@@ -233,8 +233,8 @@ namespace StorageProvisioningMsg
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -274,8 +274,8 @@ namespace StorageProvisioningMsg
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)

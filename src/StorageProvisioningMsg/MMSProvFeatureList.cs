@@ -120,8 +120,8 @@ namespace StorageProvisioningMsg
 			// Digit groups used in this class: 6556860 falls under 0, 8664244 under 4, and 3599307
 			// under 7. Two fields can share a group without conflict because of the exact inner
 			// match.
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -179,8 +179,8 @@ namespace StorageProvisioningMsg
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -211,7 +211,7 @@ namespace StorageProvisioningMsg
 
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 
@@ -221,8 +221,8 @@ namespace StorageProvisioningMsg
 		/// </summary>
 		public override Object getElementInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 4: 
 					switch(fieldId)
@@ -237,13 +237,13 @@ namespace StorageProvisioningMsg
 
 		public override Object getMapKeyInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			return null;
 		}
 
 		public override Object getMapValueInstance(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
+			int lastDigit = fieldId % 10;
 			return null;
 		}
 
@@ -264,8 +264,8 @@ namespace StorageProvisioningMsg
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)
@@ -305,8 +305,8 @@ namespace StorageProvisioningMsg
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			int baseFieldId = fieldId % 10;
-			switch(baseFieldId)
+			int lastDigit = fieldId % 10;
+			switch(lastDigit)
 			{
 				case 0: 
 					switch(fieldId)

@@ -137,8 +137,8 @@ namespace StorageProvisioningMsg
         public override  bool getFieldValue(int fieldId, ref Object fieldValue) {
 			// Last-digit dispatch. For example, 4522794 % 10 is 4, 10268693 % 10 is 3, and
 			// 13334585 % 10 is 5.
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				case 3:
 				if (fieldId == 10268693) {
@@ -180,8 +180,8 @@ namespace StorageProvisioningMsg
         ///<param name="fieldId">fieldId to identify data</param>
         ///<param name="fieldValue">Value to to property</param>
         public override  void setFieldValue(int fieldId, Object fieldValue) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				
 				case 3:
 				if (fieldId == 10268693) {
@@ -219,8 +219,8 @@ namespace StorageProvisioningMsg
         ///<param name="fieldKeyContent">key Object of the element</param>
         ///<param name="fieldValueContent">value Object of the element</param>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				
 			}
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -239,8 +239,8 @@ namespace StorageProvisioningMsg
         ///</summary>
         ///<param name="fieldId">fieldId to identify data</param>
         public override Object getElementInstance(int fieldId) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				// Supplies a new host entry for each regHostInfo element. Any other id ending in 4
 				// returns null.
@@ -261,8 +261,8 @@ namespace StorageProvisioningMsg
         ///</summary>
         ///<param name="fieldId">fieldId to identify data</param>
         public override Object getMapKeyInstance(int fieldId) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 		
 			}
 			return null;
@@ -277,8 +277,8 @@ namespace StorageProvisioningMsg
         ///</summary>
         ///<param name="fieldId">fieldId to identify data</param>
         public override Object getMapValueInstance(int fieldId) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 			}
 			return null;
@@ -318,8 +318,8 @@ namespace StorageProvisioningMsg
         ///</summary>
         ///<param name="fieldId">fieldId to identify data</param>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				case 3:
 				if (fieldId == 10268693) {
@@ -372,8 +372,8 @@ namespace StorageProvisioningMsg
         ///<param name="fieldId">fieldId to identify data</param>
         ///<param name="attributeName">Attribute enum to identify the attribute</param>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				case 3:
 				if (fieldId == 10268693) {

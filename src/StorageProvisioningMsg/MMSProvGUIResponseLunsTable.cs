@@ -138,8 +138,8 @@ namespace StorageProvisioningMsg
         public override  bool getFieldValue(int fieldId, ref Object fieldValue) {
 			// Last-digit dispatch. 10268693 and 16314963 both end in 3, so they share a case and
 			// are told apart by the full comparison.
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				case 3:
 				if (fieldId == 10268693) {
@@ -179,8 +179,8 @@ namespace StorageProvisioningMsg
         ///<param name="fieldId">fieldId to identify data</param>
         ///<param name="fieldValue">Value to to property</param>
         public override  void setFieldValue(int fieldId, Object fieldValue) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				
 				case 3:
 				if (fieldId == 10268693) {
@@ -216,8 +216,8 @@ namespace StorageProvisioningMsg
         ///<param name="fieldKeyContent">key Object of the element</param>
         ///<param name="fieldValueContent">value Object of the element</param>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				
 			}
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -236,8 +236,8 @@ namespace StorageProvisioningMsg
         ///</summary>
         ///<param name="fieldId">fieldId to identify data</param>
         public override Object getElementInstance(int fieldId) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				// Supplies a new element for the lunInfo list. Any other id in the same digit case
 				// returns null without consulting the base class.
@@ -258,8 +258,8 @@ namespace StorageProvisioningMsg
         ///</summary>
         ///<param name="fieldId">fieldId to identify data</param>
         public override Object getMapKeyInstance(int fieldId) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 		
 			}
 			return null;
@@ -274,8 +274,8 @@ namespace StorageProvisioningMsg
         ///</summary>
         ///<param name="fieldId">fieldId to identify data</param>
         public override Object getMapValueInstance(int fieldId) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 			}
 			return null;
@@ -315,8 +315,8 @@ namespace StorageProvisioningMsg
         ///</summary>
         ///<param name="fieldId">fieldId to identify data</param>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				case 3:
 				if (fieldId == 10268693) {
@@ -367,8 +367,8 @@ namespace StorageProvisioningMsg
         ///<param name="fieldId">fieldId to identify data</param>
         ///<param name="attributeName">Attribute enum to identify the attribute</param>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				case 3:
 				if (fieldId == 10268693) {

@@ -244,8 +244,8 @@ namespace StorageProvisioningMsg
 			// Dispatches on the last decimal digit of the id before comparing the full id. For
 			// example, 6556860 % 10 is 0 and 12149639 % 10 is 9. Any new field id must be placed
 			// in the case for its last digit, or it falls through to the base class.
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				case 0:
 				// A null reserve hands back a fresh empty MMSProvReserve but returns false, so
@@ -310,8 +310,8 @@ namespace StorageProvisioningMsg
         public override  void setFieldValue(int fieldId, Object fieldValue) {
 			// Same last-digit dispatch as getFieldValue; the ids in both methods must stay in
 			// step.
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				
 				case 0:
 				if (fieldId == 6556860) {
@@ -369,8 +369,8 @@ namespace StorageProvisioningMsg
         ///<param name="fieldValueContent">value Object of the element</param>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
 			// This class has no map fields, so every id goes to the base class.
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				
 			}
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -391,8 +391,8 @@ namespace StorageProvisioningMsg
         public override Object getElementInstance(int fieldId) {
 			// No list fields here, so there is no element type to create; the base class is not
 			// consulted.
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 			}
 			return null;
@@ -406,8 +406,8 @@ namespace StorageProvisioningMsg
         ///</summary>
         ///<param name="fieldId">fieldId to identify data</param>
         public override Object getMapKeyInstance(int fieldId) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 		
 			}
 			return null;
@@ -422,8 +422,8 @@ namespace StorageProvisioningMsg
         ///</summary>
         ///<param name="fieldId">fieldId to identify data</param>
         public override Object getMapValueInstance(int fieldId) {
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 			}
 			return null;
@@ -473,8 +473,8 @@ namespace StorageProvisioningMsg
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			// The name, id and type code returned here must agree with getAllFields and with the
 			// property attributes.
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				case 0:
 				if (fieldId == 6556860) {
@@ -548,8 +548,8 @@ namespace StorageProvisioningMsg
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			// Each field answers only for the attribute kinds it actually carries and returns null
 			// for the others. Unknown ids go to the base class.
-			int parentFieldId = fieldId % 10;
-			switch (parentFieldId) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			
 				case 0:
 				if (fieldId == 6556860) {
