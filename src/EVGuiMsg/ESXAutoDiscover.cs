@@ -351,13 +351,13 @@ public class ESXAutoDiscover : ProcessingInfoBase {
     /// for those ids. Ids not handled here are passed on to ProcessingInfoBase.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        int modFieldRes1010922937;
+        int lastDigit;
         // Field ids are bucketed by their last decimal digit before the exact compare, so each
         // lookup checks only the ids that share that digit. Example: 9755090 % 10 = 0, so it is
         // tested only against 9755090, 13527330 and 8569360. A new field id must go into the
         // branch for its own last digit, or the lookup falls through to the base class.
-        modFieldRes1010922937 = (fieldId % 10);
-        if ((modFieldRes1010922937 == 0)) {
+        lastDigit = (fieldId % 10);
+        if ((lastDigit == 0)) {
             if ((fieldId == 9755090)) {
                 // A null list is reported as not set even when its Specified flag is true. That
                 // happens after the property setter is given null, because the setter raises the
@@ -395,7 +395,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
             }
         }
         else {
-            if ((modFieldRes1010922937 == 2)) {
+            if ((lastDigit == 2)) {
                 if ((fieldId == 5122192)) {
                     if ((this.windowsPackages == null)) {
                         fieldValue = new CommonMsg.WindowsPackages();
@@ -408,7 +408,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                 }
             }
             else {
-                if ((modFieldRes1010922937 == 3)) {
+                if ((lastDigit == 3)) {
                     if ((fieldId == 15907063)) {
                         if ((this.dataCenterAutoDiscover == null)) {
                             fieldValue = new System.Collections.Generic.List<EVGuiMsg.VMEntitySubclientAssociation>();
@@ -421,7 +421,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                     }
                 }
                 else {
-                    if ((modFieldRes1010922937 == 4)) {
+                    if ((lastDigit == 4)) {
                         if ((fieldId == 3681714)) {
                             if ((this.wildcardAutoDiscover == null)) {
                                 fieldValue = new System.Collections.Generic.List<EVGuiMsg.WildCardGuestHostSubclient>();
@@ -434,7 +434,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                         }
                     }
                     else {
-                        if ((modFieldRes1010922937 == 5)) {
+                        if ((lastDigit == 5)) {
                             if ((fieldId == 12427775)) {
                                 fieldValue = this.defaultBackupSet;
                                 return this.defaultBackupSetFieldSpecified;
@@ -453,7 +453,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                             }
                         }
                         else {
-                            if ((modFieldRes1010922937 == 6)) {
+                            if ((lastDigit == 6)) {
                                 if ((fieldId == 1890116)) {
                                     if ((this.esxAutoDiscoverConfig == null)) {
                                         fieldValue = new System.Collections.Generic.List<EVGuiMsg.ESXSubclient>();
@@ -466,14 +466,14 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                                 }
                             }
                             else {
-                                if ((modFieldRes1010922937 == 7)) {
+                                if ((lastDigit == 7)) {
                                     if ((fieldId == 3169987)) {
                                         fieldValue = this.discoverType;
                                         return this.discoverTypeFieldSpecified;
                                     }
                                 }
                                 else {
-                                    if ((modFieldRes1010922937 == 8)) {
+                                    if ((lastDigit == 8)) {
                                         if ((fieldId == 8261998)) {
                                             if ((this.esxAutoDiscoverConfig2 == null)) {
                                                 fieldValue = new System.Collections.Generic.List<EVGuiMsg.VMEntitySubclientAssociation>();
@@ -492,7 +492,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                                         }
                                     }
                                     else {
-                                        if ((modFieldRes1010922937 == 9)) {
+                                        if ((lastDigit == 9)) {
                                             if ((fieldId == 277539)) {
                                                 if ((this.vAppAutoDiscover == null)) {
                                                     fieldValue = new System.Collections.Generic.List<EVGuiMsg.VMEntitySubclientAssociation>();
@@ -535,11 +535,11 @@ public class ESXAutoDiscover : ProcessingInfoBase {
     /// fields. Unknown ids go to the base class.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        int modFieldRes2002881195;
+        int lastDigit;
         // Uses the same last-digit buckets as getFieldValue. The two methods must stay in step so
         // that every id read here can also be written.
-        modFieldRes2002881195 = (fieldId % 10);
-        if ((modFieldRes2002881195 == 0)) {
+        lastDigit = (fieldId % 10);
+        if ((lastDigit == 0)) {
             if ((fieldId == 9755090)) {
                 // Null is accepted for list and message fields and still marks them as specified.
                 // getFieldValue then reports them as unset, because it checks for null first.
@@ -560,28 +560,28 @@ public class ESXAutoDiscover : ProcessingInfoBase {
             }
         }
         else {
-            if ((modFieldRes2002881195 == 2)) {
+            if ((lastDigit == 2)) {
                 if ((fieldId == 5122192)) {
                     this.windowsPackages = ((CommonMsg.WindowsPackages)(fieldValue));
                     return;
                 }
             }
             else {
-                if ((modFieldRes2002881195 == 3)) {
+                if ((lastDigit == 3)) {
                     if ((fieldId == 15907063)) {
                         this.dataCenterAutoDiscover = ((System.Collections.Generic.List<EVGuiMsg.VMEntitySubclientAssociation>)(fieldValue));
                         return;
                     }
                 }
                 else {
-                    if ((modFieldRes2002881195 == 4)) {
+                    if ((lastDigit == 4)) {
                         if ((fieldId == 3681714)) {
                             this.wildcardAutoDiscover = ((System.Collections.Generic.List<EVGuiMsg.WildCardGuestHostSubclient>)(fieldValue));
                             return;
                         }
                     }
                     else {
-                        if ((modFieldRes2002881195 == 5)) {
+                        if ((lastDigit == 5)) {
                             if ((fieldId == 12427775)) {
                                 this.defaultBackupSet = ((bool)(fieldValue));
                                 return;
@@ -594,14 +594,14 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                             }
                         }
                         else {
-                            if ((modFieldRes2002881195 == 6)) {
+                            if ((lastDigit == 6)) {
                                 if ((fieldId == 1890116)) {
                                     this.esxAutoDiscoverConfig = ((System.Collections.Generic.List<EVGuiMsg.ESXSubclient>)(fieldValue));
                                     return;
                                 }
                             }
                             else {
-                                if ((modFieldRes2002881195 == 7)) {
+                                if ((lastDigit == 7)) {
                                     if ((fieldId == 3169987)) {
                                         // The cast unboxes any integer-backed value of this enum
                                         // type. It does not check that the value is a defined
@@ -611,7 +611,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                                     }
                                 }
                                 else {
-                                    if ((modFieldRes2002881195 == 8)) {
+                                    if ((lastDigit == 8)) {
                                         if ((fieldId == 8261998)) {
                                             this.esxAutoDiscoverConfig2 = ((System.Collections.Generic.List<EVGuiMsg.VMEntitySubclientAssociation>)(fieldValue));
                                             return;
@@ -624,7 +624,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                                         }
                                     }
                                     else {
-                                        if ((modFieldRes2002881195 == 9)) {
+                                        if ((lastDigit == 9)) {
                                             if ((fieldId == 277539)) {
                                                 this.vAppAutoDiscover = ((System.Collections.Generic.List<EVGuiMsg.VMEntitySubclientAssociation>)(fieldValue));
                                                 return;
@@ -651,8 +651,8 @@ public class ESXAutoDiscover : ProcessingInfoBase {
     /// computed but never read.
     /// </summary>
     public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-        int modFieldRes1133643310;
-        modFieldRes1133643310 = (fieldId % 10);
+        int lastDigit;
+        lastDigit = (fieldId % 10);
         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
     }
     /// <summary>
@@ -661,9 +661,9 @@ public class ESXAutoDiscover : ProcessingInfoBase {
     /// lists, including inherited ones, return null here. The base class is never consulted.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        int modFieldRes1220046468;
-        modFieldRes1220046468 = (fieldId % 10);
-        if ((modFieldRes1220046468 == 0)) {
+        int lastDigit;
+        lastDigit = (fieldId % 10);
+        if ((lastDigit == 0)) {
             if ((fieldId == 9755090)) {
                 return new EVGuiMsg.VMEntitySubclientAssociation();
             }
@@ -674,13 +674,13 @@ public class ESXAutoDiscover : ProcessingInfoBase {
             }
         }
         else {
-            if ((modFieldRes1220046468 == 3)) {
+            if ((lastDigit == 3)) {
                 if ((fieldId == 15907063)) {
                     return new EVGuiMsg.VMEntitySubclientAssociation();
                 }
             }
             else {
-                if ((modFieldRes1220046468 == 4)) {
+                if ((lastDigit == 4)) {
                     if ((fieldId == 3681714)) {
                         return new EVGuiMsg.WildCardGuestHostSubclient();
                     }
@@ -688,19 +688,19 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                 else {
                     // esxAutoDiscoverConfig is the only list whose elements are ESXSubclient. Its
                     // sibling esxAutoDiscoverConfig2 uses VMEntitySubclientAssociation.
-                    if ((modFieldRes1220046468 == 6)) {
+                    if ((lastDigit == 6)) {
                         if ((fieldId == 1890116)) {
                             return new EVGuiMsg.ESXSubclient();
                         }
                     }
                     else {
-                        if ((modFieldRes1220046468 == 8)) {
+                        if ((lastDigit == 8)) {
                             if ((fieldId == 8261998)) {
                                 return new EVGuiMsg.VMEntitySubclientAssociation();
                             }
                         }
                         else {
-                            if ((modFieldRes1220046468 == 9)) {
+                            if ((lastDigit == 9)) {
                                 if ((fieldId == 277539)) {
                                     return new EVGuiMsg.VMEntitySubclientAssociation();
                                 }
@@ -721,9 +721,9 @@ public class ESXAutoDiscover : ProcessingInfoBase {
     /// There are no map fields, so no key type is known and null is returned for every id.
     /// </summary>
     public override object getMapKeyInstance(int fieldId) {
-        int modFieldRes999391495;
-        modFieldRes999391495 = (fieldId % 10);
-        switch (modFieldRes999391495) {
+        int lastDigit;
+        lastDigit = (fieldId % 10);
+        switch (lastDigit) {
         }
         return null;
     }
@@ -731,9 +731,9 @@ public class ESXAutoDiscover : ProcessingInfoBase {
     /// There are no map fields, so no value type is known and null is returned for every id.
     /// </summary>
     public override object getMapValueInstance(int fieldId) {
-        int modFieldRes982041272;
-        modFieldRes982041272 = (fieldId % 10);
-        switch (modFieldRes982041272) {
+        int lastDigit;
+        lastDigit = (fieldId % 10);
+        switch (lastDigit) {
         }
         return null;
     }
@@ -819,9 +819,9 @@ public class ESXAutoDiscover : ProcessingInfoBase {
     /// passes true second. Each entry must agree with getAllFields and the property attributes.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        int modFieldRes992122525;
-        modFieldRes992122525 = (fieldId % 10);
-        if ((modFieldRes992122525 == 0)) {
+        int lastDigit;
+        lastDigit = (fieldId % 10);
+        if ((lastDigit == 0)) {
             if ((fieldId == 9755090)) {
                 return new XmlManagedMsg.Fdef("clusterAutoDiscover", XmlManagedMsg.PrimitiveType.FCOMPLEX, 9755090, true, false);
             }
@@ -837,25 +837,25 @@ public class ESXAutoDiscover : ProcessingInfoBase {
             }
         }
         else {
-            if ((modFieldRes992122525 == 2)) {
+            if ((lastDigit == 2)) {
                 if ((fieldId == 5122192)) {
                     return new XmlManagedMsg.Fdef("windowsPackages", XmlManagedMsg.PrimitiveType.FCOMPLEX, 5122192, false, false);
                 }
             }
             else {
-                if ((modFieldRes992122525 == 3)) {
+                if ((lastDigit == 3)) {
                     if ((fieldId == 15907063)) {
                         return new XmlManagedMsg.Fdef("dataCenterAutoDiscover", XmlManagedMsg.PrimitiveType.FCOMPLEX, 15907063, true, false);
                     }
                 }
                 else {
-                    if ((modFieldRes992122525 == 4)) {
+                    if ((lastDigit == 4)) {
                         if ((fieldId == 3681714)) {
                             return new XmlManagedMsg.Fdef("wildcardAutoDiscover", XmlManagedMsg.PrimitiveType.FCOMPLEX, 3681714, true, false);
                         }
                     }
                     else {
-                        if ((modFieldRes992122525 == 5)) {
+                        if ((lastDigit == 5)) {
                             if ((fieldId == 12427775)) {
                                 return new XmlManagedMsg.Fdef("defaultBackupSet", XmlManagedMsg.PrimitiveType.FBOOLEAN, 12427775, false, false);
                             }
@@ -866,19 +866,19 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                             }
                         }
                         else {
-                            if ((modFieldRes992122525 == 6)) {
+                            if ((lastDigit == 6)) {
                                 if ((fieldId == 1890116)) {
                                     return new XmlManagedMsg.Fdef("esxAutoDiscoverConfig", XmlManagedMsg.PrimitiveType.FCOMPLEX, 1890116, true, false);
                                 }
                             }
                             else {
-                                if ((modFieldRes992122525 == 7)) {
+                                if ((lastDigit == 7)) {
                                     if ((fieldId == 3169987)) {
                                         return new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.FENUM, 3169987, false, true);
                                     }
                                 }
                                 else {
-                                    if ((modFieldRes992122525 == 8)) {
+                                    if ((lastDigit == 8)) {
                                         if ((fieldId == 8261998)) {
                                             return new XmlManagedMsg.Fdef("esxAutoDiscoverConfig2", XmlManagedMsg.PrimitiveType.FCOMPLEX, 8261998, true, false);
                                         }
@@ -889,7 +889,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                                         }
                                     }
                                     else {
-                                        if ((modFieldRes992122525 == 9)) {
+                                        if ((lastDigit == 9)) {
                                             if ((fieldId == 277539)) {
                                                 return new XmlManagedMsg.Fdef("vAppAutoDiscover", XmlManagedMsg.PrimitiveType.FCOMPLEX, 277539, true, false);
                                             }
@@ -941,9 +941,9 @@ public class ESXAutoDiscover : ProcessingInfoBase {
     /// requests.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        int modFieldRes523050505;
-        modFieldRes523050505 = (fieldId % 10);
-        if ((modFieldRes523050505 == 0)) {
+        int lastDigit;
+        lastDigit = (fieldId % 10);
+        if ((lastDigit == 0)) {
             if ((fieldId == 9755090)) {
                 if ((attributeName == XmlManagedMsg.AttributeEnum.ListAttr)) {
                     return new XmlManagedMsg.ListAttribute("EVGuiMsg.VMEntitySubclientAssociation");
@@ -1003,7 +1003,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
             }
         }
         else {
-            if ((modFieldRes523050505 == 2)) {
+            if ((lastDigit == 2)) {
                 if ((fieldId == 5122192)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.TextAttr)) {
                         return new XmlManagedMsg.TextAttribute() {text="Windows Packages"};
@@ -1029,7 +1029,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                 }
             }
             else {
-                if ((modFieldRes523050505 == 3)) {
+                if ((lastDigit == 3)) {
                     if ((fieldId == 15907063)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ListAttr)) {
                             return new XmlManagedMsg.ListAttribute("EVGuiMsg.VMEntitySubclientAssociation");
@@ -1048,7 +1048,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                     }
                 }
                 else {
-                    if ((modFieldRes523050505 == 4)) {
+                    if ((lastDigit == 4)) {
                         if ((fieldId == 3681714)) {
                             if ((attributeName == XmlManagedMsg.AttributeEnum.ListAttr)) {
                                 return new XmlManagedMsg.ListAttribute("EVGuiMsg.WildCardGuestHostSubclient");
@@ -1067,7 +1067,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                         }
                     }
                     else {
-                        if ((modFieldRes523050505 == 5)) {
+                        if ((lastDigit == 5)) {
                             if ((fieldId == 12427775)) {
                                 if ((attributeName == XmlManagedMsg.AttributeEnum.TextAttr)) {
                                     return new XmlManagedMsg.TextAttribute() {text="Make this the Default backup set"};
@@ -1114,7 +1114,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                             }
                         }
                         else {
-                            if ((modFieldRes523050505 == 6)) {
+                            if ((lastDigit == 6)) {
                                 if ((fieldId == 1890116)) {
                                     if ((attributeName == XmlManagedMsg.AttributeEnum.ListAttr)) {
                                         return new XmlManagedMsg.ListAttribute("EVGuiMsg.ESXSubclient");
@@ -1133,7 +1133,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                                 }
                             }
                             else {
-                                if ((modFieldRes523050505 == 7)) {
+                                if ((lastDigit == 7)) {
                                     if ((fieldId == 3169987)) {
                                         if ((attributeName == XmlManagedMsg.AttributeEnum.DefaultValue)) {
                                             // This must match the discoverTypeField initializer,
@@ -1154,7 +1154,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                                     }
                                 }
                                 else {
-                                    if ((modFieldRes523050505 == 8)) {
+                                    if ((lastDigit == 8)) {
                                         if ((fieldId == 8261998)) {
                                             if ((attributeName == XmlManagedMsg.AttributeEnum.ListAttr)) {
                                                 return new XmlManagedMsg.ListAttribute("EVGuiMsg.VMEntitySubclientAssociation");
@@ -1196,7 +1196,7 @@ public class ESXAutoDiscover : ProcessingInfoBase {
                                         }
                                     }
                                     else {
-                                        if ((modFieldRes523050505 == 9)) {
+                                        if ((lastDigit == 9)) {
                                             if ((fieldId == 277539)) {
                                                 if ((attributeName == XmlManagedMsg.AttributeEnum.ListAttr)) {
                                                     return new XmlManagedMsg.ListAttribute("EVGuiMsg.VMEntitySubclientAssociation");
