@@ -332,20 +332,20 @@ namespace EVGuiMsg {
 					if(fieldId == (int)10242685) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.Text:
-								XmlManagedMsg.TextAttribute at0 = new XmlManagedMsg.TextAttribute();
-								at0.text = ((string)("Existing Client Name"));
-								return at0;
+								XmlManagedMsg.TextAttribute textAttr = new XmlManagedMsg.TextAttribute();
+								textAttr.text = ((string)("Existing Client Name"));
+								return textAttr;
 							// The XmlAttribute returned here is created without an attribute name,
 							// which mirrors the declaration on the property.
 							case XmlManagedMsg.AttributeEnum.Xmlattribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.LocaleMessage:
-								XmlManagedMsg.LocaleMsgAttribute lm0 = new XmlManagedMsg.LocaleMsgAttribute();
+								XmlManagedMsg.LocaleMsgAttribute localeAttr = new XmlManagedMsg.LocaleMsgAttribute();
 								// This message id matches the LocaleMsgAttribute on the property.
 								// The LocaleMsgAttribute on newClientName, isAnswerExists and
 								// newClientHostName is not returned by this method.
-								lm0.messageId = 1996491138L;
-								return lm0;
+								localeAttr.messageId = 1996491138L;
+								return localeAttr;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
 								return new XmlManagedMsg.ProtoMember(10242685L);
 						}
@@ -367,15 +367,15 @@ namespace EVGuiMsg {
 					if(fieldId == (int)13522757) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.Text:
-								XmlManagedMsg.TextAttribute at0 = new XmlManagedMsg.TextAttribute();
-								at0.text = ((string)("Existing Client Host Name"));
-								return at0;
+								XmlManagedMsg.TextAttribute textAttr = new XmlManagedMsg.TextAttribute();
+								textAttr.text = ((string)("Existing Client Host Name"));
+								return textAttr;
 							case XmlManagedMsg.AttributeEnum.Xmlattribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.LocaleMessage:
-								XmlManagedMsg.LocaleMsgAttribute lm0 = new XmlManagedMsg.LocaleMsgAttribute();
-								lm0.messageId = 1996491139L;
-								return lm0;
+								XmlManagedMsg.LocaleMsgAttribute localeAttr = new XmlManagedMsg.LocaleMsgAttribute();
+								localeAttr.messageId = 1996491139L;
+								return localeAttr;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
 								return new XmlManagedMsg.ProtoMember(13522757L);
 						}
@@ -419,12 +419,12 @@ namespace EVGuiMsg {
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRoot:
-					System.Xml.Serialization.XmlRootAttribute at0 = new System.Xml.Serialization.XmlRootAttribute("EVGui_CCMClientQuestions");
+					System.Xml.Serialization.XmlRootAttribute rootAttr = new System.Xml.Serialization.XmlRootAttribute("EVGui_CCMClientQuestions");
 					// The empty namespace and IsNullable false copy the XmlRoot declaration on the
 					// class. Change both places together.
-					at0.Namespace = ((string)(""));
-					at0.IsNullable = ((bool)(false));
-					return at0;
+					rootAttr.Namespace = ((string)(""));
+					rootAttr.IsNullable = ((bool)(false));
+					return rootAttr;
 			}
 			return null;
 		}
