@@ -51,7 +51,7 @@ namespace EVGuiMsg {
         /// Has no Specified flag and no field id. It is not reachable through getFieldValue,
         /// setFieldValue or getAllFields, only through its property.
         /// </summary>
-        private int targetPasswordFieldEncryptionType;
+        private int targetPasswordEncryptionTypeField;
         
         private bool isAnswerExistsField;
 
@@ -227,10 +227,10 @@ namespace EVGuiMsg {
         /// </summary>
         public int targetPasswordEncryptionType {
             get {
-                return this.targetPasswordFieldEncryptionType;
+                return this.targetPasswordEncryptionTypeField;
             }
             set {
-                this.targetPasswordFieldEncryptionType = value;
+                this.targetPasswordEncryptionTypeField = value;
             }
         }
         

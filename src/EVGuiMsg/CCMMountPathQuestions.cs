@@ -42,7 +42,7 @@ namespace EVGuiMsg {
         /// Has no Specified flag and no field id, so generic id-based access never reads or writes
         /// it, and setting it does not mark targetPassword as set.
         /// </summary>
-        private int targetPasswordFieldEncryptionType;
+        private int targetPasswordEncryptionTypeField;
 
         private ulong sourceMediaAgentIdField;
         
@@ -195,10 +195,10 @@ namespace EVGuiMsg {
         /// </summary>
         public int targetPasswordEncryptionType {
             get {
-                return this.targetPasswordFieldEncryptionType;
+                return this.targetPasswordEncryptionTypeField;
             }
             set {
-                this.targetPasswordFieldEncryptionType = value;
+                this.targetPasswordEncryptionTypeField = value;
             }
         }
         
