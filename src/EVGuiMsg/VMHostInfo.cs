@@ -1214,107 +1214,106 @@ public class VMHostInfo : ProcessingInfoBase {
     /// "vms" gives 116892. Names that match nothing are passed to the base class.
     /// </summary>
     public override int getNameToFieldId(string fieldName) {
-        string name = fieldName;
-        if (name == "privateIPInfo") {
+        if (fieldName == "privateIPInfo") {
             return (int)16625080;
         }
-        if (name == "dataCenterName") {
+        if (fieldName == "dataCenterName") {
             return (int)8406986;
         }
-        if (name == "userAssignedIdentityInfo") {
+        if (fieldName == "userAssignedIdentityInfo") {
             return (int)15672293;
         }
-        if (name == "networkCardList") {
+        if (fieldName == "networkCardList") {
             return (int)9193500;
         }
-        if (name == "dnsHostName") {
+        if (fieldName == "dnsHostName") {
             return (int)9404572;
         }
-        if (name == "volumeEncryptionKeyList") {
+        if (fieldName == "volumeEncryptionKeyList") {
             return (int)15944352;
         }
-        if (name == "projectInfoList") {
+        if (fieldName == "projectInfoList") {
             return (int)3541157;
         }
-        if (name == "diskAccessInfoList") {
+        if (fieldName == "diskAccessInfoList") {
             return (int)16464621;
         }
-        if (name == "publicIPPrefixInfo") {
+        if (fieldName == "publicIPPrefixInfo") {
             return (int)9056208;
         }
-        if (name == "accountInfoList") {
+        if (fieldName == "accountInfoList") {
             return (int)2290617;
         }
-        if (name == "vms") {
+        if (fieldName == "vms") {
             return (int)116892;
         }
-        if (name == "soleTenancyNodeInfoList") {
+        if (fieldName == "soleTenancyNodeInfoList") {
             return (int)12853913;
         }
-        if (name == "networkSettings") {
+        if (fieldName == "networkSettings") {
             return (int)9464945;
         }
-        if (name == "supportedDiskEncryptionTypeList") {
+        if (fieldName == "supportedDiskEncryptionTypeList") {
             return (int)8711782;
         }
-        if (name == "publicIPInfo") {
+        if (fieldName == "publicIPInfo") {
             return (int)12219934;
         }
-        if (name == "RoleList") {
+        if (fieldName == "RoleList") {
             return (int)15916628;
         }
-        if (name == "GuestOSList") {
+        if (fieldName == "GuestOSList") {
             return (int)16560218;
         }
-        if (name == "proximityPlacementGroupInfo") {
+        if (fieldName == "proximityPlacementGroupInfo") {
             return (int)2212167;
         }
-        if (name == "domainInfoList") {
+        if (fieldName == "domainInfoList") {
             return (int)11974480;
         }
-        if (name == "resources") {
+        if (fieldName == "resources") {
             return (int)13418021;
         }
-        if (name == "storagePolicy") {
+        if (fieldName == "storagePolicy") {
             return (int)6802317;
         }
-        if (name == "keyVaultInfo") {
+        if (fieldName == "keyVaultInfo") {
             return (int)9068129;
         }
-        if (name == "networkSecurityGroupInfoList") {
+        if (fieldName == "networkSecurityGroupInfoList") {
             return (int)11283741;
         }
-        if (name == "licenseInfoList") {
+        if (fieldName == "licenseInfoList") {
             return (int)16685517;
         }
-        if (name == "esxServerName") {
+        if (fieldName == "esxServerName") {
             return (int)11290008;
         }
-        if (name == "applicationSecurityGroupInfo") {
+        if (fieldName == "applicationSecurityGroupInfo") {
             return (int)4836605;
         }
-        if (name == "keypairList") {
+        if (fieldName == "keypairList") {
             return (int)4217335;
         }
-        if (name == "availabilitySetInfo") {
+        if (fieldName == "availabilitySetInfo") {
             return (int)2976341;
         }
-        if (name == "dataStore") {
+        if (fieldName == "dataStore") {
             return (int)11424599;
         }
-        if (name == "vmSizes") {
+        if (fieldName == "vmSizes") {
             return (int)14859291;
         }
-        if (name == "StagingStorageList") {
+        if (fieldName == "StagingStorageList") {
             return (int)10623646;
         }
-        if (name == "volumeTypeList") {
+        if (fieldName == "volumeTypeList") {
             return (int)5118002;
         }
-        if (name == "vmFolderPath") {
+        if (fieldName == "vmFolderPath") {
             return (int)12009418;
         }
-        if (name == "soleTenancyNodeGroupInfo") {
+        if (fieldName == "soleTenancyNodeGroupInfo") {
             return (int)16637248;
         }
         return base.getNameToFieldId(fieldName);

@@ -150,7 +150,6 @@ namespace StorageProvisioningMsg
         [SuppressMessage("Microsoft.Maintainabilitymessage", "7020:AvoidHavingTooManyCasestatementsInASwitchStatement")]
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue)
         {
-            Boolean bRet = false;
             // Buckets by the last digit of the id. For example, 10268693 % 10 = 3, 13334585 % 10 =
             // 5 and 9847358 % 10 = 8. A new id belongs under the case for its last digit.
             switch (fieldId % 10)
@@ -188,10 +187,8 @@ namespace StorageProvisioningMsg
                     }
                     break;
             }
-            // bRet stays false here, so unmatched ids always reach the base class.
-            if (false == bRet)
-                bRet = base.getFieldValue(fieldId, ref fieldValue);
-            return bRet;
+            // Unmatched ids always reach the base class.
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>

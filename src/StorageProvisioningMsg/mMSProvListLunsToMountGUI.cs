@@ -227,7 +227,6 @@ namespace StorageProvisioningMsg
         [SuppressMessage("Microsoft.Maintainabilitymessage", "7020:AvoidHavingTooManyCasestatementsInASwitchStatement")]
         public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue)
         {
-            Boolean bRet = false;
             // Dispatch first on the last decimal digit of the id, then on the exact id. For
             // example, 3956702 % 10 = 2, 611223 % 10 = 3 and 691864 % 10 = 4. A new field id must
             // go under the case for its own last digit, or lookups will miss it.
@@ -282,11 +281,8 @@ namespace StorageProvisioningMsg
                     }
                     break;
             }
-            // bRet is never changed above, so every id not matched above is resolved by the base
-            // class.
-            if (false == bRet)
-                bRet = base.getFieldValue(fieldId, ref fieldValue);
-            return bRet;
+            // Every id not matched above is resolved by the base class.
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>
