@@ -151,7 +151,7 @@ namespace EVGuiMsg {
 			// last digit, or it falls through to the base class.
 			switch(fieldId%10) {
 				case 5:
-					if(fieldId == (int)10242685) {
+					if(fieldId == 10242685) {
 						fieldValue = this.oldClientName;
 						// This returns whether the value was ever assigned, not whether it is
 						// non-null. A field explicitly set to null still reports true.
@@ -159,13 +159,13 @@ namespace EVGuiMsg {
 					}
 					break;
 				case 4:
-					if(fieldId == (int)3605174) {
+					if(fieldId == 3605174) {
 						fieldValue = this.newClientName;
 						return this.newClientNameFieldSpecified;
 					}
 					break;
 				case 7:
-					if(fieldId == (int)13522757) {
+					if(fieldId == 13522757) {
 						fieldValue = this.oldClientHostName;
 						return this.oldClientHostNameFieldSpecified;
 					}
@@ -173,13 +173,13 @@ namespace EVGuiMsg {
 				// Two ids end in 0 here (15256580 and 7359230), so this case checks both in turn.
 				// Any further id ending in 0 needs its own comparison added to this case.
 				case 0:
-					if(fieldId == (int)15256580) {
+					if(fieldId == 15256580) {
 						fieldValue = this.isAnswerExists;
 						// An unassigned isAnswerExists reads as false, the same as an assigned
 						// false. Only the returned flag tells the two apart.
 						return this.isAnswerExistsFieldSpecified;
 					}
-					if(fieldId == (int)7359230) {
+					if(fieldId == 7359230) {
 						fieldValue = this.newClientHostName;
 						return this.newClientHostNameFieldSpecified;
 					}
@@ -196,30 +196,30 @@ namespace EVGuiMsg {
         public override void setFieldValue(int fieldId, object fieldValue) {
 			switch(fieldId%10) {
 				case 5:
-					if(fieldId == (int)10242685) {
+					if(fieldId == 10242685) {
 						this.oldClientName = (string)fieldValue;
 						return;
 					}
 					break;
 				case 4:
-					if(fieldId == (int)3605174) {
+					if(fieldId == 3605174) {
 						this.newClientName = (string)fieldValue;
 						return;
 					}
 					break;
 				case 7:
-					if(fieldId == (int)13522757) {
+					if(fieldId == 13522757) {
 						this.oldClientHostName = (string)fieldValue;
 						return;
 					}
 					break;
 				case 0:
-					if(fieldId == (int)15256580) {
+					if(fieldId == 15256580) {
 						// This unboxes to bool, so fieldValue has to be a boxed bool and not null.
 						this.isAnswerExists = (bool)fieldValue;
 						return;
 					}
-					if(fieldId == (int)7359230) {
+					if(fieldId == 7359230) {
 						this.newClientHostName = (string)fieldValue;
 						return;
 					}
@@ -266,15 +266,15 @@ namespace EVGuiMsg {
         public override int getNameToFieldId(string fieldName) {
 			switch(fieldName) {
 				case "oldClientName":
-					return (int)10242685;
+					return 10242685;
 				case "newClientName":
-					return (int)3605174;
+					return 3605174;
 				case "oldClientHostName":
-					return (int)13522757;
+					return 13522757;
 				case "isAnswerExists":
-					return (int)15256580;
+					return 15256580;
 				case "newClientHostName":
-					return (int)7359230;
+					return 7359230;
 			}
  			return base.getNameToFieldId(fieldName);
 		}
@@ -282,26 +282,26 @@ namespace EVGuiMsg {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch(fieldId%10) {
 				case 5:
-					if(fieldId == (int)10242685) {
-						return new XmlManagedMsg.Fdef("oldClientName", XmlManagedMsg.PrimitiveType.String, (uint)10242685, false, false);
+					if(fieldId == 10242685) {
+						return new XmlManagedMsg.Fdef("oldClientName", XmlManagedMsg.PrimitiveType.String, 10242685, false, false);
 					}
 					break;
 				case 4:
-					if(fieldId == (int)3605174) {
-						return new XmlManagedMsg.Fdef("newClientName", XmlManagedMsg.PrimitiveType.String, (uint)3605174, false, false);
+					if(fieldId == 3605174) {
+						return new XmlManagedMsg.Fdef("newClientName", XmlManagedMsg.PrimitiveType.String, 3605174, false, false);
 					}
 					break;
 				case 7:
-					if(fieldId == (int)13522757) {
-						return new XmlManagedMsg.Fdef("oldClientHostName", XmlManagedMsg.PrimitiveType.String, (uint)13522757, false, false);
+					if(fieldId == 13522757) {
+						return new XmlManagedMsg.Fdef("oldClientHostName", XmlManagedMsg.PrimitiveType.String, 13522757, false, false);
 					}
 					break;
 				case 0:
-					if(fieldId == (int)15256580) {
-						return new XmlManagedMsg.Fdef("isAnswerExists", XmlManagedMsg.PrimitiveType.Bool, (uint)15256580, false, false);
+					if(fieldId == 15256580) {
+						return new XmlManagedMsg.Fdef("isAnswerExists", XmlManagedMsg.PrimitiveType.Bool, 15256580, false, false);
 					}
-					if(fieldId == (int)7359230) {
-						return new XmlManagedMsg.Fdef("newClientHostName", XmlManagedMsg.PrimitiveType.String, (uint)7359230, false, false);
+					if(fieldId == 7359230) {
+						return new XmlManagedMsg.Fdef("newClientHostName", XmlManagedMsg.PrimitiveType.String, 7359230, false, false);
 					}
 					break;
 			}
@@ -314,11 +314,11 @@ namespace EVGuiMsg {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> all = base.getAllFields();
-			all.Add(new XmlManagedMsg.Fdef("oldClientName", XmlManagedMsg.PrimitiveType.String, (uint)10242685, false, false));
-			all.Add(new XmlManagedMsg.Fdef("newClientName", XmlManagedMsg.PrimitiveType.String, (uint)3605174, false, false));
-			all.Add(new XmlManagedMsg.Fdef("oldClientHostName", XmlManagedMsg.PrimitiveType.String, (uint)13522757, false, false));
-			all.Add(new XmlManagedMsg.Fdef("isAnswerExists", XmlManagedMsg.PrimitiveType.Bool, (uint)15256580, false, false));
-			all.Add(new XmlManagedMsg.Fdef("newClientHostName", XmlManagedMsg.PrimitiveType.String, (uint)7359230, false, false));
+			all.Add(new XmlManagedMsg.Fdef("oldClientName", XmlManagedMsg.PrimitiveType.String, 10242685, false, false));
+			all.Add(new XmlManagedMsg.Fdef("newClientName", XmlManagedMsg.PrimitiveType.String, 3605174, false, false));
+			all.Add(new XmlManagedMsg.Fdef("oldClientHostName", XmlManagedMsg.PrimitiveType.String, 13522757, false, false));
+			all.Add(new XmlManagedMsg.Fdef("isAnswerExists", XmlManagedMsg.PrimitiveType.Bool, 15256580, false, false));
+			all.Add(new XmlManagedMsg.Fdef("newClientHostName", XmlManagedMsg.PrimitiveType.String, 7359230, false, false));
 			return all;
 		}
 		
@@ -329,11 +329,11 @@ namespace EVGuiMsg {
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch(fieldId%10) {
 				case 5:
-					if(fieldId == (int)10242685) {
+					if(fieldId == 10242685) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.Text:
 								XmlManagedMsg.TextAttribute textAttr = new XmlManagedMsg.TextAttribute();
-								textAttr.text = ((string)("Existing Client Name"));
+								textAttr.text = "Existing Client Name";
 								return textAttr;
 							// The XmlAttribute returned here is created without an attribute name,
 							// which mirrors the declaration on the property.
@@ -353,7 +353,7 @@ namespace EVGuiMsg {
 					}
 					break;
 				case 4:
-					if(fieldId == (int)3605174) {
+					if(fieldId == 3605174) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.Xmlattribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -364,11 +364,11 @@ namespace EVGuiMsg {
 					}
 					break;
 				case 7:
-					if(fieldId == (int)13522757) {
+					if(fieldId == 13522757) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.Text:
 								XmlManagedMsg.TextAttribute textAttr = new XmlManagedMsg.TextAttribute();
-								textAttr.text = ((string)("Existing Client Host Name"));
+								textAttr.text = "Existing Client Host Name";
 								return textAttr;
 							case XmlManagedMsg.AttributeEnum.Xmlattribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -383,7 +383,7 @@ namespace EVGuiMsg {
 					}
 					break;
 				case 0:
-					if(fieldId == (int)15256580) {
+					if(fieldId == 15256580) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.Xmlattribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -392,7 +392,7 @@ namespace EVGuiMsg {
 						}
 						return null;
 					}
-					if(fieldId == (int)7359230) {
+					if(fieldId == 7359230) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.Xmlattribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -422,8 +422,8 @@ namespace EVGuiMsg {
 					System.Xml.Serialization.XmlRootAttribute rootAttr = new System.Xml.Serialization.XmlRootAttribute("EVGui_CCMClientQuestions");
 					// The empty namespace and IsNullable false copy the XmlRoot declaration on the
 					// class. Change both places together.
-					rootAttr.Namespace = ((string)(""));
-					rootAttr.IsNullable = ((bool)(false));
+					rootAttr.Namespace = "";
+					rootAttr.IsNullable = false;
 					return rootAttr;
 			}
 			return null;

@@ -774,20 +774,20 @@ namespace EVGuiMsg {
             List<Fdef> fdefs = base.getAllFields();
             // This list repeats the names, types and ids from getFieldDef and getNameToFieldId. A
             // field added or renumbered in one place must be changed in all of them.
-            fdefs.Add(new Fdef("targetMediaAgent", PrimitiveType.StringType, ((uint)(3374578)), false, false));
-            fdefs.Add(new Fdef("targetDevicePath", PrimitiveType.StringType, ((uint)(13510668)), false, false));
-            fdefs.Add(new Fdef("reservedId", PrimitiveType.UInt64Type, ((uint)(15166051)), false, false));
-            fdefs.Add(new Fdef("reservedString", PrimitiveType.StringType, ((uint)(12376409)), false, false));
-            fdefs.Add(new Fdef("targetMediaAgentId", PrimitiveType.UInt64Type, ((uint)(4969133)), false, false));
-            fdefs.Add(new Fdef("targetPassword", PrimitiveType.BytesType, ((uint)(10776396)), false, false));
-            fdefs.Add(new Fdef("isAnswerExists", PrimitiveType.BoolType, ((uint)(15256580)), false, false));
-            fdefs.Add(new Fdef("sourceDeviceName", PrimitiveType.StringType, ((uint)(11276412)), false, false));
-            fdefs.Add(new Fdef("confirm", PrimitiveType.BoolType, ((uint)(11593408)), false, false));
-            fdefs.Add(new Fdef("targetUserName", PrimitiveType.StringType, ((uint)(3518887)), false, false));
-            fdefs.Add(new Fdef("isEditable", PrimitiveType.BoolType, ((uint)(3839406)), false, false));
-            fdefs.Add(new Fdef("targetCVPassword", PrimitiveType.StringType, ((uint)(554111)), false, false));
-            fdefs.Add(new Fdef("sourceDevicePath", PrimitiveType.StringType, ((uint)(11336214)), false, false));
-            fdefs.Add(new Fdef("sourceDeviceId", PrimitiveType.UInt64Type, ((uint)(14117708)), false, false));
+            fdefs.Add(new Fdef("targetMediaAgent", PrimitiveType.StringType, 3374578, false, false));
+            fdefs.Add(new Fdef("targetDevicePath", PrimitiveType.StringType, 13510668, false, false));
+            fdefs.Add(new Fdef("reservedId", PrimitiveType.UInt64Type, 15166051, false, false));
+            fdefs.Add(new Fdef("reservedString", PrimitiveType.StringType, 12376409, false, false));
+            fdefs.Add(new Fdef("targetMediaAgentId", PrimitiveType.UInt64Type, 4969133, false, false));
+            fdefs.Add(new Fdef("targetPassword", PrimitiveType.BytesType, 10776396, false, false));
+            fdefs.Add(new Fdef("isAnswerExists", PrimitiveType.BoolType, 15256580, false, false));
+            fdefs.Add(new Fdef("sourceDeviceName", PrimitiveType.StringType, 11276412, false, false));
+            fdefs.Add(new Fdef("confirm", PrimitiveType.BoolType, 11593408, false, false));
+            fdefs.Add(new Fdef("targetUserName", PrimitiveType.StringType, 3518887, false, false));
+            fdefs.Add(new Fdef("isEditable", PrimitiveType.BoolType, 3839406, false, false));
+            fdefs.Add(new Fdef("targetCVPassword", PrimitiveType.StringType, 554111, false, false));
+            fdefs.Add(new Fdef("sourceDevicePath", PrimitiveType.StringType, 11336214, false, false));
+            fdefs.Add(new Fdef("sourceDeviceId", PrimitiveType.UInt64Type, 14117708, false, false));
             return fdefs;
         }
         

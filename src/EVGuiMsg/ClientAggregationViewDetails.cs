@@ -77,7 +77,7 @@ namespace EVGuiMsg
 								fieldValue = new System.Collections.Generic.List<ClientAggregationDetails>();
 								return false;
 							}
-							fieldValue = (System.Object)this.ClientLevelDetails;
+							fieldValue = this.ClientLevelDetails;
 							return this.ClientLevelDetailsFieldSpecified;
 					default:
 						return base.getFieldValue(fieldId, ref fieldValue);

@@ -233,7 +233,7 @@ namespace EVGuiMsg
 						switch(fieldId)
 						{
 							case 1936120:
-									fieldValue = (System.Object)(this.reserve4);
+									fieldValue = this.reserve4;
 									return this.reserve4FieldSpecified;
 							default:
 								return base.getFieldValue(fieldId, ref fieldValue);
@@ -249,7 +249,7 @@ namespace EVGuiMsg
 										fieldValue = new ClientAggregationViewDetails();
 										return false;
 									}
-									fieldValue = (System.Object)this.clientAggrDetails;
+									fieldValue = this.clientAggrDetails;
 									return this.clientAggrDetailsFieldSpecified;
 							default:
 								return base.getFieldValue(fieldId, ref fieldValue);
@@ -258,7 +258,7 @@ namespace EVGuiMsg
 						switch(fieldId)
 						{
 							case 1936117:
-									fieldValue = (System.Object)(this.reserve1);
+									fieldValue = this.reserve1;
 									return this.reserve1FieldSpecified;
 							default:
 								return base.getFieldValue(fieldId, ref fieldValue);
@@ -273,12 +273,12 @@ namespace EVGuiMsg
 										fieldValue = new StoragePolicyAggregationViewDetails();
 										return false;
 									}
-									fieldValue = (System.Object)this.storagePolicyAggrDetails;
+									fieldValue = this.storagePolicyAggrDetails;
 									return this.storagePolicyAggrDetailsFieldSpecified;
 							case 1936118:
 									// A never-set int still yields 0 here. The return value, not
 									// the value itself, shows whether it was set.
-									fieldValue = (System.Object)(this.reserve2);
+									fieldValue = this.reserve2;
 									return this.reserve2FieldSpecified;
 							default:
 								return base.getFieldValue(fieldId, ref fieldValue);
@@ -287,7 +287,7 @@ namespace EVGuiMsg
 						switch(fieldId)
 						{
 							case 1936119:
-									fieldValue = (System.Object)(this.reserve3);
+									fieldValue = this.reserve3;
 									return this.reserve3FieldSpecified;
 							default:
 								return base.getFieldValue(fieldId, ref fieldValue);

@@ -398,7 +398,7 @@ namespace EVGuiMsg
 						{
 							case XmlManagedMsg.AttributeEnum.DEFAULT_VALUE_ATTR:
 								XmlManagedMsg.DefaultValueAttribute attr_cacheBufferSize = new XmlManagedMsg.DefaultValueAttribute();
-								attr_cacheBufferSize.defaultValue = (object)4096;
+								attr_cacheBufferSize.defaultValue = 4096;
 								return attr_cacheBufferSize;
 							case XmlManagedMsg.AttributeEnum.XML_ATTRIB_ATTR:
 								XmlAttributeAttribute attr2_cacheBufferSize = new XmlAttributeAttribute();
@@ -419,7 +419,7 @@ namespace EVGuiMsg
 						{
 							case XmlManagedMsg.AttributeEnum.DEFAULT_VALUE_ATTR:
 								XmlManagedMsg.DefaultValueAttribute attr_maxCacheDb = new XmlManagedMsg.DefaultValueAttribute();
-								attr_maxCacheDb.defaultValue = (object)4096;
+								attr_maxCacheDb.defaultValue = 4096;
 								return attr_maxCacheDb;
 							case XmlManagedMsg.AttributeEnum.XML_ATTRIB_ATTR:
 								XmlAttributeAttribute attr2_maxCacheDb = new XmlAttributeAttribute();

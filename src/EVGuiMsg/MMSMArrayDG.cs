@@ -340,7 +340,7 @@ namespace EVGuiMsg {
       switch (fieldId%10) {
         case 0: if (fieldId == 11165310) {
             switch(attributeName) {
-              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = (bool)false};
+              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = false};
               case AttributeEnum.xmlattribute: return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.text: return new TextAttribute() {text = "Override"};
               case AttributeEnum.messageId: return new LocaleMsgAttribute() {messageId = 1996492107};
@@ -351,7 +351,7 @@ namespace EVGuiMsg {
           break;
         case 5: if (fieldId == 10555755) {
             switch(attributeName) {
-              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = (bool)false};
+              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = false};
               case AttributeEnum.xmlattribute: return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.text: return new TextAttribute() {text = "Disable Device Group"};
               case AttributeEnum.messageId: return new LocaleMsgAttribute() {messageId = 1996492106};
@@ -371,7 +371,7 @@ namespace EVGuiMsg {
           break;
         case 7: if (fieldId == 13465057) {
             switch(attributeName) {
-              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = (bool)false};
+              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = false};
               case AttributeEnum.xmlattribute: return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.text: return new TextAttribute() {text = "Use Devices only from this Group"};
               case AttributeEnum.messageId: return new LocaleMsgAttribute() {messageId = 1996492105};

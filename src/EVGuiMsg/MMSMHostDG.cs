@@ -350,7 +350,7 @@ namespace EVGuiMsg {
       switch (fieldId%10) {
         case 0: if (fieldId == 11165310) {
             switch(attributeName) {
-              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = (bool)false};
+              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = false};
               case AttributeEnum.xmlattribute: return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.text: return new TextAttribute() {text = "Override"};
               case AttributeEnum.messageId: return new LocaleMsgAttribute() {messageId = 1996492113};
@@ -368,7 +368,7 @@ namespace EVGuiMsg {
           break;
         case 1: if (fieldId == 4231541) {
             switch(attributeName) {
-              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = (bool)false};
+              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = false};
               case AttributeEnum.xmlattribute: return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.text: return new TextAttribute() {text = "Use only Spouse Devices"};
               case AttributeEnum.messageId: return new LocaleMsgAttribute() {messageId = 1996492111};
@@ -388,7 +388,7 @@ namespace EVGuiMsg {
           break;
         case 6: if (fieldId == 3465316) {
             switch(attributeName) {
-              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = (bool)true};
+              case AttributeEnum.dfvalue: return new DefaultValueAttribute() {defaultValue = true};
               case AttributeEnum.xmlattribute: return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.text: return new TextAttribute() {text = "Do not move Source and Target Device across Group"};
               case AttributeEnum.messageId: return new LocaleMsgAttribute() {messageId = 1996492112};

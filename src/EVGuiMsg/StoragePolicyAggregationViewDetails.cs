@@ -82,7 +82,7 @@ namespace EVGuiMsg
 								fieldValue = new System.Collections.Generic.List<StoragePolicyAggregationDetails>();
 								return false;
 							}
-							fieldValue = (System.Object)this.StoragePolicyLevelDetails;
+							fieldValue = this.StoragePolicyLevelDetails;
 							// A non-null list can still return false if the presence flag was
 							// cleared directly.
 							return this.StoragePolicyLevelDetailsFieldSpecified;

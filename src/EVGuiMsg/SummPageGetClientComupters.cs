@@ -422,18 +422,18 @@ public int numOfReferenceCopyClients {
             switch(fieldId) {
                 // The cases follow no particular order. Each id only needs to appear once and
                 // match the field's ProtoMember.
-                case 4319730: fieldValue = (object)this.numOfOutlookAddinClients; return numOfOutlookAddinClientsFieldSpecified;
-                case 16646250: fieldValue = (object)this.numOfClientsDeconfigured; return numOfClientsDeconfiguredFieldSpecified;
-                case 9177770: fieldValue = (object)this.numOfClientsNeedUpdate; return numOfClientsNeedUpdateFieldSpecified;
-                case 15577453: fieldValue = (object)this.numOfPseudoClients; return numOfPseudoClientsFieldSpecified;
-                case 5841663: fieldValue = (object)this.numOfVirtualSrvClients; return numOfVirtualSrvClientsFieldSpecified;
-                case 8006475: fieldValue = (object)this.numOfClients; return numOfClientsFieldSpecified;
-                case 3884835: fieldValue = (object)this.numOfUnixClients; return numOfUnixClientsFieldSpecified;
-                case 12626786: fieldValue = (object)this.numOfWindowsClients; return numOfWindowsClientsFieldSpecified;
-                case 10888357: fieldValue = (object)this.numOfNASClients; return numOfNASClientsFieldSpecified;
-                case 4065017: fieldValue = (object)this.numOfEDCDiscoveredClients; return numOfEDCDiscoveredClientsFieldSpecified;
-                case 2739237: fieldValue = (object)this.numOfReferenceCopyClients; return numOfReferenceCopyClientsFieldSpecified;
-                case 2557019: fieldValue = (object)this.numOfClientsNeedUpgrade; return numOfClientsNeedUpgradeFieldSpecified;
+                case 4319730: fieldValue = this.numOfOutlookAddinClients; return numOfOutlookAddinClientsFieldSpecified;
+                case 16646250: fieldValue = this.numOfClientsDeconfigured; return numOfClientsDeconfiguredFieldSpecified;
+                case 9177770: fieldValue = this.numOfClientsNeedUpdate; return numOfClientsNeedUpdateFieldSpecified;
+                case 15577453: fieldValue = this.numOfPseudoClients; return numOfPseudoClientsFieldSpecified;
+                case 5841663: fieldValue = this.numOfVirtualSrvClients; return numOfVirtualSrvClientsFieldSpecified;
+                case 8006475: fieldValue = this.numOfClients; return numOfClientsFieldSpecified;
+                case 3884835: fieldValue = this.numOfUnixClients; return numOfUnixClientsFieldSpecified;
+                case 12626786: fieldValue = this.numOfWindowsClients; return numOfWindowsClientsFieldSpecified;
+                case 10888357: fieldValue = this.numOfNASClients; return numOfNASClientsFieldSpecified;
+                case 4065017: fieldValue = this.numOfEDCDiscoveredClients; return numOfEDCDiscoveredClientsFieldSpecified;
+                case 2739237: fieldValue = this.numOfReferenceCopyClients; return numOfReferenceCopyClientsFieldSpecified;
+                case 2557019: fieldValue = this.numOfClientsNeedUpgrade; return numOfClientsNeedUpgradeFieldSpecified;
                 default: return base.getFieldValue(fieldId, ref fieldValue);
             }
         }

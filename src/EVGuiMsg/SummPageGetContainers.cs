@@ -197,17 +197,17 @@ namespace EVGuiMsg {
             switch (fieldId % 10) {
             case 5:
                 if (fieldId == 10638765) {
-                    return new Fdef("totalMediaAssignToContainersInsideLib", PrimitiveType.Integer, ((uint)(10638765)), false, false);
+                    return new Fdef("totalMediaAssignToContainersInsideLib", PrimitiveType.Integer, 10638765, false, false);
                 }
                 break;
             case 6:
                 if (fieldId == 16745116) {
-                    return new Fdef("totalMediaAssignToContainers", PrimitiveType.Integer, ((uint)(16745116)), false, false);
+                    return new Fdef("totalMediaAssignToContainers", PrimitiveType.Integer, 16745116, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 3847798) {
-                    return new Fdef("totalContainers", PrimitiveType.Integer, ((uint)(3847798)), false, false);
+                    return new Fdef("totalContainers", PrimitiveType.Integer, 3847798, false, false);
                 }
                 break;
             }
@@ -219,11 +219,11 @@ namespace EVGuiMsg {
             Fdef fd;
             // Base fields are listed first, then this class's fields in declaration order.
             System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-            fd = new Fdef("totalMediaAssignToContainers", PrimitiveType.Integer, ((uint)(16745116)), false, false);
+            fd = new Fdef("totalMediaAssignToContainers", PrimitiveType.Integer, 16745116, false, false);
             fdefList.Add(fd);
-            fd = new Fdef("totalContainers", PrimitiveType.Integer, ((uint)(3847798)), false, false);
+            fd = new Fdef("totalContainers", PrimitiveType.Integer, 3847798, false, false);
             fdefList.Add(fd);
-            fd = new Fdef("totalMediaAssignToContainersInsideLib", PrimitiveType.Integer, ((uint)(10638765)), false, false);
+            fd = new Fdef("totalMediaAssignToContainersInsideLib", PrimitiveType.Integer, 10638765, false, false);
             fdefList.Add(fd);
             return fdefList;
         }

@@ -233,10 +233,10 @@ namespace EVGuiMsg
                 case  0 : {
                         switch (fieldId) {
                             case  15732480 : {	// totalMedia
-                                    return new Fdef("totalMedia", PrimitiveType.INT, (uint)15732480, false, false);
+                                    return new Fdef("totalMedia", PrimitiveType.INT, 15732480, false, false);
                                 }
                             case  2209460 : {	// numberOfMediaMovedToMailSlots
-                                    return new Fdef("numberOfMediaMovedToMailSlots", PrimitiveType.INT, (uint)2209460, false, false);
+                                    return new Fdef("numberOfMediaMovedToMailSlots", PrimitiveType.INT, 2209460, false, false);
                                 }
                         }
                         break;
@@ -251,8 +251,8 @@ namespace EVGuiMsg
         /// </summary>
         public override List<Fdef> getAllFields() {
             var allFields = base.getAllFields();
-            allFields.Add(new Fdef("totalMedia", PrimitiveType.INT, (uint)15732480, false, false));
-            allFields.Add(new Fdef("numberOfMediaMovedToMailSlots", PrimitiveType.INT, (uint)2209460, false, false));
+            allFields.Add(new Fdef("totalMedia", PrimitiveType.INT, 15732480, false, false));
+            allFields.Add(new Fdef("numberOfMediaMovedToMailSlots", PrimitiveType.INT, 2209460, false, false));
             return(allFields);
         }
 

@@ -155,12 +155,12 @@ namespace EVGuiMsg {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 15732480) {
-                    return new Fdef("totalMedia", PrimitiveType.Integer, ((uint)(15732480)), false, false);
+                    return new Fdef("totalMedia", PrimitiveType.Integer, 15732480, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 10811468) {
-                    return new Fdef("numberOfMediaRepositories", PrimitiveType.Integer, ((uint)(10811468)), false, false);
+                    return new Fdef("numberOfMediaRepositories", PrimitiveType.Integer, 10811468, false, false);
                 }
                 break;
             }
@@ -171,9 +171,9 @@ namespace EVGuiMsg {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             Fdef fd;
             System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-            fd = new Fdef("totalMedia", PrimitiveType.Integer, ((uint)(15732480)), false, false);
+            fd = new Fdef("totalMedia", PrimitiveType.Integer, 15732480, false, false);
             fdefList.Add(fd);
-            fd = new Fdef("numberOfMediaRepositories", PrimitiveType.Integer, ((uint)(10811468)), false, false);
+            fd = new Fdef("numberOfMediaRepositories", PrimitiveType.Integer, 10811468, false, false);
             fdefList.Add(fd);
             return fdefList;
         }

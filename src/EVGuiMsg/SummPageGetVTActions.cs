@@ -278,27 +278,27 @@ namespace EVGuiMsg {
             switch (fieldId % 10) {
             case 2:
                 if (fieldId == 8293962) {
-                    return new Fdef("numberOfRunningExportActions", PrimitiveType.Integer, ((uint)(8293962)), false, false);
+                    return new Fdef("numberOfRunningExportActions", PrimitiveType.Integer, 8293962, false, false);
                 }
                 break;
             case 5:
                 if (fieldId == 15240505) {
-                    return new Fdef("numberOfRunningImportActions", PrimitiveType.Integer, ((uint)(15240505)), false, false);
+                    return new Fdef("numberOfRunningImportActions", PrimitiveType.Integer, 15240505, false, false);
                 }
                 break;
             case 6:
                 if (fieldId == 4411876) {
-                    return new Fdef("numberOfActionsCompletedInLast24Hours", PrimitiveType.Integer, ((uint)(4411876)), false, false);
+                    return new Fdef("numberOfActionsCompletedInLast24Hours", PrimitiveType.Integer, 4411876, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 11622477) {
-                    return new Fdef("numberOfRunningRecallActions", PrimitiveType.Integer, ((uint)(11622477)), false, false);
+                    return new Fdef("numberOfRunningRecallActions", PrimitiveType.Integer, 11622477, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 12740958) {
-                    return new Fdef("numberOfRunningActions", PrimitiveType.Integer, ((uint)(12740958)), false, false);
+                    return new Fdef("numberOfRunningActions", PrimitiveType.Integer, 12740958, false, false);
                 }
                 break;
             }
@@ -310,15 +310,15 @@ namespace EVGuiMsg {
             Fdef fd;
             // Base fields come first, then this class's fields in declaration order.
             System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-            fd = new Fdef("numberOfRunningImportActions", PrimitiveType.Integer, ((uint)(15240505)), false, false);
+            fd = new Fdef("numberOfRunningImportActions", PrimitiveType.Integer, 15240505, false, false);
             fdefList.Add(fd);
-            fd = new Fdef("numberOfRunningExportActions", PrimitiveType.Integer, ((uint)(8293962)), false, false);
+            fd = new Fdef("numberOfRunningExportActions", PrimitiveType.Integer, 8293962, false, false);
             fdefList.Add(fd);
-            fd = new Fdef("numberOfActionsCompletedInLast24Hours", PrimitiveType.Integer, ((uint)(4411876)), false, false);
+            fd = new Fdef("numberOfActionsCompletedInLast24Hours", PrimitiveType.Integer, 4411876, false, false);
             fdefList.Add(fd);
-            fd = new Fdef("numberOfRunningActions", PrimitiveType.Integer, ((uint)(12740958)), false, false);
+            fd = new Fdef("numberOfRunningActions", PrimitiveType.Integer, 12740958, false, false);
             fdefList.Add(fd);
-            fd = new Fdef("numberOfRunningRecallActions", PrimitiveType.Integer, ((uint)(11622477)), false, false);
+            fd = new Fdef("numberOfRunningRecallActions", PrimitiveType.Integer, 11622477, false, false);
             fdefList.Add(fd);
             return fdefList;
         }

@@ -502,7 +502,7 @@ namespace EVGuiMsg
                 case  1 : {
                         switch (fieldId) {
                             case  15965221 : {	// numberOfIronMountainCustomerIds
-                                    return new Fdef("numberOfIronMountainCustomerIds", PrimitiveType.INT, (uint)15965221, false, false);
+                                    return new Fdef("numberOfIronMountainCustomerIds", PrimitiveType.INT, 15965221, false, false);
                                 }
                         }
                         break;
@@ -510,10 +510,10 @@ namespace EVGuiMsg
                 case  2 : {
                         switch (fieldId) {
                             case  8293962 : {	// numberOfRunningExportActions
-                                    return new Fdef("numberOfRunningExportActions", PrimitiveType.INT, (uint)8293962, false, false);
+                                    return new Fdef("numberOfRunningExportActions", PrimitiveType.INT, 8293962, false, false);
                                 }
                             case  14596882 : {	// numberOfcontainers
-                                    return new Fdef("numberOfcontainers", PrimitiveType.INT, (uint)14596882, false, false);
+                                    return new Fdef("numberOfcontainers", PrimitiveType.INT, 14596882, false, false);
                                 }
                         }
                         break;
@@ -521,7 +521,7 @@ namespace EVGuiMsg
                 case  5 : {
                         switch (fieldId) {
                             case  15240505 : {	// numberOfRunningImportActions
-                                    return new Fdef("numberOfRunningImportActions", PrimitiveType.INT, (uint)15240505, false, false);
+                                    return new Fdef("numberOfRunningImportActions", PrimitiveType.INT, 15240505, false, false);
                                 }
                         }
                         break;
@@ -529,7 +529,7 @@ namespace EVGuiMsg
                 case  7 : {
                         switch (fieldId) {
                             case  11622477 : {	// numberOfRunningRecallActions
-                                    return new Fdef("numberOfRunningRecallActions", PrimitiveType.INT, (uint)11622477, false, false);
+                                    return new Fdef("numberOfRunningRecallActions", PrimitiveType.INT, 11622477, false, false);
                                 }
                         }
                         break;
@@ -537,10 +537,10 @@ namespace EVGuiMsg
                 case  8 : {
                         switch (fieldId) {
                             case  10811468 : {	// numberOfMediaRepositories
-                                    return new Fdef("numberOfMediaRepositories", PrimitiveType.INT, (uint)10811468, false, false);
+                                    return new Fdef("numberOfMediaRepositories", PrimitiveType.INT, 10811468, false, false);
                                 }
                             case  12740958 : {	// numberOfRunningActions
-                                    return new Fdef("numberOfRunningActions", PrimitiveType.INT, (uint)12740958, false, false);
+                                    return new Fdef("numberOfRunningActions", PrimitiveType.INT, 12740958, false, false);
                                 }
                         }
                         break;
@@ -555,13 +555,13 @@ namespace EVGuiMsg
         /// </summary>
         public override List<Fdef> getAllFields() {
             var allFields = base.getAllFields();
-            allFields.Add(new Fdef("numberOfRunningImportActions", PrimitiveType.INT, (uint)15240505, false, false));
-            allFields.Add(new Fdef("numberOfRunningExportActions", PrimitiveType.INT, (uint)8293962, false, false));
-            allFields.Add(new Fdef("numberOfIronMountainCustomerIds", PrimitiveType.INT, (uint)15965221, false, false));
-            allFields.Add(new Fdef("numberOfMediaRepositories", PrimitiveType.INT, (uint)10811468, false, false));
-            allFields.Add(new Fdef("numberOfRunningActions", PrimitiveType.INT, (uint)12740958, false, false));
-            allFields.Add(new Fdef("numberOfRunningRecallActions", PrimitiveType.INT, (uint)11622477, false, false));
-            allFields.Add(new Fdef("numberOfcontainers", PrimitiveType.INT, (uint)14596882, false, false));
+            allFields.Add(new Fdef("numberOfRunningImportActions", PrimitiveType.INT, 15240505, false, false));
+            allFields.Add(new Fdef("numberOfRunningExportActions", PrimitiveType.INT, 8293962, false, false));
+            allFields.Add(new Fdef("numberOfIronMountainCustomerIds", PrimitiveType.INT, 15965221, false, false));
+            allFields.Add(new Fdef("numberOfMediaRepositories", PrimitiveType.INT, 10811468, false, false));
+            allFields.Add(new Fdef("numberOfRunningActions", PrimitiveType.INT, 12740958, false, false));
+            allFields.Add(new Fdef("numberOfRunningRecallActions", PrimitiveType.INT, 11622477, false, false));
+            allFields.Add(new Fdef("numberOfcontainers", PrimitiveType.INT, 14596882, false, false));
             return(allFields);
         }
 

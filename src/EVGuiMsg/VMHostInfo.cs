@@ -538,7 +538,7 @@ public class VMHostInfo : ProcessingInfoBase {
     /// class.
     /// </summary>
     public override Cdef getClassDef() { 
-        return new Cdef("VMHostInfo", "EVGuiMsg", (int)221020749); 
+        return new Cdef("VMHostInfo", "EVGuiMsg", 221020749); 
     }
     
     /// <summary>
@@ -1215,106 +1215,106 @@ public class VMHostInfo : ProcessingInfoBase {
     /// </summary>
     public override int getNameToFieldId(string fieldName) {
         if (fieldName == "privateIPInfo") {
-            return (int)16625080;
+            return 16625080;
         }
         if (fieldName == "dataCenterName") {
-            return (int)8406986;
+            return 8406986;
         }
         if (fieldName == "userAssignedIdentityInfo") {
-            return (int)15672293;
+            return 15672293;
         }
         if (fieldName == "networkCardList") {
-            return (int)9193500;
+            return 9193500;
         }
         if (fieldName == "dnsHostName") {
-            return (int)9404572;
+            return 9404572;
         }
         if (fieldName == "volumeEncryptionKeyList") {
-            return (int)15944352;
+            return 15944352;
         }
         if (fieldName == "projectInfoList") {
-            return (int)3541157;
+            return 3541157;
         }
         if (fieldName == "diskAccessInfoList") {
-            return (int)16464621;
+            return 16464621;
         }
         if (fieldName == "publicIPPrefixInfo") {
-            return (int)9056208;
+            return 9056208;
         }
         if (fieldName == "accountInfoList") {
-            return (int)2290617;
+            return 2290617;
         }
         if (fieldName == "vms") {
-            return (int)116892;
+            return 116892;
         }
         if (fieldName == "soleTenancyNodeInfoList") {
-            return (int)12853913;
+            return 12853913;
         }
         if (fieldName == "networkSettings") {
-            return (int)9464945;
+            return 9464945;
         }
         if (fieldName == "supportedDiskEncryptionTypeList") {
-            return (int)8711782;
+            return 8711782;
         }
         if (fieldName == "publicIPInfo") {
-            return (int)12219934;
+            return 12219934;
         }
         if (fieldName == "RoleList") {
-            return (int)15916628;
+            return 15916628;
         }
         if (fieldName == "GuestOSList") {
-            return (int)16560218;
+            return 16560218;
         }
         if (fieldName == "proximityPlacementGroupInfo") {
-            return (int)2212167;
+            return 2212167;
         }
         if (fieldName == "domainInfoList") {
-            return (int)11974480;
+            return 11974480;
         }
         if (fieldName == "resources") {
-            return (int)13418021;
+            return 13418021;
         }
         if (fieldName == "storagePolicy") {
-            return (int)6802317;
+            return 6802317;
         }
         if (fieldName == "keyVaultInfo") {
-            return (int)9068129;
+            return 9068129;
         }
         if (fieldName == "networkSecurityGroupInfoList") {
-            return (int)11283741;
+            return 11283741;
         }
         if (fieldName == "licenseInfoList") {
-            return (int)16685517;
+            return 16685517;
         }
         if (fieldName == "esxServerName") {
-            return (int)11290008;
+            return 11290008;
         }
         if (fieldName == "applicationSecurityGroupInfo") {
-            return (int)4836605;
+            return 4836605;
         }
         if (fieldName == "keypairList") {
-            return (int)4217335;
+            return 4217335;
         }
         if (fieldName == "availabilitySetInfo") {
-            return (int)2976341;
+            return 2976341;
         }
         if (fieldName == "dataStore") {
-            return (int)11424599;
+            return 11424599;
         }
         if (fieldName == "vmSizes") {
-            return (int)14859291;
+            return 14859291;
         }
         if (fieldName == "StagingStorageList") {
-            return (int)10623646;
+            return 10623646;
         }
         if (fieldName == "volumeTypeList") {
-            return (int)5118002;
+            return 5118002;
         }
         if (fieldName == "vmFolderPath") {
-            return (int)12009418;
+            return 12009418;
         }
         if (fieldName == "soleTenancyNodeGroupInfo") {
-            return (int)16637248;
+            return 16637248;
         }
         return base.getNameToFieldId(fieldName);
     }
@@ -1328,124 +1328,124 @@ public class VMHostInfo : ProcessingInfoBase {
         switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 16625080)) {
-                    return new Fdef("privateIPInfo", PrimitiveType.VOID, (uint)16625080, true, false);
+                    return new Fdef("privateIPInfo", PrimitiveType.VOID, 16625080, true, false);
                 }
                 if ((fieldId == 9193500)) {
-                    return new Fdef("networkCardList", PrimitiveType.VOID, (uint)9193500, true, false);
+                    return new Fdef("networkCardList", PrimitiveType.VOID, 9193500, true, false);
                 }
                 if ((fieldId == 11974480)) {
-                    return new Fdef("domainInfoList", PrimitiveType.VOID, (uint)11974480, true, false);
+                    return new Fdef("domainInfoList", PrimitiveType.VOID, 11974480, true, false);
                 }
                 break;
             case 1:
                 if ((fieldId == 16464621)) {
-                    return new Fdef("diskAccessInfoList", PrimitiveType.VOID, (uint)16464621, true, false);
+                    return new Fdef("diskAccessInfoList", PrimitiveType.VOID, 16464621, true, false);
                 }
                 if ((fieldId == 13418021)) {
-                    return new Fdef("resources", PrimitiveType.VOID, (uint)13418021, true, false);
+                    return new Fdef("resources", PrimitiveType.VOID, 13418021, true, false);
                 }
                 if ((fieldId == 11283741)) {
-                    return new Fdef("networkSecurityGroupInfoList", PrimitiveType.VOID, (uint)11283741, true, false);
+                    return new Fdef("networkSecurityGroupInfoList", PrimitiveType.VOID, 11283741, true, false);
                 }
                 if ((fieldId == 2976341)) {
-                    return new Fdef("availabilitySetInfo", PrimitiveType.VOID, (uint)2976341, true, false);
+                    return new Fdef("availabilitySetInfo", PrimitiveType.VOID, 2976341, true, false);
                 }
                 if ((fieldId == 14859291)) {
-                    return new Fdef("vmSizes", PrimitiveType.VOID, (uint)14859291, true, false);
+                    return new Fdef("vmSizes", PrimitiveType.VOID, 14859291, true, false);
                 }
                 break;
             case 2:
                 if ((fieldId == 9404572)) {
-                    return new Fdef("dnsHostName", PrimitiveType.STRING, (uint)9404572, false, false);
+                    return new Fdef("dnsHostName", PrimitiveType.STRING, 9404572, false, false);
                 }
                 if ((fieldId == 15944352)) {
-                    return new Fdef("volumeEncryptionKeyList", PrimitiveType.VOID, (uint)15944352, true, false);
+                    return new Fdef("volumeEncryptionKeyList", PrimitiveType.VOID, 15944352, true, false);
                 }
                 if ((fieldId == 116892)) {
-                    return new Fdef("vms", PrimitiveType.VOID, (uint)116892, true, false);
+                    return new Fdef("vms", PrimitiveType.VOID, 116892, true, false);
                 }
                 if ((fieldId == 8711782)) {
-                    return new Fdef("supportedDiskEncryptionTypeList", PrimitiveType.VOID, (uint)8711782, true, false);
+                    return new Fdef("supportedDiskEncryptionTypeList", PrimitiveType.VOID, 8711782, true, false);
                 }
                 if ((fieldId == 5118002)) {
-                    return new Fdef("volumeTypeList", PrimitiveType.VOID, (uint)5118002, true, false);
+                    return new Fdef("volumeTypeList", PrimitiveType.VOID, 5118002, true, false);
                 }
                 break;
             case 3:
                 if ((fieldId == 15672293)) {
-                    return new Fdef("userAssignedIdentityInfo", PrimitiveType.VOID, (uint)15672293, true, false);
+                    return new Fdef("userAssignedIdentityInfo", PrimitiveType.VOID, 15672293, true, false);
                 }
                 if ((fieldId == 12853913)) {
-                    return new Fdef("soleTenancyNodeInfoList", PrimitiveType.VOID, (uint)12853913, true, false);
+                    return new Fdef("soleTenancyNodeInfoList", PrimitiveType.VOID, 12853913, true, false);
                 }
                 break;
             case 4:
                 if ((fieldId == 12219934)) {
-                    return new Fdef("publicIPInfo", PrimitiveType.VOID, (uint)12219934, true, false);
+                    return new Fdef("publicIPInfo", PrimitiveType.VOID, 12219934, true, false);
                 }
                 break;
             case 5:
                 if ((fieldId == 9464945)) {
-                    return new Fdef("networkSettings", PrimitiveType.VOID, (uint)9464945, true, false);
+                    return new Fdef("networkSettings", PrimitiveType.VOID, 9464945, true, false);
                 }
                 if ((fieldId == 4836605)) {
-                    return new Fdef("applicationSecurityGroupInfo", PrimitiveType.VOID, (uint)4836605, true, false);
+                    return new Fdef("applicationSecurityGroupInfo", PrimitiveType.VOID, 4836605, true, false);
                 }
                 if ((fieldId == 4217335)) {
-                    return new Fdef("keypairList", PrimitiveType.VOID, (uint)4217335, true, false);
+                    return new Fdef("keypairList", PrimitiveType.VOID, 4217335, true, false);
                 }
                 break;
             case 6:
                 if ((fieldId == 8406986)) {
-                    return new Fdef("dataCenterName", PrimitiveType.STRING, (uint)8406986, false, false);
+                    return new Fdef("dataCenterName", PrimitiveType.STRING, 8406986, false, false);
                 }
                 if ((fieldId == 10623646)) {
-                    return new Fdef("StagingStorageList", PrimitiveType.VOID, (uint)10623646, true, false);
+                    return new Fdef("StagingStorageList", PrimitiveType.VOID, 10623646, true, false);
                 }
                 break;
             case 7:
                 if ((fieldId == 3541157)) {
-                    return new Fdef("projectInfoList", PrimitiveType.VOID, (uint)3541157, true, false);
+                    return new Fdef("projectInfoList", PrimitiveType.VOID, 3541157, true, false);
                 }
                 if ((fieldId == 2290617)) {
-                    return new Fdef("accountInfoList", PrimitiveType.VOID, (uint)2290617, true, false);
+                    return new Fdef("accountInfoList", PrimitiveType.VOID, 2290617, true, false);
                 }
                 if ((fieldId == 2212167)) {
-                    return new Fdef("proximityPlacementGroupInfo", PrimitiveType.VOID, (uint)2212167, true, false);
+                    return new Fdef("proximityPlacementGroupInfo", PrimitiveType.VOID, 2212167, true, false);
                 }
                 if ((fieldId == 6802317)) {
-                    return new Fdef("storagePolicy", PrimitiveType.VOID, (uint)6802317, true, false);
+                    return new Fdef("storagePolicy", PrimitiveType.VOID, 6802317, true, false);
                 }
                 if ((fieldId == 16685517)) {
-                    return new Fdef("licenseInfoList", PrimitiveType.VOID, (uint)16685517, true, false);
+                    return new Fdef("licenseInfoList", PrimitiveType.VOID, 16685517, true, false);
                 }
                 break;
             case 8:
                 if ((fieldId == 9056208)) {
-                    return new Fdef("publicIPPrefixInfo", PrimitiveType.VOID, (uint)9056208, true, false);
+                    return new Fdef("publicIPPrefixInfo", PrimitiveType.VOID, 9056208, true, false);
                 }
                 if ((fieldId == 15916628)) {
-                    return new Fdef("RoleList", PrimitiveType.VOID, (uint)15916628, true, false);
+                    return new Fdef("RoleList", PrimitiveType.VOID, 15916628, true, false);
                 }
                 if ((fieldId == 16560218)) {
-                    return new Fdef("GuestOSList", PrimitiveType.VOID, (uint)16560218, true, false);
+                    return new Fdef("GuestOSList", PrimitiveType.VOID, 16560218, true, false);
                 }
                 if ((fieldId == 11290008)) {
-                    return new Fdef("esxServerName", PrimitiveType.STRING, (uint)11290008, false, false);
+                    return new Fdef("esxServerName", PrimitiveType.STRING, 11290008, false, false);
                 }
                 if ((fieldId == 12009418)) {
-                    return new Fdef("vmFolderPath", PrimitiveType.STRING, (uint)12009418, false, false);
+                    return new Fdef("vmFolderPath", PrimitiveType.STRING, 12009418, false, false);
                 }
                 if ((fieldId == 16637248)) {
-                    return new Fdef("soleTenancyNodeGroupInfo", PrimitiveType.VOID, (uint)16637248, true, false);
+                    return new Fdef("soleTenancyNodeGroupInfo", PrimitiveType.VOID, 16637248, true, false);
                 }
                 break;
             case 9:
                 if ((fieldId == 9068129)) {
-                    return new Fdef("keyVaultInfo", PrimitiveType.VOID, (uint)9068129, true, false);
+                    return new Fdef("keyVaultInfo", PrimitiveType.VOID, 9068129, true, false);
                 }
                 if ((fieldId == 11424599)) {
-                    return new Fdef("dataStore", PrimitiveType.VOID, (uint)11424599, true, false);
+                    return new Fdef("dataStore", PrimitiveType.VOID, 11424599, true, false);
                 }
                 break;
         }
@@ -1459,40 +1459,40 @@ public class VMHostInfo : ProcessingInfoBase {
     /// </summary>
     public override System.Collections.Generic.List<Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> childFields = base.getAllFields();
-        childFields.Add(new Fdef("dataCenterName", PrimitiveType.STRING, (uint)8406986, false, false));
-        childFields.Add(new Fdef("dnsHostName", PrimitiveType.STRING, (uint)9404572, false, false));
-        childFields.Add(new Fdef("esxServerName", PrimitiveType.STRING, (uint)11290008, false, false));
-        childFields.Add(new Fdef("vmFolderPath", PrimitiveType.STRING, (uint)12009418, false, false));
-        childFields.Add(new Fdef("privateIPInfo", PrimitiveType.VOID, (uint)16625080, true, false));
-        childFields.Add(new Fdef("userAssignedIdentityInfo", PrimitiveType.VOID, (uint)15672293, true, false));
-        childFields.Add(new Fdef("networkCardList", PrimitiveType.VOID, (uint)9193500, true, false));
-        childFields.Add(new Fdef("volumeEncryptionKeyList", PrimitiveType.VOID, (uint)15944352, true, false));
-        childFields.Add(new Fdef("projectInfoList", PrimitiveType.VOID, (uint)3541157, true, false));
-        childFields.Add(new Fdef("diskAccessInfoList", PrimitiveType.VOID, (uint)16464621, true, false));
-        childFields.Add(new Fdef("publicIPPrefixInfo", PrimitiveType.VOID, (uint)9056208, true, false));
-        childFields.Add(new Fdef("accountInfoList", PrimitiveType.VOID, (uint)2290617, true, false));
-        childFields.Add(new Fdef("vms", PrimitiveType.VOID, (uint)116892, true, false));
-        childFields.Add(new Fdef("soleTenancyNodeInfoList", PrimitiveType.VOID, (uint)12853913, true, false));
-        childFields.Add(new Fdef("networkSettings", PrimitiveType.VOID, (uint)9464945, true, false));
-        childFields.Add(new Fdef("supportedDiskEncryptionTypeList", PrimitiveType.VOID, (uint)8711782, true, false));
-        childFields.Add(new Fdef("publicIPInfo", PrimitiveType.VOID, (uint)12219934, true, false));
-        childFields.Add(new Fdef("RoleList", PrimitiveType.VOID, (uint)15916628, true, false));
-        childFields.Add(new Fdef("GuestOSList", PrimitiveType.VOID, (uint)16560218, true, false));
-        childFields.Add(new Fdef("proximityPlacementGroupInfo", PrimitiveType.VOID, (uint)2212167, true, false));
-        childFields.Add(new Fdef("domainInfoList", PrimitiveType.VOID, (uint)11974480, true, false));
-        childFields.Add(new Fdef("resources", PrimitiveType.VOID, (uint)13418021, true, false));
-        childFields.Add(new Fdef("storagePolicy", PrimitiveType.VOID, (uint)6802317, true, false));
-        childFields.Add(new Fdef("keyVaultInfo", PrimitiveType.VOID, (uint)9068129, true, false));
-        childFields.Add(new Fdef("networkSecurityGroupInfoList", PrimitiveType.VOID, (uint)11283741, true, false));
-        childFields.Add(new Fdef("licenseInfoList", PrimitiveType.VOID, (uint)16685517, true, false));
-        childFields.Add(new Fdef("applicationSecurityGroupInfo", PrimitiveType.VOID, (uint)4836605, true, false));
-        childFields.Add(new Fdef("keypairList", PrimitiveType.VOID, (uint)4217335, true, false));
-        childFields.Add(new Fdef("availabilitySetInfo", PrimitiveType.VOID, (uint)2976341, true, false));
-        childFields.Add(new Fdef("dataStore", PrimitiveType.VOID, (uint)11424599, true, false));
-        childFields.Add(new Fdef("vmSizes", PrimitiveType.VOID, (uint)14859291, true, false));
-        childFields.Add(new Fdef("StagingStorageList", PrimitiveType.VOID, (uint)10623646, true, false));
-        childFields.Add(new Fdef("volumeTypeList", PrimitiveType.VOID, (uint)5118002, true, false));
-        childFields.Add(new Fdef("soleTenancyNodeGroupInfo", PrimitiveType.VOID, (uint)16637248, true, false));
+        childFields.Add(new Fdef("dataCenterName", PrimitiveType.STRING, 8406986, false, false));
+        childFields.Add(new Fdef("dnsHostName", PrimitiveType.STRING, 9404572, false, false));
+        childFields.Add(new Fdef("esxServerName", PrimitiveType.STRING, 11290008, false, false));
+        childFields.Add(new Fdef("vmFolderPath", PrimitiveType.STRING, 12009418, false, false));
+        childFields.Add(new Fdef("privateIPInfo", PrimitiveType.VOID, 16625080, true, false));
+        childFields.Add(new Fdef("userAssignedIdentityInfo", PrimitiveType.VOID, 15672293, true, false));
+        childFields.Add(new Fdef("networkCardList", PrimitiveType.VOID, 9193500, true, false));
+        childFields.Add(new Fdef("volumeEncryptionKeyList", PrimitiveType.VOID, 15944352, true, false));
+        childFields.Add(new Fdef("projectInfoList", PrimitiveType.VOID, 3541157, true, false));
+        childFields.Add(new Fdef("diskAccessInfoList", PrimitiveType.VOID, 16464621, true, false));
+        childFields.Add(new Fdef("publicIPPrefixInfo", PrimitiveType.VOID, 9056208, true, false));
+        childFields.Add(new Fdef("accountInfoList", PrimitiveType.VOID, 2290617, true, false));
+        childFields.Add(new Fdef("vms", PrimitiveType.VOID, 116892, true, false));
+        childFields.Add(new Fdef("soleTenancyNodeInfoList", PrimitiveType.VOID, 12853913, true, false));
+        childFields.Add(new Fdef("networkSettings", PrimitiveType.VOID, 9464945, true, false));
+        childFields.Add(new Fdef("supportedDiskEncryptionTypeList", PrimitiveType.VOID, 8711782, true, false));
+        childFields.Add(new Fdef("publicIPInfo", PrimitiveType.VOID, 12219934, true, false));
+        childFields.Add(new Fdef("RoleList", PrimitiveType.VOID, 15916628, true, false));
+        childFields.Add(new Fdef("GuestOSList", PrimitiveType.VOID, 16560218, true, false));
+        childFields.Add(new Fdef("proximityPlacementGroupInfo", PrimitiveType.VOID, 2212167, true, false));
+        childFields.Add(new Fdef("domainInfoList", PrimitiveType.VOID, 11974480, true, false));
+        childFields.Add(new Fdef("resources", PrimitiveType.VOID, 13418021, true, false));
+        childFields.Add(new Fdef("storagePolicy", PrimitiveType.VOID, 6802317, true, false));
+        childFields.Add(new Fdef("keyVaultInfo", PrimitiveType.VOID, 9068129, true, false));
+        childFields.Add(new Fdef("networkSecurityGroupInfoList", PrimitiveType.VOID, 11283741, true, false));
+        childFields.Add(new Fdef("licenseInfoList", PrimitiveType.VOID, 16685517, true, false));
+        childFields.Add(new Fdef("applicationSecurityGroupInfo", PrimitiveType.VOID, 4836605, true, false));
+        childFields.Add(new Fdef("keypairList", PrimitiveType.VOID, 4217335, true, false));
+        childFields.Add(new Fdef("availabilitySetInfo", PrimitiveType.VOID, 2976341, true, false));
+        childFields.Add(new Fdef("dataStore", PrimitiveType.VOID, 11424599, true, false));
+        childFields.Add(new Fdef("vmSizes", PrimitiveType.VOID, 14859291, true, false));
+        childFields.Add(new Fdef("StagingStorageList", PrimitiveType.VOID, 10623646, true, false));
+        childFields.Add(new Fdef("volumeTypeList", PrimitiveType.VOID, 5118002, true, false));
+        childFields.Add(new Fdef("soleTenancyNodeGroupInfo", PrimitiveType.VOID, 16637248, true, false));
         return childFields;
     }
     
@@ -1511,7 +1511,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMPrivateIPInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)16625080);
+                            return new ProtoMember(16625080);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("privateIPInfo") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1522,7 +1522,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMNetworkCard");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)9193500);
+                            return new ProtoMember(9193500);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("networkCardList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1533,7 +1533,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.DomainInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)11974480);
+                            return new ProtoMember(11974480);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("domainInfoList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1546,7 +1546,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.DiskAccessInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)16464621);
+                            return new ProtoMember(16464621);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("diskAccessInfoList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1557,7 +1557,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMResourcePoolInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)13418021);
+                            return new ProtoMember(13418021);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("resources") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1568,7 +1568,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMSecurityGroupInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)11283741);
+                            return new ProtoMember(11283741);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("networkSecurityGroupInfoList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1579,7 +1579,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.AvailabilitySetInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)2976341);
+                            return new ProtoMember(2976341);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("availabilitySetInfo") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1590,7 +1590,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMSizeInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)14859291);
+                            return new ProtoMember(14859291);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("vmSizes") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1601,7 +1601,7 @@ public class VMHostInfo : ProcessingInfoBase {
                 if ((fieldId == 9404572)) {
                     switch (attributeName) {
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)9404572);
+                            return new ProtoMember(9404572);
                         case AttributeEnum.XmlAttributeAttribute: 
                             return new XmlAttributeAttribute();
                     }
@@ -1612,7 +1612,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VolumeEncryptionKeyInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)15944352);
+                            return new ProtoMember(15944352);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("volumeEncryptionKeyList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1623,7 +1623,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VirtualGuestHost");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)116892);
+                            return new ProtoMember(116892);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("vms") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1634,7 +1634,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.DiskEncryptionTypeInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)8711782);
+                            return new ProtoMember(8711782);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("supportedDiskEncryptionTypeList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1645,7 +1645,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VolumeTypeInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)5118002);
+                            return new ProtoMember(5118002);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("volumeTypeList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1658,7 +1658,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.UserAssignedIdentityInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)15672293);
+                            return new ProtoMember(15672293);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("userAssignedIdentityInfo") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1669,7 +1669,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMSoleTenancyNodeInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)12853913);
+                            return new ProtoMember(12853913);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("soleTenancyNodeInfoList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1682,7 +1682,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMPublicIPInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)12219934);
+                            return new ProtoMember(12219934);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("publicIPInfo") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1695,7 +1695,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMNetworkInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)9464945);
+                            return new ProtoMember(9464945);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("networkSettings") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1706,7 +1706,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.ApplicationSecurityGroupInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)4836605);
+                            return new ProtoMember(4836605);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("applicationSecurityGroupInfo") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1717,7 +1717,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.KeyPairInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)4217335);
+                            return new ProtoMember(4217335);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("keypairList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1728,7 +1728,7 @@ public class VMHostInfo : ProcessingInfoBase {
                 if ((fieldId == 8406986)) {
                     switch (attributeName) {
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)8406986);
+                            return new ProtoMember(8406986);
                         case AttributeEnum.XmlAttributeAttribute: 
                             return new XmlAttributeAttribute();
                     }
@@ -1739,7 +1739,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.StagingStorage");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)10623646);
+                            return new ProtoMember(10623646);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("StagingStorageList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1752,7 +1752,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.ProjectInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)3541157);
+                            return new ProtoMember(3541157);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("projectInfoList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1763,7 +1763,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.AccountInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)2290617);
+                            return new ProtoMember(2290617);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("accountInfoList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1774,7 +1774,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.ProximityPlacementGroupInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)2212167);
+                            return new ProtoMember(2212167);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("proximityPlacementGroupInfo") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1785,7 +1785,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMStoragePolicyInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)6802317);
+                            return new ProtoMember(6802317);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("storagePolicy") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1796,7 +1796,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("VirtualServerMsg.vmLicenseInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)16685517);
+                            return new ProtoMember(16685517);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("licenseInfoList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1809,7 +1809,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.PublicIPPrefixInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)9056208);
+                            return new ProtoMember(9056208);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("publicIPPrefixInfo") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1820,7 +1820,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.RoleInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)15916628);
+                            return new ProtoMember(15916628);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("RoleList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1831,7 +1831,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.GuestOSInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)16560218);
+                            return new ProtoMember(16560218);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("GuestOSList") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1840,7 +1840,7 @@ public class VMHostInfo : ProcessingInfoBase {
                 if ((fieldId == 11290008)) {
                     switch (attributeName) {
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)11290008);
+                            return new ProtoMember(11290008);
                         case AttributeEnum.XmlAttributeAttribute: 
                             return new XmlAttributeAttribute();
                     }
@@ -1849,7 +1849,7 @@ public class VMHostInfo : ProcessingInfoBase {
                 if ((fieldId == 12009418)) {
                     switch (attributeName) {
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)12009418);
+                            return new ProtoMember(12009418);
                         case AttributeEnum.XmlAttributeAttribute: 
                             return new XmlAttributeAttribute();
                     }
@@ -1860,7 +1860,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMSoleTenancyNodeGroupInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)16637248);
+                            return new ProtoMember(16637248);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("soleTenancyNodeGroupInfo") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1873,7 +1873,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.KeyVaultInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)9068129);
+                            return new ProtoMember(9068129);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("keyVaultInfo") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1884,7 +1884,7 @@ public class VMHostInfo : ProcessingInfoBase {
                         case AttributeEnum.ListAttribute: 
                             return new ListAttribute("EVGuiMsg.VMDataStoreInfo");
                         case AttributeEnum.ProtoMember: 
-                            return new ProtoMember((long)11424599);
+                            return new ProtoMember(11424599);
                         case AttributeEnum.XmlElementAttribute: 
                             return new XmlElementAttribute("dataStore") { Form=XmlSchemaForm.Unqualified };
                     }
@@ -1907,7 +1907,7 @@ public class VMHostInfo : ProcessingInfoBase {
             case AttributeEnum.ProtoContract: 
                 return new ProtoContract() ;
             case AttributeEnum.ProtoClass: 
-                return new ProtoClass((long)221020749) ;
+                return new ProtoClass(221020749) ;
             case AttributeEnum.SerializableAttribute: 
                 return new System.SerializableAttribute() ;
             case AttributeEnum.XmlRootAttribute: 

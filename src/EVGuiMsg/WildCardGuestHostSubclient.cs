@@ -38,8 +38,8 @@ namespace EVGuiMsg {
         /// since an attribute cannot hold a list.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(1996489092L)))]
-        [XmlManagedMsg.ProtoMember(((long)(14483979L)))]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1996489092L)]
+        [XmlManagedMsg.ProtoMember(14483979L)]
         public int subclient {
             get {
                 return this.subclientField;
@@ -65,8 +65,8 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute(text="Wildcard names for OS")]
         [System.Xml.Serialization.XmlElementAttribute("wildCardOS", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("String")]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(1996489095L)))]
-        [XmlManagedMsg.ProtoMember(((long)(269662L)))]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1996489095L)]
+        [XmlManagedMsg.ProtoMember(269662L)]
         public System.Collections.Generic.List<string> wildCardOS {
             get {
                 return this.wildCardOSField;
@@ -89,8 +89,8 @@ namespace EVGuiMsg {
         
         [XmlManagedMsg.TextAttribute(text="Subclient Name")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(1996489093L)))]
-        [XmlManagedMsg.ProtoMember(((long)(4977462L)))]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1996489093L)]
+        [XmlManagedMsg.ProtoMember(4977462L)]
         public string subclientName {
             get {
                 return this.subclientNameField;
@@ -112,8 +112,8 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute(text="Wildcard names for Virtual Machine")]
         [System.Xml.Serialization.XmlElementAttribute("wildCardGuestHosts", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("String")]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(1996489094L)))]
-        [XmlManagedMsg.ProtoMember(((long)(14900845L)))]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1996489094L)]
+        [XmlManagedMsg.ProtoMember(14900845L)]
         public System.Collections.Generic.List<string> wildCardGuestHosts {
             get {
                 return this.wildCardGuestHostsField;

@@ -25,8 +25,8 @@ namespace EVGuiMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("scList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("EVGuiMsg.WildCardGuestHostSubclient")]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(1996489096L)))]
-        [XmlManagedMsg.ProtoMember(((long)(13929230L)))]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1996489096L)]
+        [XmlManagedMsg.ProtoMember(13929230L)]
         public System.Collections.Generic.List<WildCardGuestHostSubclient> scList {
             get {
                 return this.scListField;

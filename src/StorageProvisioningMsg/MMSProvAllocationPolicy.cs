@@ -10,7 +10,7 @@ namespace StorageProvisioningMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("StorageProvisioning_MMSProvAllocationPolicy", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass((long)1808578318)]
+    [XmlManagedMsg.ProtoClass(1808578318)]
     public class MMSProvAllocationPolicy : ProcessingInfoBase {
 
             /// <summary>
@@ -78,7 +78,7 @@ namespace StorageProvisioningMsg {
             private bool remainingQuotaInGBFieldSpecified;
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
-            [XmlManagedMsg.ProtoMember((long)7233485)]
+            [XmlManagedMsg.ProtoMember(7233485)]
             public int userQuotaInGB {
                 get {
                     return this.userQuotaInGBField;
@@ -104,7 +104,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
-            [XmlManagedMsg.ProtoMember((long)16296669)]
+            [XmlManagedMsg.ProtoMember(16296669)]
             public string policyName {
                 get {
                     return this.policyNameField;
@@ -128,7 +128,7 @@ namespace StorageProvisioningMsg {
 
             [System.Xml.Serialization.XmlElementAttribute("userOrGroupList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
             [XmlManagedMsg.ListAttribute("StorageProvisioningMsg.MMSProvAllocationPolicyToUserMap")]
-            [XmlManagedMsg.ProtoMember((long)509007)]
+            [XmlManagedMsg.ProtoMember(509007)]
             public System.Collections.Generic.List<MMSProvAllocationPolicyToUserMap> userOrGroupList {
                 get {
                     return this.userOrGroupListField;
@@ -152,7 +152,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
-            [XmlManagedMsg.ProtoMember((long)3507196)]
+            [XmlManagedMsg.ProtoMember(3507196)]
             public string description {
                 get {
                     return this.descriptionField;
@@ -172,7 +172,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
-            [XmlManagedMsg.ProtoMember((long)14551095)]
+            [XmlManagedMsg.ProtoMember(14551095)]
             public string policyTypeName {
                 get {
                     return this.policyTypeNameField;
@@ -192,7 +192,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
-            [XmlManagedMsg.ProtoMember((long)10268693)]
+            [XmlManagedMsg.ProtoMember(10268693)]
             public int errorCode {
                 get {
                     return this.errorCodeField;
@@ -212,7 +212,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
-            [XmlManagedMsg.ProtoMember((long)660935)]
+            [XmlManagedMsg.ProtoMember(660935)]
             public int policyTypeId {
                 get {
                     return this.policyTypeIdField;
@@ -232,7 +232,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
-            [XmlManagedMsg.ProtoMember((long)2141520)]
+            [XmlManagedMsg.ProtoMember(2141520)]
             public int expirationPeriod {
                 get {
                     return this.expirationPeriodField;
@@ -252,7 +252,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
-            [XmlManagedMsg.ProtoMember((long)13334585)]
+            [XmlManagedMsg.ProtoMember(13334585)]
             public string errorString {
                 get {
                     return this.errorStringField;
@@ -272,7 +272,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
-            [XmlManagedMsg.ProtoMember((long)10037741)]
+            [XmlManagedMsg.ProtoMember(10037741)]
             public int policyId {
                 get {
                     return this.policyIdField;
@@ -292,7 +292,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-            [XmlManagedMsg.ProtoMember((long)11169119)]
+            [XmlManagedMsg.ProtoMember(11169119)]
             public CvEntitiesMsg.UserEntity createdBy {
                 get {
                     return this.createdByField;
@@ -314,7 +314,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-            [XmlManagedMsg.ProtoMember((long)8839120)]
+            [XmlManagedMsg.ProtoMember(8839120)]
             public MMSProvAllocationPolicyIncludeExclude includeExcludeList {
                 get {
                     return this.includeExcludeListField;
@@ -334,7 +334,7 @@ namespace StorageProvisioningMsg {
             }
 
             [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-            [XmlManagedMsg.ProtoMember((long)6556860)]
+            [XmlManagedMsg.ProtoMember(6556860)]
             public MMSProvReserve reserve {
                 get {
                     return this.reserveField;
@@ -355,7 +355,7 @@ namespace StorageProvisioningMsg {
 
             [System.Xml.Serialization.XmlElementAttribute("lunList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
             [XmlManagedMsg.ListAttribute("StorageProvisioningMsg.MMSProvLUNInfo")]
-            [XmlManagedMsg.ProtoMember((long)16399939)]
+            [XmlManagedMsg.ProtoMember(16399939)]
             public System.Collections.Generic.List<MMSProvLUNInfo> lunList {
                 get {
                     return this.lunListField;
@@ -378,7 +378,7 @@ namespace StorageProvisioningMsg {
             /// Serialized as an XML attribute holding a double value.
             /// </summary>
             [System.Xml.Serialization.XmlAttributeAttribute()]
-            [XmlManagedMsg.ProtoMember((long)16571906)]
+            [XmlManagedMsg.ProtoMember(16571906)]
             public double remainingQuotaInGB {
                 get {
                     return this.remainingQuotaInGBField;
@@ -401,7 +401,7 @@ namespace StorageProvisioningMsg {
         {
             // The numeric class id must match the ProtoClass attribute value. The name and
             // namespace must match the class and its namespace.
-            return new XmlManagedMsg.Cdef("MMSProvAllocationPolicy",  "StorageProvisioningMsg", (uint)1808578318);
+            return new XmlManagedMsg.Cdef("MMSProvAllocationPolicy",  "StorageProvisioningMsg", 1808578318);
         }
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
         {
@@ -804,7 +804,7 @@ namespace StorageProvisioningMsg {
                         switch (attributeName) {
                             // Scalar and string fields answer only ProtoTag and XAttr, matching
                             // their XmlAttribute declaration.
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)2141520);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(2141520);
                             case XmlManagedMsg.AttributeEnum.XAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -813,14 +813,14 @@ namespace StorageProvisioningMsg {
                         switch (attributeName) {
                             // Object fields answer ProtoTag and XElem with unqualified form,
                             // matching their XmlElement declaration.
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)8839120);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(8839120);
                             case XmlManagedMsg.AttributeEnum.XElem: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
                         return null;
                     }
                     if (fieldId == 6556860) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)6556860);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(6556860);
                             case XmlManagedMsg.AttributeEnum.XElem: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
                         return null;
@@ -829,7 +829,7 @@ namespace StorageProvisioningMsg {
                 case 1 :
                     if (fieldId == 10037741) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)10037741);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(10037741);
                             case XmlManagedMsg.AttributeEnum.XAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -838,7 +838,7 @@ namespace StorageProvisioningMsg {
                 case 3 :
                     if (fieldId == 10268693) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)10268693);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(10268693);
                             case XmlManagedMsg.AttributeEnum.XAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -847,28 +847,28 @@ namespace StorageProvisioningMsg {
                 case 5 :
                     if (fieldId == 7233485) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)7233485);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(7233485);
                             case XmlManagedMsg.AttributeEnum.XAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     if (fieldId == 14551095) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)14551095);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(14551095);
                             case XmlManagedMsg.AttributeEnum.XAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     if (fieldId == 660935) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)660935);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(660935);
                             case XmlManagedMsg.AttributeEnum.XAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     if (fieldId == 13334585) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)13334585);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(13334585);
                             case XmlManagedMsg.AttributeEnum.XAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -877,14 +877,14 @@ namespace StorageProvisioningMsg {
                 case 6 :
                     if (fieldId == 3507196) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)3507196);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(3507196);
                             case XmlManagedMsg.AttributeEnum.XAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     if (fieldId == 16571906) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)16571906);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(16571906);
                             case XmlManagedMsg.AttributeEnum.XAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -893,7 +893,7 @@ namespace StorageProvisioningMsg {
                 case 7 :
                     if (fieldId == 509007) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)509007);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(509007);
                             case XmlManagedMsg.AttributeEnum.XElem: {
                                 // The explicit element name and the ListA entry must match the
                                 // attributes on the userOrGroupList property. If they diverge,
@@ -910,21 +910,21 @@ namespace StorageProvisioningMsg {
                 case 9 :
                     if (fieldId == 16296669) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)16296669);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(16296669);
                             case XmlManagedMsg.AttributeEnum.XAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     if (fieldId == 11169119) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)11169119);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(11169119);
                             case XmlManagedMsg.AttributeEnum.XElem: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
                         return null;
                     }
                     if (fieldId == 16399939) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember((long)16399939);
+                            case XmlManagedMsg.AttributeEnum.ProtoTag : return new XmlManagedMsg.ProtoMember(16399939);
                             case XmlManagedMsg.AttributeEnum.XElem: {
                                 // Must stay identical to the lunList property attributes: element
                                 // name, unqualified form, and the item type name.
@@ -948,7 +948,7 @@ namespace StorageProvisioningMsg {
         {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoCont: return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.ProtoClas: return new XmlManagedMsg.ProtoClass((long)1808578318);
+                case XmlManagedMsg.AttributeEnum.ProtoClas: return new XmlManagedMsg.ProtoClass(1808578318);
                 case XmlManagedMsg.AttributeEnum.Serializ: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XRoot: return new System.Xml.Serialization.XmlRootAttribute("StorageProvisioning_MMSProvAllocationPolicy"){Namespace="", IsNullable=false};
             }

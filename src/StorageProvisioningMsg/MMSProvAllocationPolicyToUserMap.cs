@@ -13,7 +13,7 @@ namespace StorageProvisioningMsg
 	/// getClassDef and getClassAttribute.
 	/// </summary>
 	[ProtoContract]
-	[ProtoClass((System.UInt32)1797225256)]
+	[ProtoClass(1797225256)]
 	[Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("StorageProvisioning_MMSProvAllocationPolicyToUserMap", Namespace="", IsNullable=false)]
 	public class MMSProvAllocationPolicyToUserMap : ProcessingInfoBase
@@ -41,7 +41,7 @@ namespace StorageProvisioningMsg
 		
 		#region Public Properties
 	
-		[ProtoMember((System.UInt32)10037741)]
+		[ProtoMember(10037741)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.Int32 policyId
 		{
@@ -66,7 +66,7 @@ namespace StorageProvisioningMsg
 		/// Nothing here checks that userOrGroupId and userOrGroupName refer to the same entity.
 		/// Both are stored exactly as given.
 		/// </summary>
-		[ProtoMember((System.UInt32)12081420)]
+		[ProtoMember(12081420)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.Int32 userOrGroupId
 		{
@@ -84,7 +84,7 @@ namespace StorageProvisioningMsg
 			set {}
 		}
 		
-		[ProtoMember((System.UInt32)560700)]
+		[ProtoMember(560700)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.String userOrGroupName
 		{
@@ -102,7 +102,7 @@ namespace StorageProvisioningMsg
 			set {}
 		}
 		
-		[ProtoMember((System.UInt32)6556860)]
+		[ProtoMember(6556860)]
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public StorageProvisioningMsg.MMSProvReserve reserve
 		{
@@ -123,7 +123,7 @@ namespace StorageProvisioningMsg
 		/// <summary>
 		/// The id 13214581 has to be the same in every switch below and in getAllFields.
 		/// </summary>
-		[ProtoMember((System.UInt32)13214581)]
+		[ProtoMember(13214581)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.Int32 isGroup
 		{
@@ -368,7 +368,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)10037741);
+						return new ProtoMember(10037741);
 							
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -382,7 +382,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)12081420);
+						return new ProtoMember(12081420);
 							
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -396,7 +396,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)560700);
+						return new ProtoMember(560700);
 							
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -410,7 +410,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)6556860);
+						return new ProtoMember(6556860);
 				
 					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute() 
@@ -424,7 +424,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)13214581);
+						return new ProtoMember(13214581);
 							
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -447,7 +447,7 @@ namespace StorageProvisioningMsg
 					return new ProtoContract();
 									
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new ProtoClass((UInt32)1797225256);
+					return new ProtoClass(1797225256);
 							
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new System.SerializableAttribute();

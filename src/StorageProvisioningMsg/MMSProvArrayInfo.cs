@@ -722,76 +722,76 @@ namespace StorageProvisioningMsg
             switch (fieldId%10){
                 case 0:
                     if (fieldId == 16043750) {
-                        return new XmlManagedMsg.Fdef("selectionType",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(16043750), false, false);
+                        return new XmlManagedMsg.Fdef("selectionType",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,16043750, false, false);
                     }
                     else if (fieldId == 6556860) {
-                        return new XmlManagedMsg.Fdef("reserve",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,(uint)(6556860), false, false);
+                        return new XmlManagedMsg.Fdef("reserve",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,6556860, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 13120441) {
-                        return new XmlManagedMsg.Fdef("credentialAssocId",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(13120441), false, false);
+                        return new XmlManagedMsg.Fdef("credentialAssocId",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,13120441, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 6555012) {
-                        return new XmlManagedMsg.Fdef("vServerName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(6555012), false, false);
+                        return new XmlManagedMsg.Fdef("vServerName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,6555012, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 10268693) {
-                        return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(10268693), false, false);
+                        return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,10268693, false, false);
                     }
                     else if (fieldId == 9026203) {
-                        return new XmlManagedMsg.Fdef("password",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(9026203), false, false);
+                        return new XmlManagedMsg.Fdef("password",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,9026203, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 1768694) {
-                        return new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(1768694), false, false);
+                        return new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,1768694, false, false);
                     }
                     else if (fieldId == 13488114) {
-                        return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(13488114), false, false);
+                        return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,13488114, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 13627015) {
-                        return new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(13627015), false, false);
+                        return new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,13627015, false, false);
                     }
                     else if (fieldId == 13334585) {
-                        return new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(13334585), false, false);
+                        return new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,13334585, false, false);
                     }
                     else if (fieldId == 12441765) {
-                        return new XmlManagedMsg.Fdef("controlHost",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(12441765), false, false);
+                        return new XmlManagedMsg.Fdef("controlHost",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,12441765, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 457486) {
-                        return new XmlManagedMsg.Fdef("phyArrayNum",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(457486), false, false);
+                        return new XmlManagedMsg.Fdef("phyArrayNum",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,457486, false, false);
                     }
                     else if (fieldId == 953476) {
-                        return new XmlManagedMsg.Fdef("arrayName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(953476), false, false);
+                        return new XmlManagedMsg.Fdef("arrayName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,953476, false, false);
                     }
                     else if (fieldId == 14110426) {
                         // The true flag here, like the one in getAllFields, must stay in step with
                         // the ListAttribute on poolList.
-                        return new XmlManagedMsg.Fdef("poolList",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,(uint)(14110426), true, false);
+                        return new XmlManagedMsg.Fdef("poolList",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,14110426, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 11071667) {
-                        return new XmlManagedMsg.Fdef("useTunneling",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(11071667), false, false);
+                        return new XmlManagedMsg.Fdef("useTunneling",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,11071667, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 15726189) {
-                        return new XmlManagedMsg.Fdef("arrayNum",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(15726189), false, false);
+                        return new XmlManagedMsg.Fdef("arrayNum",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,15726189, false, false);
                     }
                     else if (fieldId == 1018689) {
-                        return new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(1018689), false, false);
+                        return new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,1018689, false, false);
                     }
                     else if (fieldId == 1242059) {
-                        return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,(uint)(1242059), false, false);
+                        return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,1242059, false, false);
                     }
                     break;
             }
@@ -805,24 +805,24 @@ namespace StorageProvisioningMsg
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> all_fields = base.getAllFields();
-            all_fields.Add(new XmlManagedMsg.Fdef("vServerName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(6555012), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("arrayNum",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(15726189), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("phyArrayNum",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(457486), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(13627015), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(10268693), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("arrayName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(953476), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(1768694), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(1018689), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("credentialAssocId",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(13120441), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("password",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(9026203), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("selectionType",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(16043750), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(13334585), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("controlHost",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,(uint)(12441765), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("useTunneling",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(11071667), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,(uint)(13488114), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("poolList",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,(uint)(14110426), true, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("reserve",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,(uint)(6556860), false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,(uint)(1242059), false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("vServerName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,6555012, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("arrayNum",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,15726189, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("phyArrayNum",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,457486, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,13627015, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,10268693, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("arrayName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,953476, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,1768694, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,1018689, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("credentialAssocId",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,13120441, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("password",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,9026203, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("selectionType",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,16043750, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,13334585, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("controlHost",XmlManagedMsg.PrimitiveType.XMTYPE_STRING,12441765, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("useTunneling",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,11071667, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.XMTYPE_INT32,13488114, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("poolList",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,14110426, true, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("reserve",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,6556860, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.XMTYPE_MSG,1242059, false, false));
             return all_fields;
         }
         /// <summary>

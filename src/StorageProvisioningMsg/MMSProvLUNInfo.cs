@@ -641,7 +641,7 @@ namespace StorageProvisioningMsg
 		/// </summary>
 		public override Cdef getClassDef()
 		{
-			return new Cdef( "MMSProvLUNInfo", "StorageProvisioningMsg", (int)1798162935 );
+			return new Cdef( "MMSProvLUNInfo", "StorageProvisioningMsg", 1798162935 );
 		}
 		public override bool getFieldValue( int fieldId, ref object fieldValue )
 		{

@@ -213,7 +213,7 @@ namespace StorageProvisioningMsg {
                         // An unset reserve yields a fresh empty MMSProvReserve with false, so
                         // callers always get a non-null object. The new instance is not stored, so
                         // reserve stays null.
-                        if((Object) this.reserve == null) {
+                        if(this.reserve == null) {
                             fieldValue = new StorageProvisioningMsg.MMSProvReserve();
                             return false;
                         }

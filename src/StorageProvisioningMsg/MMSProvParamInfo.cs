@@ -8,7 +8,7 @@ namespace StorageProvisioningMsg {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("StorageProvisioning_MMSProvParamInfo", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass((long)1807508863)]
+    [XmlManagedMsg.ProtoClass(1807508863)]
     public class MMSProvParamInfo : ProcessingInfoBase {
         
         /// <summary>
@@ -92,7 +92,7 @@ namespace StorageProvisioningMsg {
         private bool expirationDateFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)15726189)]
+        [XmlManagedMsg.ProtoMember(15726189)]
         public int arrayNum {
             get {
                 return this.arrayNumField;
@@ -119,7 +119,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)1670043)]
+        [XmlManagedMsg.ProtoMember(1670043)]
         public int clientEndPointId {
             get {
                 return this.clientEndPointIdField;
@@ -139,7 +139,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)5889887)]
+        [XmlManagedMsg.ProtoMember(5889887)]
         public int criteria {
             get {
                 return this.criteriaField;
@@ -159,7 +159,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)5802655)]
+        [XmlManagedMsg.ProtoMember(5802655)]
         public int numLun {
             get {
                 return this.numLunField;
@@ -179,7 +179,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)2670592)]
+        [XmlManagedMsg.ProtoMember(2670592)]
         public int lunId {
             get {
                 return this.lunIdField;
@@ -199,7 +199,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)687235)]
+        [XmlManagedMsg.ProtoMember(687235)]
         public int vendorId {
             get {
                 return this.vendorIdField;
@@ -219,7 +219,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)15661537)]
+        [XmlManagedMsg.ProtoMember(15661537)]
         public int targetEndPointId {
             get {
                 return this.targetEndPointIdField;
@@ -239,7 +239,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)10572243)]
+        [XmlManagedMsg.ProtoMember(10572243)]
         public int protocolId {
             get {
                 return this.protocolIdField;
@@ -259,7 +259,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)10037741)]
+        [XmlManagedMsg.ProtoMember(10037741)]
         public int policyId {
             get {
                 return this.policyIdField;
@@ -279,7 +279,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)9277909)]
+        [XmlManagedMsg.ProtoMember(9277909)]
         public int volumeId {
             get {
                 return this.volumeIdField;
@@ -299,7 +299,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember((long)6556860)]
+        [XmlManagedMsg.ProtoMember(6556860)]
         public StorageProvisioningMsg.MMSProvReserve reserve {
             get {
                 return this.reserveField;
@@ -319,7 +319,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember((long)1242059)]
+        [XmlManagedMsg.ProtoMember(1242059)]
         public CvEntitiesMsg.ClientEntity client {
             get {
                 return this.clientField;
@@ -339,7 +339,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember((long)12391271)]
+        [XmlManagedMsg.ProtoMember(12391271)]
         public StorageProvisioningMsg.MMSProvCommonInfo sprovCommon {
             get {
                 return this.sprovCommonField;
@@ -359,7 +359,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)16608678)]
+        [XmlManagedMsg.ProtoMember(16608678)]
         public long lunSize {
             get {
                 return this.lunSizeField;
@@ -379,7 +379,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)6893746)]
+        [XmlManagedMsg.ProtoMember(6893746)]
         public int storagePoolId {
             get {
                 return this.storagePoolIdField;
@@ -399,7 +399,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)1758567)]
+        [XmlManagedMsg.ProtoMember(1758567)]
         public int operation {
             get {
                 return this.operationField;
@@ -419,7 +419,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember((long)14743167)]
+        [XmlManagedMsg.ProtoMember(14743167)]
         public CvEntitiesMsg.UserGroupEntity group {
             get {
                 return this.groupField;
@@ -439,7 +439,7 @@ namespace StorageProvisioningMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)2277117)]
+        [XmlManagedMsg.ProtoMember(2277117)]
         public int expirationDate {
             get {
                 return this.expirationDateField;
@@ -797,74 +797,74 @@ namespace StorageProvisioningMsg {
                     // Message-typed fields use PrimitiveType.MESSAGE, while scalars use INT32, or
                     // INT64 for lunSize.
                     if ((fieldId == 6556860)) {
-                        return new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(6556860)), false, false);
+                        return new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.MESSAGE, 6556860, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 10037741)) {
-                        return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(10037741)), false, false);
+                        return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.INT32, 10037741, false, false);
                     }
                     if ((fieldId == 12391271)) {
-                        return new XmlManagedMsg.Fdef("sprovCommon", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(12391271)), false, false);
+                        return new XmlManagedMsg.Fdef("sprovCommon", XmlManagedMsg.PrimitiveType.MESSAGE, 12391271, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 2670592)) {
-                        return new XmlManagedMsg.Fdef("lunId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(2670592)), false, false);
+                        return new XmlManagedMsg.Fdef("lunId", XmlManagedMsg.PrimitiveType.INT32, 2670592, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 1670043)) {
-                        return new XmlManagedMsg.Fdef("clientEndPointId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(1670043)), false, false);
+                        return new XmlManagedMsg.Fdef("clientEndPointId", XmlManagedMsg.PrimitiveType.INT32, 1670043, false, false);
                     }
                     if ((fieldId == 10572243)) {
-                        return new XmlManagedMsg.Fdef("protocolId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(10572243)), false, false);
+                        return new XmlManagedMsg.Fdef("protocolId", XmlManagedMsg.PrimitiveType.INT32, 10572243, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 5802655)) {
-                        return new XmlManagedMsg.Fdef("numLun", XmlManagedMsg.PrimitiveType.INT32, ((uint)(5802655)), false, false);
+                        return new XmlManagedMsg.Fdef("numLun", XmlManagedMsg.PrimitiveType.INT32, 5802655, false, false);
                     }
                     if ((fieldId == 687235)) {
-                        return new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(687235)), false, false);
+                        return new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.INT32, 687235, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 6893746)) {
-                        return new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(6893746)), false, false);
+                        return new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.INT32, 6893746, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 5889887)) {
-                        return new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.INT32, ((uint)(5889887)), false, false);
+                        return new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.INT32, 5889887, false, false);
                     }
                     if ((fieldId == 15661537)) {
-                        return new XmlManagedMsg.Fdef("targetEndPointId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(15661537)), false, false);
+                        return new XmlManagedMsg.Fdef("targetEndPointId", XmlManagedMsg.PrimitiveType.INT32, 15661537, false, false);
                     }
                     if ((fieldId == 1758567)) {
-                        return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT32, ((uint)(1758567)), false, false);
+                        return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT32, 1758567, false, false);
                     }
                     if ((fieldId == 14743167)) {
-                        return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(14743167)), false, false);
+                        return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.MESSAGE, 14743167, false, false);
                     }
                     if ((fieldId == 2277117)) {
-                        return new XmlManagedMsg.Fdef("expirationDate", XmlManagedMsg.PrimitiveType.INT32, ((uint)(2277117)), false, false);
+                        return new XmlManagedMsg.Fdef("expirationDate", XmlManagedMsg.PrimitiveType.INT32, 2277117, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 16608678)) {
-                        return new XmlManagedMsg.Fdef("lunSize", XmlManagedMsg.PrimitiveType.INT64, ((uint)(16608678)), false, false);
+                        return new XmlManagedMsg.Fdef("lunSize", XmlManagedMsg.PrimitiveType.INT64, 16608678, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 15726189)) {
-                        return new XmlManagedMsg.Fdef("arrayNum", XmlManagedMsg.PrimitiveType.INT32, ((uint)(15726189)), false, false);
+                        return new XmlManagedMsg.Fdef("arrayNum", XmlManagedMsg.PrimitiveType.INT32, 15726189, false, false);
                     }
                     if ((fieldId == 9277909)) {
-                        return new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(9277909)), false, false);
+                        return new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.INT32, 9277909, false, false);
                     }
                     if ((fieldId == 1242059)) {
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(1242059)), false, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059, false, false);
                     }
                     break;
             }
@@ -878,24 +878,24 @@ namespace StorageProvisioningMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef("arrayNum", XmlManagedMsg.PrimitiveType.INT32, ((uint)(15726189)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("clientEndPointId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(1670043)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.INT32, ((uint)(5889887)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("numLun", XmlManagedMsg.PrimitiveType.INT32, ((uint)(5802655)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("lunId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(2670592)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(687235)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("targetEndPointId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(15661537)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("protocolId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(10572243)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(10037741)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(9277909)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("lunSize", XmlManagedMsg.PrimitiveType.INT64, ((uint)(16608678)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(6893746)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT32, ((uint)(1758567)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("expirationDate", XmlManagedMsg.PrimitiveType.INT32, ((uint)(2277117)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(6556860)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(1242059)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("sprovCommon", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(12391271)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(14743167)), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("arrayNum", XmlManagedMsg.PrimitiveType.INT32, 15726189, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("clientEndPointId", XmlManagedMsg.PrimitiveType.INT32, 1670043, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.INT32, 5889887, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("numLun", XmlManagedMsg.PrimitiveType.INT32, 5802655, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("lunId", XmlManagedMsg.PrimitiveType.INT32, 2670592, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.INT32, 687235, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("targetEndPointId", XmlManagedMsg.PrimitiveType.INT32, 15661537, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("protocolId", XmlManagedMsg.PrimitiveType.INT32, 10572243, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.INT32, 10037741, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.INT32, 9277909, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("lunSize", XmlManagedMsg.PrimitiveType.INT64, 16608678, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.INT32, 6893746, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT32, 1758567, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("expirationDate", XmlManagedMsg.PrimitiveType.INT32, 2277117, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.MESSAGE, 6556860, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("sprovCommon", XmlManagedMsg.PrimitiveType.MESSAGE, 12391271, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.MESSAGE, 14743167, false, false));
             return fieldList;
         }
         
@@ -910,7 +910,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 6556860)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)6556860);
+                                return new XmlManagedMsg.ProtoMember(6556860);
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // Message fields are serialized as unqualified XML elements, and
                                 // scalars as XML attributes. This mirrors the property attributes.
@@ -924,7 +924,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 10037741)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)10037741);
+                                return new XmlManagedMsg.ProtoMember(10037741);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -933,7 +933,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 12391271)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)12391271);
+                                return new XmlManagedMsg.ProtoMember(12391271);
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -945,7 +945,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 2670592)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)2670592);
+                                return new XmlManagedMsg.ProtoMember(2670592);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -956,7 +956,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 1670043)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)1670043);
+                                return new XmlManagedMsg.ProtoMember(1670043);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -965,7 +965,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 10572243)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)10572243);
+                                return new XmlManagedMsg.ProtoMember(10572243);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -976,7 +976,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 5802655)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)5802655);
+                                return new XmlManagedMsg.ProtoMember(5802655);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -985,7 +985,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 687235)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)687235);
+                                return new XmlManagedMsg.ProtoMember(687235);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -996,7 +996,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 6893746)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)6893746);
+                                return new XmlManagedMsg.ProtoMember(6893746);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1007,7 +1007,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 5889887)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)5889887);
+                                return new XmlManagedMsg.ProtoMember(5889887);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1016,7 +1016,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 15661537)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)15661537);
+                                return new XmlManagedMsg.ProtoMember(15661537);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1025,7 +1025,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 1758567)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)1758567);
+                                return new XmlManagedMsg.ProtoMember(1758567);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1034,7 +1034,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 14743167)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)14743167);
+                                return new XmlManagedMsg.ProtoMember(14743167);
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -1044,7 +1044,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 2277117)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)2277117);
+                                return new XmlManagedMsg.ProtoMember(2277117);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1055,7 +1055,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 16608678)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)16608678);
+                                return new XmlManagedMsg.ProtoMember(16608678);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1066,7 +1066,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 15726189)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)15726189);
+                                return new XmlManagedMsg.ProtoMember(15726189);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1075,7 +1075,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 9277909)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)9277909);
+                                return new XmlManagedMsg.ProtoMember(9277909);
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -1084,7 +1084,7 @@ namespace StorageProvisioningMsg {
                     if ((fieldId == 1242059)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)1242059);
+                                return new XmlManagedMsg.ProtoMember(1242059);
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -1107,7 +1107,7 @@ namespace StorageProvisioningMsg {
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     // Must equal the ProtoClass value on the class and the id passed to Cdef in
                     // getClassDef.
-                    return new XmlManagedMsg.ProtoClass((long)1807508863);
+                    return new XmlManagedMsg.ProtoClass(1807508863);
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:

@@ -14,7 +14,7 @@ namespace StorageProvisioningMsg
 	/// getClassAttribute) and must stay the same in all of them.
 	/// </summary>
 	[ProtoContract]
-	[ProtoClass((System.UInt32)1811703516)]
+	[ProtoClass(1811703516)]
 	[Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("StorageProvisioning_MMSProvPolicyInfo", Namespace="", IsNullable=false)]
 	public class MMSProvPolicyInfo : ProcessingInfoBase
@@ -40,7 +40,7 @@ namespace StorageProvisioningMsg
 		
 		#region Public Properties
 	
-		[ProtoMember((System.UInt32)13334585)]
+		[ProtoMember(13334585)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.String errorString
 		{
@@ -66,7 +66,7 @@ namespace StorageProvisioningMsg
 		/// 10268693 are the same as in MMSProvRegHostReportsInfo, so shared fields keep one id
 		/// across message types.
 		/// </summary>
-		[ProtoMember((System.UInt32)16244976)]
+		[ProtoMember(16244976)]
 		[ListAttribute("StorageProvisioningMsg.MMSProvAllocationPolicy")]
 		[System.Xml.Serialization.XmlElement("policyList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<MMSProvAllocationPolicy> policyList
@@ -85,7 +85,7 @@ namespace StorageProvisioningMsg
 			set {}
 		}
 		
-		[ProtoMember((System.UInt32)6556860)]
+		[ProtoMember(6556860)]
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public StorageProvisioningMsg.MMSProvReserve reserve
 		{
@@ -103,7 +103,7 @@ namespace StorageProvisioningMsg
 			set {}
 		}
 		
-		[ProtoMember((System.UInt32)10268693)]
+		[ProtoMember(10268693)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.Int32 errorCode
 		{
@@ -331,7 +331,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)13334585);
+						return new ProtoMember(13334585);
 							
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -348,7 +348,7 @@ namespace StorageProvisioningMsg
 						return new ListAttribute("StorageProvisioningMsg.MMSProvAllocationPolicy");
 					
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)16244976);
+						return new ProtoMember(16244976);
 				
 					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("policyList") 
@@ -362,7 +362,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)6556860);
+						return new ProtoMember(6556860);
 				
 					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute() 
@@ -377,7 +377,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)10268693);
+						return new ProtoMember(10268693);
 							
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -400,7 +400,7 @@ namespace StorageProvisioningMsg
 					return new ProtoContract();
 									
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new ProtoClass((UInt32)1811703516);
+					return new ProtoClass(1811703516);
 							
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new System.SerializableAttribute();

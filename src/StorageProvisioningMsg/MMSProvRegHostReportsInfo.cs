@@ -14,7 +14,7 @@ namespace StorageProvisioningMsg
 	/// getClassAttribute.
 	/// </summary>
 	[ProtoContract]
-	[ProtoClass((System.UInt32)1796785901)]
+	[ProtoClass(1796785901)]
 	[Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("StorageProvisioning_MMSProvRegHostReportsInfo", Namespace="", IsNullable=false)]
 	public class MMSProvRegHostReportsInfo : ProcessingInfoBase
@@ -40,7 +40,7 @@ namespace StorageProvisioningMsg
 		
 		#region Public Properties
 	
-		[ProtoMember((System.UInt32)13334585)]
+		[ProtoMember(13334585)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.String errorString
 		{
@@ -68,7 +68,7 @@ namespace StorageProvisioningMsg
 		/// This id must stay the same in getFieldValue, setFieldValue, getElementInstance,
 		/// getNameToFieldId, getFieldDef, getAllFields and getFieldAttribute.
 		/// </summary>
-		[ProtoMember((System.UInt32)1181286)]
+		[ProtoMember(1181286)]
 		[ListAttribute("StorageProvisioningMsg.MMSProvRegHostReports")]
 		[System.Xml.Serialization.XmlElement("hostList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<MMSProvRegHostReports> hostList
@@ -87,7 +87,7 @@ namespace StorageProvisioningMsg
 			set {}
 		}
 		
-		[ProtoMember((System.UInt32)6556860)]
+		[ProtoMember(6556860)]
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public StorageProvisioningMsg.MMSProvReserve reserve
 		{
@@ -105,7 +105,7 @@ namespace StorageProvisioningMsg
 			set {}
 		}
 		
-		[ProtoMember((System.UInt32)10268693)]
+		[ProtoMember(10268693)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.Int32 errorCode
 		{
@@ -341,7 +341,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)13334585);
+						return new ProtoMember(13334585);
 							
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -358,7 +358,7 @@ namespace StorageProvisioningMsg
 						return new ListAttribute("StorageProvisioningMsg.MMSProvRegHostReports");
 					
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)1181286);
+						return new ProtoMember(1181286);
 				
 					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("hostList") 
@@ -372,7 +372,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)6556860);
+						return new ProtoMember(6556860);
 				
 					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute() 
@@ -387,7 +387,7 @@ namespace StorageProvisioningMsg
 				switch (attributeName)
 				{
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new ProtoMember((UInt32)10268693);
+						return new ProtoMember(10268693);
 							
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -410,7 +410,7 @@ namespace StorageProvisioningMsg
 					return new ProtoContract();
 									
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new ProtoClass((UInt32)1796785901);
+					return new ProtoClass(1796785901);
 							
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new System.SerializableAttribute();

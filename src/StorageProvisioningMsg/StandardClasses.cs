@@ -15,7 +15,7 @@ namespace StorageProvisioningMsg{
 [System.Xml.Serialization.XmlRootAttribute("StorageProvisioning_MMSProvManageHostResp", Namespace="", IsNullable=false)]
 [Serializable]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass((long)1801323001)]
+[XmlManagedMsg.ProtoClass(1801323001)]
 public class MMSProvManageHostResp : ProcessingInfoBase
 {
 
@@ -27,7 +27,7 @@ public class MMSProvManageHostResp : ProcessingInfoBase
     private bool hostInfoFieldSpecified;
 
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.ProtoMember((long)1096310)]
+	[XmlManagedMsg.ProtoMember(1096310)]
     public MMSProvHostInfo hostInfo {
         get {
             return this.hostInfoField;
@@ -57,7 +57,7 @@ public class MMSProvManageHostResp : ProcessingInfoBase
     private bool responseHeaderFieldSpecified;
 
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.ProtoMember((long)2551342)]
+	[XmlManagedMsg.ProtoMember(2551342)]
     public MMXMLRequestHdr responseHeader {
         get {
             return this.responseHeaderField;
@@ -80,7 +80,7 @@ public class MMSProvManageHostResp : ProcessingInfoBase
     private bool reserveFieldSpecified;
 
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.ProtoMember((long)6556860)]
+	[XmlManagedMsg.ProtoMember(6556860)]
     public MMSProvReserve reserve {
         get {
             return this.reserveField;
@@ -103,7 +103,7 @@ public class MMSProvManageHostResp : ProcessingInfoBase
     private bool sprovCommonFieldSpecified;
 
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.ProtoMember((long)12391271)]
+	[XmlManagedMsg.ProtoMember(12391271)]
     public MMSProvCommonInfo sprovCommon {
         get {
             return this.sprovCommonField;
@@ -130,7 +130,7 @@ public class MMSProvManageHostResp : ProcessingInfoBase
     private bool operationFieldSpecified;
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
-	[XmlManagedMsg.ProtoMember((long)1758567)]
+	[XmlManagedMsg.ProtoMember(1758567)]
     public int operation {
         get {
             return this.operationField;
@@ -151,7 +151,7 @@ public class MMSProvManageHostResp : ProcessingInfoBase
 
 
 public override XmlManagedMsg.Cdef getClassDef() {
-	return new XmlManagedMsg.Cdef("MMSProvManageHostResp", "StorageProvisioningMsg", (long)1801323001);
+	return new XmlManagedMsg.Cdef("MMSProvManageHostResp", "StorageProvisioningMsg", 1801323001);
 }
 
 public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -167,13 +167,13 @@ case 0:
 		// always receive a usable object but must check the result before treating it as set. The
 		// same rule holds for every class-typed field below.
 		if (hostInfo == null) { fieldValue = new MMSProvHostInfo(); return false; }
-		fieldValue = (object)hostInfo;
+		fieldValue = hostInfo;
 		// The result is the set flag, not a null check. A value assigned directly through the
 		// property, including via setFieldValue, reports true.
 		return this.hostInfoFieldSpecified;
 	case 6556860:
 		if (reserve == null) { fieldValue = new MMSProvReserve(); return false; }
-		fieldValue = (object)reserve;
+		fieldValue = reserve;
 		return this.reserveFieldSpecified;
 	default:
 		break;
@@ -183,7 +183,7 @@ case 1:
 	switch(fieldId) {
 	case 12391271:
 		if (sprovCommon == null) { fieldValue = new MMSProvCommonInfo(); return false; }
-		fieldValue = (object)sprovCommon;
+		fieldValue = sprovCommon;
 		return this.sprovCommonFieldSpecified;
 	default:
 		break;
@@ -193,7 +193,7 @@ case 2:
 	switch(fieldId) {
 	case 2551342:
 		if (responseHeader == null) { fieldValue = new MMXMLRequestHdr(); return false; }
-		fieldValue = (object)responseHeader;
+		fieldValue = responseHeader;
 		return this.responseHeaderFieldSpecified;
 	default:
 		break;
@@ -205,7 +205,7 @@ case 7:
 		// Operation is an int and can never be null, so there is no placeholder branch. A value of
 		// zero is returned whether or not it was assigned, and only the returned flag tells the
 		// two apart.
-		fieldValue = (object)operation;
+		fieldValue = operation;
 		return operationFieldSpecified;
 	default:
 		break;
@@ -319,15 +319,15 @@ return null;
 public override int getNameToFieldId(string fieldName) {
 switch(fieldName) {
 case "hostInfo":
-	return (int)1096310;
+	return 1096310;
 case "responseHeader":
-	return (int)2551342;
+	return 2551342;
 case "reserve":
-	return (int)6556860;
+	return 6556860;
 case "sprovCommon":
-	return (int)12391271;
+	return 12391271;
 case "operation":
-	return (int)1758567;
+	return 1758567;
 default:
 	return base.getNameToFieldId(fieldName);
 }
@@ -342,9 +342,9 @@ switch(fieldId % 10) {
 case 0:
 	switch(fieldId) {
 	case 1096310:
-		return new XmlManagedMsg.Fdef("hostInfo", XmlManagedMsg.PrimitiveType.fClass, (uint)1096310, false, false);
+		return new XmlManagedMsg.Fdef("hostInfo", XmlManagedMsg.PrimitiveType.fClass, 1096310, false, false);
 	case 6556860:
-		return new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, (uint)6556860, false, false);
+		return new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, 6556860, false, false);
 	default:
 		break;
 	}
@@ -352,7 +352,7 @@ case 0:
 case 1:
 	switch(fieldId) {
 	case 12391271:
-		return new XmlManagedMsg.Fdef("sprovCommon", XmlManagedMsg.PrimitiveType.fClass, (uint)12391271, false, false);
+		return new XmlManagedMsg.Fdef("sprovCommon", XmlManagedMsg.PrimitiveType.fClass, 12391271, false, false);
 	default:
 		break;
 	}
@@ -360,7 +360,7 @@ case 1:
 case 2:
 	switch(fieldId) {
 	case 2551342:
-		return new XmlManagedMsg.Fdef("responseHeader", XmlManagedMsg.PrimitiveType.fClass, (uint)2551342, false, false);
+		return new XmlManagedMsg.Fdef("responseHeader", XmlManagedMsg.PrimitiveType.fClass, 2551342, false, false);
 	default:
 		break;
 	}
@@ -368,7 +368,7 @@ case 2:
 case 7:
 	switch(fieldId) {
 	case 1758567:
-		return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.fInt, (uint)1758567, false, false);
+		return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.fInt, 1758567, false, false);
 	default:
 		break;
 	}
@@ -382,11 +382,11 @@ return base.getFieldDef(fieldId);
 /// </summary>
 public override List<XmlManagedMsg.Fdef> getAllFields() {
 	List<XmlManagedMsg.Fdef> lfs = base.getAllFields();
-	lfs.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.fInt, (uint)1758567, false, false));
-	lfs.Add(new XmlManagedMsg.Fdef("hostInfo", XmlManagedMsg.PrimitiveType.fClass, (uint)1096310, false, false));
-	lfs.Add(new XmlManagedMsg.Fdef("responseHeader", XmlManagedMsg.PrimitiveType.fClass, (uint)2551342, false, false));
-	lfs.Add(new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, (uint)6556860, false, false));
-	lfs.Add(new XmlManagedMsg.Fdef("sprovCommon", XmlManagedMsg.PrimitiveType.fClass, (uint)12391271, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.fInt, 1758567, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("hostInfo", XmlManagedMsg.PrimitiveType.fClass, 1096310, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("responseHeader", XmlManagedMsg.PrimitiveType.fClass, 2551342, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, 6556860, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("sprovCommon", XmlManagedMsg.PrimitiveType.fClass, 12391271, false, false));
 	return lfs;
 }
 
@@ -402,7 +402,7 @@ case 0:
 	case 1096310:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)1096310);
+				return new XmlManagedMsg.ProtoMember(1096310);
 			case XmlManagedMsg.AttributeEnum.aExport:
 				return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			default:
@@ -411,7 +411,7 @@ case 0:
 	case 6556860:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)6556860);
+				return new XmlManagedMsg.ProtoMember(6556860);
 			case XmlManagedMsg.AttributeEnum.aExport:
 				return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			default:
@@ -426,7 +426,7 @@ case 1:
 	case 12391271:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)12391271);
+				return new XmlManagedMsg.ProtoMember(12391271);
 			case XmlManagedMsg.AttributeEnum.aExport:
 				return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			default:
@@ -441,7 +441,7 @@ case 2:
 	case 2551342:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)2551342);
+				return new XmlManagedMsg.ProtoMember(2551342);
 			case XmlManagedMsg.AttributeEnum.aExport:
 				return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			default:
@@ -456,7 +456,7 @@ case 7:
 	case 1758567:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)1758567);
+				return new XmlManagedMsg.ProtoMember(1758567);
 			// Operation answers aExportAttribute, not aExport, matching its XmlAttribute
 			// declaration. Asking it for aExport returns null.
 			case XmlManagedMsg.AttributeEnum.aExportAttribute:
@@ -482,7 +482,7 @@ switch(attributeName) {
 	case XmlManagedMsg.AttributeEnum.aptCsharpProtoContract:
 		return new XmlManagedMsg.ProtoContract();
 	case XmlManagedMsg.AttributeEnum.aptProtoClass:
-		return new XmlManagedMsg.ProtoClass((long)1801323001);
+		return new XmlManagedMsg.ProtoClass(1801323001);
 	case XmlManagedMsg.AttributeEnum.aptCsharpSerializable:
 		return new System.SerializableAttribute();
 	case XmlManagedMsg.AttributeEnum.aptCsharpPublicTypes:
@@ -500,7 +500,7 @@ switch(attributeName) {
 [System.Xml.Serialization.XmlRootAttribute("StorageProvisioning_MMSProvGetInfoReq", Namespace="", IsNullable=false)]
 [Serializable]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass((long)1808237238)]
+[XmlManagedMsg.ProtoClass(1808237238)]
 public class MMSProvGetInfoReq : ProcessingInfoBase
 {
 
@@ -508,7 +508,7 @@ public class MMSProvGetInfoReq : ProcessingInfoBase
     private bool reserveFieldSpecified;
 
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.ProtoMember((long)6556860)]
+	[XmlManagedMsg.ProtoMember(6556860)]
     public MMSProvReserve reserve {
         get {
             return this.reserveField;
@@ -531,7 +531,7 @@ public class MMSProvGetInfoReq : ProcessingInfoBase
     private bool sprovInfoFieldSpecified;
 
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.ProtoMember((long)13860138)]
+	[XmlManagedMsg.ProtoMember(13860138)]
     public MMSProvInfo sprovInfo {
         get {
             return this.sprovInfoField;
@@ -554,7 +554,7 @@ public class MMSProvGetInfoReq : ProcessingInfoBase
     private bool requestHeaderFieldSpecified;
 
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.ProtoMember((long)416252)]
+	[XmlManagedMsg.ProtoMember(416252)]
     public MMXMLRequestHdr requestHeader {
         get {
             return this.requestHeaderField;
@@ -575,7 +575,7 @@ public class MMSProvGetInfoReq : ProcessingInfoBase
 
 
 public override XmlManagedMsg.Cdef getClassDef() {
-	return new XmlManagedMsg.Cdef("MMSProvGetInfoReq", "StorageProvisioningMsg", (long)1808237238);
+	return new XmlManagedMsg.Cdef("MMSProvGetInfoReq", "StorageProvisioningMsg", 1808237238);
 }
 
 public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -587,7 +587,7 @@ case 0:
 		// When the field is null, a fresh placeholder is returned along with false, so a caller
 		// always has an object to work with.
 		if (reserve == null) { fieldValue = new MMSProvReserve(); return false; }
-		fieldValue = (object)reserve;
+		fieldValue = reserve;
 		return this.reserveFieldSpecified;
 	default:
 		break;
@@ -597,7 +597,7 @@ case 2:
 	switch(fieldId) {
 	case 416252:
 		if (requestHeader == null) { fieldValue = new MMXMLRequestHdr(); return false; }
-		fieldValue = (object)requestHeader;
+		fieldValue = requestHeader;
 		return this.requestHeaderFieldSpecified;
 	default:
 		break;
@@ -607,7 +607,7 @@ case 8:
 	switch(fieldId) {
 	case 13860138:
 		if (sprovInfo == null) { fieldValue = new MMSProvInfo(); return false; }
-		fieldValue = (object)sprovInfo;
+		fieldValue = sprovInfo;
 		return this.sprovInfoFieldSpecified;
 	default:
 		break;
@@ -692,11 +692,11 @@ return null;
 public override int getNameToFieldId(string fieldName) {
 switch(fieldName) {
 case "reserve":
-	return (int)6556860;
+	return 6556860;
 case "sprovInfo":
-	return (int)13860138;
+	return 13860138;
 case "requestHeader":
-	return (int)416252;
+	return 416252;
 default:
 	return base.getNameToFieldId(fieldName);
 }
@@ -707,7 +707,7 @@ switch(fieldId % 10) {
 case 0:
 	switch(fieldId) {
 	case 6556860:
-		return new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, (uint)6556860, false, false);
+		return new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, 6556860, false, false);
 	default:
 		break;
 	}
@@ -715,7 +715,7 @@ case 0:
 case 2:
 	switch(fieldId) {
 	case 416252:
-		return new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.fClass, (uint)416252, false, false);
+		return new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.fClass, 416252, false, false);
 	default:
 		break;
 	}
@@ -723,7 +723,7 @@ case 2:
 case 8:
 	switch(fieldId) {
 	case 13860138:
-		return new XmlManagedMsg.Fdef("sprovInfo", XmlManagedMsg.PrimitiveType.fClass, (uint)13860138, false, false);
+		return new XmlManagedMsg.Fdef("sprovInfo", XmlManagedMsg.PrimitiveType.fClass, 13860138, false, false);
 	default:
 		break;
 	}
@@ -737,9 +737,9 @@ return base.getFieldDef(fieldId);
 /// </summary>
 public override List<XmlManagedMsg.Fdef> getAllFields() {
 	List<XmlManagedMsg.Fdef> lfs = base.getAllFields();
-	lfs.Add(new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, (uint)6556860, false, false));
-	lfs.Add(new XmlManagedMsg.Fdef("sprovInfo", XmlManagedMsg.PrimitiveType.fClass, (uint)13860138, false, false));
-	lfs.Add(new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.fClass, (uint)416252, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, 6556860, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("sprovInfo", XmlManagedMsg.PrimitiveType.fClass, 13860138, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.fClass, 416252, false, false));
 	return lfs;
 }
 
@@ -753,7 +753,7 @@ case 0:
 	case 6556860:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)6556860);
+				return new XmlManagedMsg.ProtoMember(6556860);
 			case XmlManagedMsg.AttributeEnum.aExport:
 				return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			default:
@@ -768,7 +768,7 @@ case 2:
 	case 416252:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)416252);
+				return new XmlManagedMsg.ProtoMember(416252);
 			case XmlManagedMsg.AttributeEnum.aExport:
 				return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			default:
@@ -783,7 +783,7 @@ case 8:
 	case 13860138:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)13860138);
+				return new XmlManagedMsg.ProtoMember(13860138);
 			case XmlManagedMsg.AttributeEnum.aExport:
 				return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			default:
@@ -802,7 +802,7 @@ switch(attributeName) {
 	case XmlManagedMsg.AttributeEnum.aptCsharpProtoContract:
 		return new XmlManagedMsg.ProtoContract();
 	case XmlManagedMsg.AttributeEnum.aptProtoClass:
-		return new XmlManagedMsg.ProtoClass((long)1808237238);
+		return new XmlManagedMsg.ProtoClass(1808237238);
 	case XmlManagedMsg.AttributeEnum.aptCsharpSerializable:
 		return new System.SerializableAttribute();
 	case XmlManagedMsg.AttributeEnum.aptCsharpPublicTypes:
@@ -820,7 +820,7 @@ switch(attributeName) {
 [System.Xml.Serialization.XmlRootAttribute("StorageProvisioning_MMSProvGetInfoResp", Namespace="", IsNullable=false)]
 [Serializable]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass((long)1797838008)]
+[XmlManagedMsg.ProtoClass(1797838008)]
 public class MMSProvGetInfoResp : ProcessingInfoBase
 {
 
@@ -828,7 +828,7 @@ public class MMSProvGetInfoResp : ProcessingInfoBase
     private bool responseHeaderFieldSpecified;
 
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.ProtoMember((long)2551342)]
+	[XmlManagedMsg.ProtoMember(2551342)]
     public MMXMLRequestHdr responseHeader {
         get {
             return this.responseHeaderField;
@@ -851,7 +851,7 @@ public class MMSProvGetInfoResp : ProcessingInfoBase
     private bool reserveFieldSpecified;
 
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.ProtoMember((long)6556860)]
+	[XmlManagedMsg.ProtoMember(6556860)]
     public MMSProvReserve reserve {
         get {
             return this.reserveField;
@@ -874,7 +874,7 @@ public class MMSProvGetInfoResp : ProcessingInfoBase
     private bool sprovInfoFieldSpecified;
 
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.ProtoMember((long)13860138)]
+	[XmlManagedMsg.ProtoMember(13860138)]
     public MMSProvInfo sprovInfo {
         get {
             return this.sprovInfoField;
@@ -895,7 +895,7 @@ public class MMSProvGetInfoResp : ProcessingInfoBase
 
 
 public override XmlManagedMsg.Cdef getClassDef() {
-	return new XmlManagedMsg.Cdef("MMSProvGetInfoResp", "StorageProvisioningMsg", (long)1797838008);
+	return new XmlManagedMsg.Cdef("MMSProvGetInfoResp", "StorageProvisioningMsg", 1797838008);
 }
 
 /// <summary>
@@ -909,7 +909,7 @@ case 0:
 		// A null field yields a new placeholder and false, so callers must check the result rather
 		// than the object.
 		if (reserve == null) { fieldValue = new MMSProvReserve(); return false; }
-		fieldValue = (object)reserve;
+		fieldValue = reserve;
 		return this.reserveFieldSpecified;
 	default:
 		break;
@@ -919,7 +919,7 @@ case 2:
 	switch(fieldId) {
 	case 2551342:
 		if (responseHeader == null) { fieldValue = new MMXMLRequestHdr(); return false; }
-		fieldValue = (object)responseHeader;
+		fieldValue = responseHeader;
 		return this.responseHeaderFieldSpecified;
 	default:
 		break;
@@ -929,7 +929,7 @@ case 8:
 	switch(fieldId) {
 	case 13860138:
 		if (sprovInfo == null) { fieldValue = new MMSProvInfo(); return false; }
-		fieldValue = (object)sprovInfo;
+		fieldValue = sprovInfo;
 		return this.sprovInfoFieldSpecified;
 	default:
 		break;
@@ -1014,11 +1014,11 @@ return null;
 public override int getNameToFieldId(string fieldName) {
 switch(fieldName) {
 case "responseHeader":
-	return (int)2551342;
+	return 2551342;
 case "reserve":
-	return (int)6556860;
+	return 6556860;
 case "sprovInfo":
-	return (int)13860138;
+	return 13860138;
 default:
 	return base.getNameToFieldId(fieldName);
 }
@@ -1029,7 +1029,7 @@ switch(fieldId % 10) {
 case 0:
 	switch(fieldId) {
 	case 6556860:
-		return new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, (uint)6556860, false, false);
+		return new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, 6556860, false, false);
 	default:
 		break;
 	}
@@ -1037,7 +1037,7 @@ case 0:
 case 2:
 	switch(fieldId) {
 	case 2551342:
-		return new XmlManagedMsg.Fdef("responseHeader", XmlManagedMsg.PrimitiveType.fClass, (uint)2551342, false, false);
+		return new XmlManagedMsg.Fdef("responseHeader", XmlManagedMsg.PrimitiveType.fClass, 2551342, false, false);
 	default:
 		break;
 	}
@@ -1045,7 +1045,7 @@ case 2:
 case 8:
 	switch(fieldId) {
 	case 13860138:
-		return new XmlManagedMsg.Fdef("sprovInfo", XmlManagedMsg.PrimitiveType.fClass, (uint)13860138, false, false);
+		return new XmlManagedMsg.Fdef("sprovInfo", XmlManagedMsg.PrimitiveType.fClass, 13860138, false, false);
 	default:
 		break;
 	}
@@ -1060,9 +1060,9 @@ return base.getFieldDef(fieldId);
 /// </summary>
 public override List<XmlManagedMsg.Fdef> getAllFields() {
 	List<XmlManagedMsg.Fdef> lfs = base.getAllFields();
-	lfs.Add(new XmlManagedMsg.Fdef("responseHeader", XmlManagedMsg.PrimitiveType.fClass, (uint)2551342, false, false));
-	lfs.Add(new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, (uint)6556860, false, false));
-	lfs.Add(new XmlManagedMsg.Fdef("sprovInfo", XmlManagedMsg.PrimitiveType.fClass, (uint)13860138, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("responseHeader", XmlManagedMsg.PrimitiveType.fClass, 2551342, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("reserve", XmlManagedMsg.PrimitiveType.fClass, 6556860, false, false));
+	lfs.Add(new XmlManagedMsg.Fdef("sprovInfo", XmlManagedMsg.PrimitiveType.fClass, 13860138, false, false));
 	return lfs;
 }
 
@@ -1073,7 +1073,7 @@ case 0:
 	case 6556860:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)6556860);
+				return new XmlManagedMsg.ProtoMember(6556860);
 			case XmlManagedMsg.AttributeEnum.aExport:
 				return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			default:
@@ -1088,7 +1088,7 @@ case 2:
 	case 2551342:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)2551342);
+				return new XmlManagedMsg.ProtoMember(2551342);
 			case XmlManagedMsg.AttributeEnum.aExport:
 				return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			default:
@@ -1103,7 +1103,7 @@ case 8:
 	case 13860138:
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.aptProto:
-				return new XmlManagedMsg.ProtoMember((long)13860138);
+				return new XmlManagedMsg.ProtoMember(13860138);
 			case XmlManagedMsg.AttributeEnum.aExport:
 				return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			default:
@@ -1125,7 +1125,7 @@ switch(attributeName) {
 	case XmlManagedMsg.AttributeEnum.aptCsharpProtoContract:
 		return new XmlManagedMsg.ProtoContract();
 	case XmlManagedMsg.AttributeEnum.aptProtoClass:
-		return new XmlManagedMsg.ProtoClass((long)1797838008);
+		return new XmlManagedMsg.ProtoClass(1797838008);
 	case XmlManagedMsg.AttributeEnum.aptCsharpSerializable:
 		return new System.SerializableAttribute();
 	case XmlManagedMsg.AttributeEnum.aptCsharpPublicTypes:

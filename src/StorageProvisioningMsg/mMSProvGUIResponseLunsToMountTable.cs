@@ -140,7 +140,7 @@ namespace StorageProvisioningMsg
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("MMSProvGUIResponseLunsToMountTable", "StorageProvisioningMsg", (UInt32)1806358686);
+            return new Cdef("MMSProvGUIResponseLunsToMountTable", "StorageProvisioningMsg", 1806358686);
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace StorageProvisioningMsg
                 case 3:
                     switch (fieldId)
                     {
-                        case (int)10268693U:
+                        case 10268693:
                             fieldValue = this.errorCode;
                             return this.errorCodeFieldSpecified;
                     }
@@ -165,7 +165,7 @@ namespace StorageProvisioningMsg
                 case 5:
                     switch (fieldId)
                     {
-                        case (int)13334585U:
+                        case 13334585:
                             fieldValue = this.errorString;
                             return this.errorStringFieldSpecified;
                     }
@@ -173,7 +173,7 @@ namespace StorageProvisioningMsg
                 case 8:
                     switch (fieldId)
                     {
-                        case (int)9847358U:
+                        case 9847358:
                             // A missing list is created empty so the caller can fill it. The
                             // setter marks it as set, so only this first call returns false.
                             if (null == this.lunsToMountInfo)
@@ -203,7 +203,7 @@ namespace StorageProvisioningMsg
                 case 3:
                     switch (fieldId)
                     {
-                        case (int)10268693U:
+                        case 10268693:
                             this.errorCode = (System.Int32)fieldValue;
                             return;
                     }
@@ -211,7 +211,7 @@ namespace StorageProvisioningMsg
                 case 5:
                     switch (fieldId)
                     {
-                        case (int)13334585U:
+                        case 13334585:
                             this.errorString = (System.String)fieldValue;
                             return;
                     }
@@ -219,7 +219,7 @@ namespace StorageProvisioningMsg
                 case 8:
                     switch (fieldId)
                     {
-                        case (int)9847358U:
+                        case 9847358:
                             // Stores the caller's list reference without copying it.
                             this.lunsToMountInfo = (System.Collections.Generic.List<StorageProvisioningMsg.MMSProvListLunsToMountGUI>)fieldValue;
                             return;
@@ -253,7 +253,7 @@ namespace StorageProvisioningMsg
                 case 8:
                     switch (fieldId)
                     {
-                        case (int)9847358U:
+                        case 9847358:
                             // Each call returns a new, empty request object whose fields are all
                             // unset.
                             return new MMSProvListLunsToMountGUI();
@@ -288,11 +288,11 @@ namespace StorageProvisioningMsg
             switch (fieldName)
             {
                 case "errorString":
-                    return (int)13334585U;
+                    return 13334585;
                 case "lunsToMountInfo":
-                    return (int)9847358U;
+                    return 9847358;
                 case "errorCode":
-                    return (int)10268693U;
+                    return 10268693;
 
             }
             return base.getNameToFieldId(fieldName);
@@ -310,22 +310,22 @@ namespace StorageProvisioningMsg
                 case 3:
                     switch (fieldId)
                     {
-                        case (int)10268693U:
-                            return new Fdef("errorCode", PrimitiveType.Int, (UInt32)10268693U, false, false);
+                        case 10268693:
+                            return new Fdef("errorCode", PrimitiveType.Int, 10268693U, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId)
                     {
-                        case (int)13334585U:
-                            return new Fdef("errorString", PrimitiveType.String, (UInt32)13334585U, false, false);
+                        case 13334585:
+                            return new Fdef("errorString", PrimitiveType.String, 13334585U, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
-                        case (int)9847358U:
-                            return new Fdef("lunsToMountInfo", PrimitiveType.Complex, (UInt32)9847358U, true, false);
+                        case 9847358:
+                            return new Fdef("lunsToMountInfo", PrimitiveType.Complex, 9847358U, true, false);
                     }
                     break;
             }
@@ -339,9 +339,9 @@ namespace StorageProvisioningMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> lfd = base.getAllFields();
-            lfd.Add(new Fdef("errorString", PrimitiveType.String, (UInt32)13334585U, false, false));
-            lfd.Add(new Fdef("errorCode", PrimitiveType.Int, (UInt32)10268693U, false, false));
-            lfd.Add(new Fdef("lunsToMountInfo", PrimitiveType.Complex, (UInt32)9847358U, true, false));
+            lfd.Add(new Fdef("errorString", PrimitiveType.String, 13334585U, false, false));
+            lfd.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693U, false, false));
+            lfd.Add(new Fdef("lunsToMountInfo", PrimitiveType.Complex, 9847358U, true, false));
             return lfd;
         }
 
@@ -357,7 +357,7 @@ namespace StorageProvisioningMsg
                 case 3:
                     switch (fieldId)
                     {
-                        case (int)10268693U:
+                        case 10268693:
                             switch (attributeName)
                             {
                                 case AttributeEnum.ProtoMember:
@@ -371,7 +371,7 @@ namespace StorageProvisioningMsg
                 case 5:
                     switch (fieldId)
                     {
-                        case (int)13334585U:
+                        case 13334585:
                             switch (attributeName)
                             {
                                 case AttributeEnum.ProtoMember:
@@ -385,7 +385,7 @@ namespace StorageProvisioningMsg
                 case 8:
                     switch (fieldId)
                     {
-                        case (int)9847358U:
+                        case 9847358:
                             switch (attributeName)
                             {
                                 // The type name must stay equal to the one in the List attribute
@@ -415,7 +415,7 @@ namespace StorageProvisioningMsg
                 case AttributeEnum.ProtoContract:
                     return new ProtoContract();
                 case AttributeEnum.ProtoClass:
-                    return new ProtoClass((UInt32)1806358686);
+                    return new ProtoClass(1806358686);
                 case AttributeEnum.Serializable:
                     return new SerializableAttribute();
                 case AttributeEnum.XmlRoot:

@@ -217,7 +217,7 @@ namespace StorageProvisioningMsg
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("MMSProvListLunsToMountGUI", "StorageProvisioningMsg", (UInt32)1806173125);
+            return new Cdef("MMSProvListLunsToMountGUI", "StorageProvisioningMsg", 1806173125);
         }
 
         /// <summary>
@@ -235,13 +235,13 @@ namespace StorageProvisioningMsg
                 case 2:
                     switch (fieldId)
                     {
-                        case (int)3956702U:
+                        case 3956702:
                             fieldValue = this.mountPath;
                             return this.mountPathFieldSpecified;
-                        case (int)2670592U:
+                        case 2670592:
                             fieldValue = this.lunId;
                             return this.lunIdFieldSpecified;
-                        case (int)16451632U:
+                        case 16451632:
                             fieldValue = this.lunName;
                             return this.lunNameFieldSpecified;
                     }
@@ -249,7 +249,7 @@ namespace StorageProvisioningMsg
                 case 3:
                     switch (fieldId)
                     {
-                        case (int)611223U:
+                        case 611223:
                             // A null list is replaced with an empty one, so the caller gets a list
                             // it can add to. Going through the property setter raises
                             // regHostsFieldSpecified. This call still returns false, but later
@@ -267,7 +267,7 @@ namespace StorageProvisioningMsg
                 case 4:
                     switch (fieldId)
                     {
-                        case (int)691864U:
+                        case 691864:
                             // Same lazy creation as regHosts. After this call isprotocolSet is
                             // true even though false is returned here.
                             if (null == this.protocol)
@@ -298,15 +298,15 @@ namespace StorageProvisioningMsg
                 case 2:
                     switch (fieldId)
                     {
-                        case (int)3956702U:
+                        case 3956702:
                             this.mountPath = (System.String)fieldValue;
                             return;
-                        case (int)2670592U:
+                        case 2670592:
                             // fieldValue must be a boxed Int32. A boxed long or short will not
                             // unbox here.
                             this.lunId = (System.Int32)fieldValue;
                             return;
-                        case (int)16451632U:
+                        case 16451632:
                             this.lunName = (System.String)fieldValue;
                             return;
                     }
@@ -314,7 +314,7 @@ namespace StorageProvisioningMsg
                 case 3:
                     switch (fieldId)
                     {
-                        case (int)611223U:
+                        case 611223:
                             // The list reference is stored as given, with no copy. A null here
                             // marks regHosts as set but leaves it empty of a list.
                             this.regHosts = (System.Collections.Generic.List<string>)fieldValue;
@@ -324,7 +324,7 @@ namespace StorageProvisioningMsg
                 case 4:
                     switch (fieldId)
                     {
-                        case (int)691864U:
+                        case 691864:
                             this.protocol = (System.Collections.Generic.List<string>)fieldValue;
                             return;
                     }
@@ -385,15 +385,15 @@ namespace StorageProvisioningMsg
             switch (fieldName)
             {
                 case "mountPath":
-                    return (int)3956702U;
+                    return 3956702;
                 case "protocol":
-                    return (int)691864U;
+                    return 691864;
                 case "lunId":
-                    return (int)2670592U;
+                    return 2670592;
                 case "lunName":
-                    return (int)16451632U;
+                    return 16451632;
                 case "regHosts":
-                    return (int)611223U;
+                    return 611223;
 
             }
             return base.getNameToFieldId(fieldName);
@@ -411,26 +411,26 @@ namespace StorageProvisioningMsg
                 case 2:
                     switch (fieldId)
                     {
-                        case (int)3956702U:
-                            return new Fdef("mountPath", PrimitiveType.String, (UInt32)3956702U, false, false);
-                        case (int)2670592U:
-                            return new Fdef("lunId", PrimitiveType.Int, (UInt32)2670592U, false, false);
-                        case (int)16451632U:
-                            return new Fdef("lunName", PrimitiveType.String, (UInt32)16451632U, false, false);
+                        case 3956702:
+                            return new Fdef("mountPath", PrimitiveType.String, 3956702U, false, false);
+                        case 2670592:
+                            return new Fdef("lunId", PrimitiveType.Int, 2670592U, false, false);
+                        case 16451632:
+                            return new Fdef("lunName", PrimitiveType.String, 16451632U, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId)
                     {
-                        case (int)611223U:
-                            return new Fdef("regHosts", PrimitiveType.String, (UInt32)611223U, true, false);
+                        case 611223:
+                            return new Fdef("regHosts", PrimitiveType.String, 611223U, true, false);
                     }
                     break;
                 case 4:
                     switch (fieldId)
                     {
-                        case (int)691864U:
-                            return new Fdef("protocol", PrimitiveType.String, (UInt32)691864U, true, false);
+                        case 691864:
+                            return new Fdef("protocol", PrimitiveType.String, 691864U, true, false);
                     }
                     break;
             }
@@ -444,11 +444,11 @@ namespace StorageProvisioningMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> lfd = base.getAllFields();
-            lfd.Add(new Fdef("mountPath", PrimitiveType.String, (UInt32)3956702U, false, false));
-            lfd.Add(new Fdef("lunId", PrimitiveType.Int, (UInt32)2670592U, false, false));
-            lfd.Add(new Fdef("lunName", PrimitiveType.String, (UInt32)16451632U, false, false));
-            lfd.Add(new Fdef("protocol", PrimitiveType.String, (UInt32)691864U, true, false));
-            lfd.Add(new Fdef("regHosts", PrimitiveType.String, (UInt32)611223U, true, false));
+            lfd.Add(new Fdef("mountPath", PrimitiveType.String, 3956702U, false, false));
+            lfd.Add(new Fdef("lunId", PrimitiveType.Int, 2670592U, false, false));
+            lfd.Add(new Fdef("lunName", PrimitiveType.String, 16451632U, false, false));
+            lfd.Add(new Fdef("protocol", PrimitiveType.String, 691864U, true, false));
+            lfd.Add(new Fdef("regHosts", PrimitiveType.String, 611223U, true, false));
             return lfd;
         }
 
@@ -464,7 +464,7 @@ namespace StorageProvisioningMsg
                 case 2:
                     switch (fieldId)
                     {
-                        case (int)3956702U:
+                        case 3956702:
                             switch (attributeName)
                             {
                                 // These must mirror the attributes on mountPath: same ProtoMember
@@ -475,7 +475,7 @@ namespace StorageProvisioningMsg
                                     return new XmlAttributeAttribute();
                             }
                             return null;
-                        case (int)2670592U:
+                        case 2670592:
                             switch (attributeName)
                             {
                                 case AttributeEnum.ProtoMember:
@@ -484,7 +484,7 @@ namespace StorageProvisioningMsg
                                     return new XmlAttributeAttribute();
                             }
                             return null;
-                        case (int)16451632U:
+                        case 16451632:
                             switch (attributeName)
                             {
                                 case AttributeEnum.ProtoMember:
@@ -498,7 +498,7 @@ namespace StorageProvisioningMsg
                 case 3:
                     switch (fieldId)
                     {
-                        case (int)611223U:
+                        case 611223:
                             switch (attributeName)
                             {
                                 // Must mirror the List, ProtoMember and XmlElement attributes on
@@ -516,7 +516,7 @@ namespace StorageProvisioningMsg
                 case 4:
                     switch (fieldId)
                     {
-                        case (int)691864U:
+                        case 691864:
                             switch (attributeName)
                             {
                                 case AttributeEnum.List:
@@ -545,7 +545,7 @@ namespace StorageProvisioningMsg
                 case AttributeEnum.ProtoContract:
                     return new ProtoContract();
                 case AttributeEnum.ProtoClass:
-                    return new ProtoClass((UInt32)1806173125);
+                    return new ProtoClass(1806173125);
                 case AttributeEnum.Serializable:
                     return new SerializableAttribute();
                 case AttributeEnum.XmlRoot:

@@ -1882,158 +1882,158 @@ namespace VelraTro
             {
                 case 0:
                     if (fieldId == 7638640) {
-                        return new Fdef("alarmOperationType", PrimitiveType.EnumValue, (uint)7638640, false, true);
+                        return new Fdef("alarmOperationType", PrimitiveType.EnumValue, 7638640, false, true);
                     }
                     if (fieldId == 3575610) {
-                        return new Fdef("type", PrimitiveType.Int, (uint)3575610, false, false);
+                        return new Fdef("type", PrimitiveType.Int, 3575610, false, false);
                     }
                     if (fieldId == 12733340) {
-                        return new Fdef("email", PrimitiveType.String, (uint)12733340, false, false);
+                        return new Fdef("email", PrimitiveType.String, 12733340, false, false);
                     }
                     if (fieldId == 7496030) {
-                        return new Fdef("alarmURL", PrimitiveType.String, (uint)7496030, false, false);
+                        return new Fdef("alarmURL", PrimitiveType.String, 7496030, false, false);
                     }
                     if (fieldId == 12148800) {
-                        return new Fdef("reservedBool2", PrimitiveType.Bool, (uint)12148800, false, false);
+                        return new Fdef("reservedBool2", PrimitiveType.Bool, 12148800, false, false);
                     }
                 break;
                 case 1:
                     if (fieldId == 8381561) {
-                        return new Fdef("alertSeverity", PrimitiveType.EnumValue, (uint)8381561, false, true);
+                        return new Fdef("alertSeverity", PrimitiveType.EnumValue, 8381561, false, true);
                     }
                 break;
                 case 2:
                     if (fieldId == 12268392) {
-                        return new Fdef("reservedStr1", PrimitiveType.String, (uint)12268392, false, false);
+                        return new Fdef("reservedStr1", PrimitiveType.String, 12268392, false, false);
                     }
                     if (fieldId == 1323852) {
-                        return new Fdef("alarmId", PrimitiveType.Int, (uint)1323852, false, false);
+                        return new Fdef("alarmId", PrimitiveType.Int, 1323852, false, false);
                     }
                     if (fieldId == 528592) {
-                        return new Fdef("reportUniqId", PrimitiveType.String, (uint)528592, false, false);
+                        return new Fdef("reportUniqId", PrimitiveType.String, 528592, false, false);
                     }
                     if (fieldId == 4906192) {
-                        return new Fdef("alarmCriteria", PrimitiveType.String, (uint)4906192, false, false);
+                        return new Fdef("alarmCriteria", PrimitiveType.String, 4906192, false, false);
                     }
                     if (fieldId == 8116452) {
-                        return new Fdef("paramValue", PrimitiveType.String, (uint)8116452, false, false);
+                        return new Fdef("paramValue", PrimitiveType.String, 8116452, false, false);
                     }
                     if (fieldId == 16255772) {
-                        return new Fdef("ccEmail", PrimitiveType.String, (uint)16255772, false, false);
+                        return new Fdef("ccEmail", PrimitiveType.String, 16255772, false, false);
                     }
                 break;
                 case 3:
                     if (fieldId == 12268393) {
-                        return new Fdef("reservedStr2", PrimitiveType.String, (uint)12268393, false, false);
+                        return new Fdef("reservedStr2", PrimitiveType.String, 12268393, false, false);
                     }
                     if (fieldId == 3241133) {
-                        return new Fdef("isOr", PrimitiveType.Bool, (uint)3241133, false, false);
+                        return new Fdef("isOr", PrimitiveType.Bool, 3241133, false, false);
                     }
                     if (fieldId == 15493193) {
-                        return new Fdef("tileID", PrimitiveType.Int, (uint)15493193, false, false);
+                        return new Fdef("tileID", PrimitiveType.Int, 15493193, false, false);
                     }
                 break;
                 case 4:
                     if (fieldId == 12809674) {
-                        return new Fdef("manageURL", PrimitiveType.String, (uint)12809674, false, false);
+                        return new Fdef("manageURL", PrimitiveType.String, 12809674, false, false);
                     }
                     if (fieldId == 14080124) {
-                        return new Fdef("alarmName", PrimitiveType.String, (uint)14080124, false, false);
+                        return new Fdef("alarmName", PrimitiveType.String, 14080124, false, false);
                     }
                     if (fieldId == 1768694) {
-                        return new Fdef("userName", PrimitiveType.String, (uint)1768694, false, false);
+                        return new Fdef("userName", PrimitiveType.String, 1768694, false, false);
                     }
                     if (fieldId == 2829894) {
-                        return new Fdef("userId", PrimitiveType.Int, (uint)2829894, false, false);
+                        return new Fdef("userId", PrimitiveType.Int, 2829894, false, false);
                     }
                     if (fieldId == 16063704) {
-                        return new Fdef("version", PrimitiveType.Int, (uint)16063704, false, false);
+                        return new Fdef("version", PrimitiveType.Int, 16063704, false, false);
                     }
                 break;
                 case 5:
                     if (fieldId == 13627015) {
-                        return new Fdef("flags", PrimitiveType.Int, (uint)13627015, false, false);
+                        return new Fdef("flags", PrimitiveType.Int, 13627015, false, false);
                     }
                 break;
                 case 6:
                     if (fieldId == 3507196) {
-                        return new Fdef("description", PrimitiveType.String, (uint)3507196, false, false);
+                        return new Fdef("description", PrimitiveType.String, 3507196, false, false);
                     }
                     if (fieldId == 2832506) {
-                        return new Fdef("bccEmail", PrimitiveType.String, (uint)2832506, false, false);
+                        return new Fdef("bccEmail", PrimitiveType.String, 2832506, false, false);
                     }
                     if (fieldId == 10370946) {
                         // htmlFormat is typed Enc here, not String, although the property is a
                         // plain string. The serializer treats it differently from the other text
                         // fields.
-                        return new Fdef("htmlFormat", PrimitiveType.Enc, (uint)10370946, false, false);
+                        return new Fdef("htmlFormat", PrimitiveType.Enc, 10370946, false, false);
                     }
                     if (fieldId == 4275066) {
-                        return new Fdef("ccGroupId", PrimitiveType.Int, (uint)4275066, false, false);
+                        return new Fdef("ccGroupId", PrimitiveType.Int, 4275066, false, false);
                     }
                 break;
                 case 7:
                     if (fieldId == 1549397) {
-                        return new Fdef("reportEnum", PrimitiveType.String, (uint)1549397, false, false);
+                        return new Fdef("reportEnum", PrimitiveType.String, 1549397, false, false);
                     }
                     if (fieldId == 1804767) {
-                        return new Fdef("reportName", PrimitiveType.String, (uint)1804767, false, false);
+                        return new Fdef("reportName", PrimitiveType.String, 1804767, false, false);
                     }
                     if (fieldId == 12164917) {
-                        return new Fdef("templateId", PrimitiveType.Int, (uint)12164917, false, false);
+                        return new Fdef("templateId", PrimitiveType.Int, 12164917, false, false);
                     }
                     if (fieldId == 1434377) {
                         // This is the one field that is both a list and an enum, so both flags are
                         // true.
-                        return new Fdef("notificationTypesSelected", PrimitiveType.EnumValue, (uint)1434377, true, true);
+                        return new Fdef("notificationTypesSelected", PrimitiveType.EnumValue, 1434377, true, true);
                     }
                     if (fieldId == 16332327) {
                         // headerTemplate shares the Enc type with htmlFormat.
-                        return new Fdef("headerTemplate", PrimitiveType.Enc, (uint)16332327, false, false);
+                        return new Fdef("headerTemplate", PrimitiveType.Enc, 16332327, false, false);
                     }
                     if (fieldId == 146047) {
-                        return new Fdef("commUniId", PrimitiveType.Int, (uint)146047, false, false);
+                        return new Fdef("commUniId", PrimitiveType.Int, 146047, false, false);
                     }
                 break;
                 case 8:
                     if (fieldId == 14419268) {
-                        return new Fdef("isTileAlert", PrimitiveType.Bool, (uint)14419268, false, false);
+                        return new Fdef("isTileAlert", PrimitiveType.Bool, 14419268, false, false);
                     }
                     if (fieldId == 11964778) {
-                        return new Fdef("reservedInt1", PrimitiveType.Int, (uint)11964778, false, false);
+                        return new Fdef("reservedInt1", PrimitiveType.Int, 11964778, false, false);
                     }
                     if (fieldId == 4370398) {
-                        return new Fdef("SNMPDescription", PrimitiveType.String, (uint)4370398, false, false);
+                        return new Fdef("SNMPDescription", PrimitiveType.String, 4370398, false, false);
                     }
                     if (fieldId == 9356348) {
                         // commcellInfo is a single nested compound value, so it is not marked as a
                         // list.
-                        return new Fdef("commcellInfo", PrimitiveType.CompoundType, (uint)9356348, false, false);
+                        return new Fdef("commcellInfo", PrimitiveType.CompoundType, 9356348, false, false);
                     }
                     if (fieldId == 13245048) {
-                        return new Fdef("companyId", PrimitiveType.Int, (uint)13245048, false, false);
+                        return new Fdef("companyId", PrimitiveType.Int, 13245048, false, false);
                     }
                 break;                
                 case 9:
                     if (fieldId == 10658529) {
-                        return new Fdef("alertCriteriaIdForTile", PrimitiveType.Int, (uint)10658529, false, false);
+                        return new Fdef("alertCriteriaIdForTile", PrimitiveType.Int, 10658529, false, false);
                     }
                     if (fieldId == 12148799) {
-                        return new Fdef("reservedBool1", PrimitiveType.Bool, (uint)12148799, false, false);
+                        return new Fdef("reservedBool1", PrimitiveType.Bool, 12148799, false, false);
                     }
                     if (fieldId == 12187309) {
                         // alarmColList is a list of compound values, so it is marked as a list but
                         // not as an enum.
-                        return new Fdef("alarmColList", PrimitiveType.CompoundType, (uint)12187309, true, false);
+                        return new Fdef("alarmColList", PrimitiveType.CompoundType, 12187309, true, false);
                     }
                     if (fieldId == 11964779) {
-                        return new Fdef("reservedInt2", PrimitiveType.Int, (uint)11964779, false, false);
+                        return new Fdef("reservedInt2", PrimitiveType.Int, 11964779, false, false);
                     }
                     if (fieldId == 4212709) {
-                        return new Fdef("scheduleInfo", PrimitiveType.String, (uint)4212709, false, false);
+                        return new Fdef("scheduleInfo", PrimitiveType.String, 4212709, false, false);
                     }
                     if (fieldId == 15759259) {
-                        return new Fdef("reportURL", PrimitiveType.String, (uint)15759259, false, false);
+                        return new Fdef("reportURL", PrimitiveType.String, 15759259, false, false);
                     }
                 break;
             }
@@ -2052,49 +2052,49 @@ namespace VelraTro
             // match its counterpart in getFieldDef exactly. The scalar fields come first, and the
             // two lists and the nested commcellInfo are added last.
             List<Fdef> all = base.getAllFields();
-            all.Add(new Fdef("reportEnum", PrimitiveType.String, (uint)1549397, false, false));
-            all.Add(new Fdef("alertCriteriaIdForTile", PrimitiveType.Int, (uint)10658529, false, false));
-            all.Add(new Fdef("reportName", PrimitiveType.String, (uint)1804767, false, false));
-            all.Add(new Fdef("alarmOperationType", PrimitiveType.EnumValue, (uint)7638640, false, true));
-            all.Add(new Fdef("reservedBool1", PrimitiveType.Bool, (uint)12148799, false, false));
-            all.Add(new Fdef("alertSeverity", PrimitiveType.EnumValue, (uint)8381561, false, true));
-            all.Add(new Fdef("flags", PrimitiveType.Int, (uint)13627015, false, false));
-            all.Add(new Fdef("manageURL", PrimitiveType.String, (uint)12809674, false, false));
-            all.Add(new Fdef("description", PrimitiveType.String, (uint)3507196, false, false));
-            all.Add(new Fdef("type", PrimitiveType.Int, (uint)3575610, false, false));
-            all.Add(new Fdef("templateId", PrimitiveType.Int, (uint)12164917, false, false));
-            all.Add(new Fdef("bccEmail", PrimitiveType.String, (uint)2832506, false, false));
-            all.Add(new Fdef("reservedStr2", PrimitiveType.String, (uint)12268393, false, false));
-            all.Add(new Fdef("reservedStr1", PrimitiveType.String, (uint)12268392, false, false));
-            all.Add(new Fdef("alarmId", PrimitiveType.Int, (uint)1323852, false, false));
-            all.Add(new Fdef("reportUniqId", PrimitiveType.String, (uint)528592, false, false));
-            all.Add(new Fdef("isTileAlert", PrimitiveType.Bool, (uint)14419268, false, false));
-            all.Add(new Fdef("alarmCriteria", PrimitiveType.String, (uint)4906192, false, false));
-            all.Add(new Fdef("isOr", PrimitiveType.Bool, (uint)3241133, false, false));
-            all.Add(new Fdef("reservedInt1", PrimitiveType.Int, (uint)11964778, false, false));
-            all.Add(new Fdef("SNMPDescription", PrimitiveType.String, (uint)4370398, false, false));
-            all.Add(new Fdef("htmlFormat", PrimitiveType.Enc, (uint)10370946, false, false));
-            all.Add(new Fdef("reservedInt2", PrimitiveType.Int, (uint)11964779, false, false));
-            all.Add(new Fdef("email", PrimitiveType.String, (uint)12733340, false, false));
-            all.Add(new Fdef("headerTemplate", PrimitiveType.Enc, (uint)16332327, false, false));
-            all.Add(new Fdef("paramValue", PrimitiveType.String, (uint)8116452, false, false));
-            all.Add(new Fdef("ccEmail", PrimitiveType.String, (uint)16255772, false, false));
-            all.Add(new Fdef("scheduleInfo", PrimitiveType.String, (uint)4212709, false, false));
-            all.Add(new Fdef("tileID", PrimitiveType.Int, (uint)15493193, false, false));
-            all.Add(new Fdef("alarmName", PrimitiveType.String, (uint)14080124, false, false));
-            all.Add(new Fdef("reportURL", PrimitiveType.String, (uint)15759259, false, false));
-            all.Add(new Fdef("alarmURL", PrimitiveType.String, (uint)7496030, false, false));
-            all.Add(new Fdef("userName", PrimitiveType.String, (uint)1768694, false, false));
-            all.Add(new Fdef("userId", PrimitiveType.Int, (uint)2829894, false, false));
-            all.Add(new Fdef("version", PrimitiveType.Int, (uint)16063704, false, false));
-            all.Add(new Fdef("companyId", PrimitiveType.Int, (uint)13245048, false, false));
-            all.Add(new Fdef("reservedBool2", PrimitiveType.Bool, (uint)12148800, false, false));
-            all.Add(new Fdef("ccGroupId", PrimitiveType.Int, (uint)4275066, false, false));
-            all.Add(new Fdef("commUniId", PrimitiveType.Int, (uint)146047, false, false));
+            all.Add(new Fdef("reportEnum", PrimitiveType.String, 1549397, false, false));
+            all.Add(new Fdef("alertCriteriaIdForTile", PrimitiveType.Int, 10658529, false, false));
+            all.Add(new Fdef("reportName", PrimitiveType.String, 1804767, false, false));
+            all.Add(new Fdef("alarmOperationType", PrimitiveType.EnumValue, 7638640, false, true));
+            all.Add(new Fdef("reservedBool1", PrimitiveType.Bool, 12148799, false, false));
+            all.Add(new Fdef("alertSeverity", PrimitiveType.EnumValue, 8381561, false, true));
+            all.Add(new Fdef("flags", PrimitiveType.Int, 13627015, false, false));
+            all.Add(new Fdef("manageURL", PrimitiveType.String, 12809674, false, false));
+            all.Add(new Fdef("description", PrimitiveType.String, 3507196, false, false));
+            all.Add(new Fdef("type", PrimitiveType.Int, 3575610, false, false));
+            all.Add(new Fdef("templateId", PrimitiveType.Int, 12164917, false, false));
+            all.Add(new Fdef("bccEmail", PrimitiveType.String, 2832506, false, false));
+            all.Add(new Fdef("reservedStr2", PrimitiveType.String, 12268393, false, false));
+            all.Add(new Fdef("reservedStr1", PrimitiveType.String, 12268392, false, false));
+            all.Add(new Fdef("alarmId", PrimitiveType.Int, 1323852, false, false));
+            all.Add(new Fdef("reportUniqId", PrimitiveType.String, 528592, false, false));
+            all.Add(new Fdef("isTileAlert", PrimitiveType.Bool, 14419268, false, false));
+            all.Add(new Fdef("alarmCriteria", PrimitiveType.String, 4906192, false, false));
+            all.Add(new Fdef("isOr", PrimitiveType.Bool, 3241133, false, false));
+            all.Add(new Fdef("reservedInt1", PrimitiveType.Int, 11964778, false, false));
+            all.Add(new Fdef("SNMPDescription", PrimitiveType.String, 4370398, false, false));
+            all.Add(new Fdef("htmlFormat", PrimitiveType.Enc, 10370946, false, false));
+            all.Add(new Fdef("reservedInt2", PrimitiveType.Int, 11964779, false, false));
+            all.Add(new Fdef("email", PrimitiveType.String, 12733340, false, false));
+            all.Add(new Fdef("headerTemplate", PrimitiveType.Enc, 16332327, false, false));
+            all.Add(new Fdef("paramValue", PrimitiveType.String, 8116452, false, false));
+            all.Add(new Fdef("ccEmail", PrimitiveType.String, 16255772, false, false));
+            all.Add(new Fdef("scheduleInfo", PrimitiveType.String, 4212709, false, false));
+            all.Add(new Fdef("tileID", PrimitiveType.Int, 15493193, false, false));
+            all.Add(new Fdef("alarmName", PrimitiveType.String, 14080124, false, false));
+            all.Add(new Fdef("reportURL", PrimitiveType.String, 15759259, false, false));
+            all.Add(new Fdef("alarmURL", PrimitiveType.String, 7496030, false, false));
+            all.Add(new Fdef("userName", PrimitiveType.String, 1768694, false, false));
+            all.Add(new Fdef("userId", PrimitiveType.Int, 2829894, false, false));
+            all.Add(new Fdef("version", PrimitiveType.Int, 16063704, false, false));
+            all.Add(new Fdef("companyId", PrimitiveType.Int, 13245048, false, false));
+            all.Add(new Fdef("reservedBool2", PrimitiveType.Bool, 12148800, false, false));
+            all.Add(new Fdef("ccGroupId", PrimitiveType.Int, 4275066, false, false));
+            all.Add(new Fdef("commUniId", PrimitiveType.Int, 146047, false, false));
             // List and compound entries are appended after all scalar fields.
-            all.Add(new Fdef("alarmColList", PrimitiveType.CompoundType, (uint)12187309, true, false));
-            all.Add(new Fdef("notificationTypesSelected", PrimitiveType.EnumValue, (uint)1434377, true, true));
-            all.Add(new Fdef("commcellInfo", PrimitiveType.CompoundType, (uint)9356348, false, false));
+            all.Add(new Fdef("alarmColList", PrimitiveType.CompoundType, 12187309, true, false));
+            all.Add(new Fdef("notificationTypesSelected", PrimitiveType.EnumValue, 1434377, true, true));
+            all.Add(new Fdef("commcellInfo", PrimitiveType.CompoundType, 9356348, false, false));
             return all;
         }
         
@@ -2411,7 +2411,7 @@ namespace VelraTro
                             case AttributeEnum.DefaultValueAttribute: 
                                 return new DefaultValueAttribute() 
                                 {
-                                    defaultValue = (int)(0)
+                                    defaultValue = 0
                                 }; 
                             case AttributeEnum.LocaleMsgAttribute: 
                                 return new LocaleMsgAttribute() 

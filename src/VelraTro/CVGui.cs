@@ -164,19 +164,19 @@ namespace VelraTro
     public override object getElementInstance(int fieldId)
     {
       int num = fieldId % 10;
-      return (object)null;
+      return null;
     }
 
     public override object getMapKeyInstance(int fieldId)
     {
       int num = fieldId % 10;
-      return (object)null;
+      return null;
     }
 
     public override object getMapValueInstance(int fieldId)
     {
       int num = fieldId % 10;
-      return (object)null;
+      return null;
     }
 
     /// <summary>
@@ -385,17 +385,17 @@ namespace VelraTro
             // never get a null collection. Adding to that empty list does not change this object.
             if (this.workflows == null)
             {
-              fieldValue = (object)new List<WorkFlowNode>();
+              fieldValue = new List<WorkFlowNode>();
               return false;
             }
-            fieldValue = (object)this.workflows;
+            fieldValue = this.workflows;
             return this.workflowsFieldSpecified;
           }
           break;
         case 5:
           if (fieldId == 1280985)
           {
-            fieldValue = (object)this.includeAll;
+            fieldValue = this.includeAll;
             return this.includeAllFieldSpecified;
           }
           break;
@@ -444,23 +444,23 @@ namespace VelraTro
       {
         case 0:
           if (fieldId == 6234260)
-            return (object)new WorkFlowNode();
+            return new WorkFlowNode();
           break;
       }
 
-      return (object)null;
+      return null;
     }
 
     public override object getMapKeyInstance(int fieldId)
     {
       int num = fieldId % 10;
-      return (object)null;
+      return null;
     }
 
     public override object getMapValueInstance(int fieldId)
     {
       int num = fieldId % 10;
-      return (object)null;
+      return null;
     }
 
     public override int getNameToFieldId(string fieldName)
@@ -699,19 +699,19 @@ namespace VelraTro
     public override object getElementInstance(int fieldId)
     {
       int num = fieldId % 10;
-      return (object)null;
+      return null;
     }
 
     public override object getMapKeyInstance(int fieldId)
     {
       int num = fieldId % 10;
-      return (object)null;
+      return null;
     }
 
     public override object getMapValueInstance(int fieldId)
     {
       int num = fieldId % 10;
-      return (object)null;
+      return null;
     }
 
     public override int getNameToFieldId(string fieldName)
@@ -899,15 +899,15 @@ namespace VelraTro
             // not set.
             if (this.commcells == null)
             {
-              fieldValue = (object)new List<CommCellNode>();
+              fieldValue = new List<CommCellNode>();
               return false;
             }
-            fieldValue = (object)this.commcells;
+            fieldValue = this.commcells;
             return this.commcellsFieldSpecified;
           }
           if (fieldId == 1280985)
           {
-            fieldValue = (object)this.includeAll;
+            fieldValue = this.includeAll;
             return this.includeAllFieldSpecified;
           }
           break;
@@ -949,23 +949,23 @@ namespace VelraTro
       {
         case 5:
           if (fieldId == 12811205)
-            return (object)new CommCellNode();
+            return new CommCellNode();
           break;
       }
 
-      return (object)null;
+      return null;
     }
 
     public override object getMapKeyInstance(int fieldId)
     {
       int num = fieldId % 10;
-      return (object)null;
+      return null;
     }
 
     public override object getMapValueInstance(int fieldId)
     {
       int num = fieldId % 10;
-      return (object)null;
+      return null;
     }
 
     public override int getNameToFieldId(string fieldName)

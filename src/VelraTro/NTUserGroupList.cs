@@ -323,7 +323,7 @@ namespace VelraTro
         /// </return>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((int) fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 11013170)

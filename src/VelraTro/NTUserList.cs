@@ -311,7 +311,7 @@ namespace VelraTro
         /// </return>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch ((int) fieldId % 10)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 1717001)

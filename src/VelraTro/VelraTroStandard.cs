@@ -192,7 +192,7 @@ namespace VelraTro {
                     break;
                 case 3:
                     if (fieldId == 13692453) {
-                        fieldValue = (System.Object)this.templateName;
+                        fieldValue = this.templateName;
                         return this.templateNameFieldSpecified;
                     }
                     break;
