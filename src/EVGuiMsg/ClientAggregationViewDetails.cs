@@ -184,7 +184,7 @@ namespace EVGuiMsg
 				{
 					case 13262249:
 								// Keep this identical to the entry added in getAllFields.
-								return new XmlManagedMsg.Fdef("ClientLevelDetails", (XmlManagedMsg.PrimitiveType)13, 13262249, true, false);
+								return new XmlManagedMsg.Fdef("ClientLevelDetails", XmlManagedMsg.PrimitiveType.Message, 13262249, true, false);
 					default:
 						return base.getFieldDef(fieldId);
 				}
@@ -200,7 +200,7 @@ namespace EVGuiMsg
             // The inherited fields stay first in the list, followed by ClientLevelDetails.
             System.Collections.Generic.List<Fdef> superFields = base.getAllFields();
 			{
-								Fdef field = new Fdef("ClientLevelDetails", (XmlManagedMsg.PrimitiveType)13, 13262249, true, false);
+								Fdef field = new Fdef("ClientLevelDetails", XmlManagedMsg.PrimitiveType.Message, 13262249, true, false);
 				superFields.Add(field);
 			}
 			return superFields;

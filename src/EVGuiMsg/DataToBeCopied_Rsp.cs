@@ -454,7 +454,7 @@ namespace EVGuiMsg
 							switch(fieldId)
 							{
 								case 1936120:
-											return new XmlManagedMsg.Fdef("reserve4", (XmlManagedMsg.PrimitiveType)8, 1936120, false, false);
+											return new XmlManagedMsg.Fdef("reserve4", XmlManagedMsg.PrimitiveType.String, 1936120, false, false);
 								default:
 									return base.getFieldDef(fieldId);
 							}
@@ -462,7 +462,7 @@ namespace EVGuiMsg
 							switch(fieldId)
 							{
 								case 222374:
-											return new XmlManagedMsg.Fdef("clientAggrDetails", (XmlManagedMsg.PrimitiveType)13, 222374, false, false);
+											return new XmlManagedMsg.Fdef("clientAggrDetails", XmlManagedMsg.PrimitiveType.Message, 222374, false, false);
 								default:
 									return base.getFieldDef(fieldId);
 							}
@@ -470,7 +470,7 @@ namespace EVGuiMsg
 							switch(fieldId)
 							{
 								case 1936117:
-											return new XmlManagedMsg.Fdef("reserve1", (XmlManagedMsg.PrimitiveType)1, 1936117, false, false);
+											return new XmlManagedMsg.Fdef("reserve1", XmlManagedMsg.PrimitiveType.Int, 1936117, false, false);
 								default:
 									return base.getFieldDef(fieldId);
 							}
@@ -478,9 +478,9 @@ namespace EVGuiMsg
 							switch(fieldId)
 							{
 								case 11632548:
-											return new XmlManagedMsg.Fdef("storagePolicyAggrDetails", (XmlManagedMsg.PrimitiveType)13, 11632548, false, false);
+											return new XmlManagedMsg.Fdef("storagePolicyAggrDetails", XmlManagedMsg.PrimitiveType.Message, 11632548, false, false);
 								case 1936118:
-											return new XmlManagedMsg.Fdef("reserve2", (XmlManagedMsg.PrimitiveType)1, 1936118, false, false);
+											return new XmlManagedMsg.Fdef("reserve2", XmlManagedMsg.PrimitiveType.Int, 1936118, false, false);
 								default:
 									return base.getFieldDef(fieldId);
 							}
@@ -488,7 +488,7 @@ namespace EVGuiMsg
 							switch(fieldId)
 							{
 								case 1936119:
-											return new XmlManagedMsg.Fdef("reserve3", (XmlManagedMsg.PrimitiveType)8, 1936119, false, false);
+											return new XmlManagedMsg.Fdef("reserve3", XmlManagedMsg.PrimitiveType.String, 1936119, false, false);
 								default:
 									return base.getFieldDef(fieldId);
 							}
@@ -503,27 +503,27 @@ namespace EVGuiMsg
             // two nested views, which differs from the declaration order.
             System.Collections.Generic.List<Fdef> superFields = base.getAllFields();
 			{
-								Fdef field = new Fdef("reserve4", (XmlManagedMsg.PrimitiveType)8, 1936120, false, false);
+								Fdef field = new Fdef("reserve4", XmlManagedMsg.PrimitiveType.String, 1936120, false, false);
 				superFields.Add(field);
 			}
 			{
-								Fdef field = new Fdef("reserve1", (XmlManagedMsg.PrimitiveType)1, 1936117, false, false);
+								Fdef field = new Fdef("reserve1", XmlManagedMsg.PrimitiveType.Int, 1936117, false, false);
 				superFields.Add(field);
 			}
 			{
-								Fdef field = new Fdef("reserve3", (XmlManagedMsg.PrimitiveType)8, 1936119, false, false);
+								Fdef field = new Fdef("reserve3", XmlManagedMsg.PrimitiveType.String, 1936119, false, false);
 				superFields.Add(field);
 			}
 			{
-								Fdef field = new Fdef("reserve2", (XmlManagedMsg.PrimitiveType)1, 1936118, false, false);
+								Fdef field = new Fdef("reserve2", XmlManagedMsg.PrimitiveType.Int, 1936118, false, false);
 				superFields.Add(field);
 			}
 			{
-								Fdef field = new Fdef("storagePolicyAggrDetails", (XmlManagedMsg.PrimitiveType)13, 11632548, false, false);
+								Fdef field = new Fdef("storagePolicyAggrDetails", XmlManagedMsg.PrimitiveType.Message, 11632548, false, false);
 				superFields.Add(field);
 			}
 			{
-								Fdef field = new Fdef("clientAggrDetails", (XmlManagedMsg.PrimitiveType)13, 222374, false, false);
+								Fdef field = new Fdef("clientAggrDetails", XmlManagedMsg.PrimitiveType.Message, 222374, false, false);
 				superFields.Add(field);
 			}
 			return superFields;

@@ -510,38 +510,38 @@ namespace EVGuiMsg
                 case 0:  // EVGuiMsg.MountPathMoveGetMAPathInfoResp
                     if (fieldId == 5782870)
                     { // destMediaAgentPathInfo
-                        // The fourth argument is true only for the two list fields. Type 13 is
-                        // shared by every object and list field, type 1 by the int fields, and
-                        // type 8 by the string fields.
-                        return new Fdef("destMediaAgentPathInfo", (PrimitiveType)13, 5782870, true, false);
+                        // The fourth argument is true only for the two list fields. Message is
+                        // shared by every object and list field, Int by the int fields, and
+                        // String by the string fields.
+                        return new Fdef("destMediaAgentPathInfo", PrimitiveType.Message, 5782870, true, false);
                     }
                     break;
                 case 2:  // EVGuiMsg.MountPathMoveGetMAPathInfoResp
                     if (fieldId == 15090422)
                     { // intReserveFiled1
-                        return new Fdef("intReserveFiled1", (PrimitiveType)1, 15090422, false, false);
+                        return new Fdef("intReserveFiled1", PrimitiveType.Int, 15090422, false, false);
                     }
                     if (fieldId == 15281602)
                     { // stringReserveField1
-                        return new Fdef("stringReserveField1", (PrimitiveType)8, 15281602, false, false);
+                        return new Fdef("stringReserveField1", PrimitiveType.String, 15281602, false, false);
                     }
                     break;
                 case 3:  // EVGuiMsg.MountPathMoveGetMAPathInfoResp
                     if (fieldId == 11139743)
                     { // sourceDeviceInfo
-                        return new Fdef("sourceDeviceInfo", (PrimitiveType)13, 11139743, false, false);
+                        return new Fdef("sourceDeviceInfo", PrimitiveType.Message, 11139743, false, false);
                     }
                     break;
                 case 7:  // EVGuiMsg.MountPathMoveGetMAPathInfoResp
                     if (fieldId == 1677967)
                     { // sourceMediaAgentPathInfo
-                        return new Fdef("sourceMediaAgentPathInfo", (PrimitiveType)13, 1677967, true, false);
+                        return new Fdef("sourceMediaAgentPathInfo", PrimitiveType.Message, 1677967, true, false);
                     }
                     break;
                 case 8:  // EVGuiMsg.MountPathMoveGetMAPathInfoResp
                     if (fieldId == 6871278)
                     { // sourceLibraryInfo
-                        return new Fdef("sourceLibraryInfo", (PrimitiveType)13, 6871278, false, false);
+                        return new Fdef("sourceLibraryInfo", PrimitiveType.Message, 6871278, false, false);
                     }
                     break;
             }
@@ -555,12 +555,12 @@ namespace EVGuiMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("intReserveFiled1", (PrimitiveType)1, 15090422, false, false));
-            fields.Add(new Fdef("stringReserveField1", (PrimitiveType)8, 15281602, false, false));
-            fields.Add(new Fdef("sourceMediaAgentPathInfo", (PrimitiveType)13, 1677967, true, false));
-            fields.Add(new Fdef("sourceLibraryInfo", (PrimitiveType)13, 6871278, false, false));
-            fields.Add(new Fdef("sourceDeviceInfo", (PrimitiveType)13, 11139743, false, false));
-            fields.Add(new Fdef("destMediaAgentPathInfo", (PrimitiveType)13, 5782870, true, false));
+            fields.Add(new Fdef("intReserveFiled1", PrimitiveType.Int, 15090422, false, false));
+            fields.Add(new Fdef("stringReserveField1", PrimitiveType.String, 15281602, false, false));
+            fields.Add(new Fdef("sourceMediaAgentPathInfo", PrimitiveType.Message, 1677967, true, false));
+            fields.Add(new Fdef("sourceLibraryInfo", PrimitiveType.Message, 6871278, false, false));
+            fields.Add(new Fdef("sourceDeviceInfo", PrimitiveType.Message, 11139743, false, false));
+            fields.Add(new Fdef("destMediaAgentPathInfo", PrimitiveType.Message, 5782870, true, false));
             return fields;
         }
 

@@ -463,35 +463,35 @@ namespace EVGuiMsg
                 case 1:  // EVGuiMsg.PathInfo
                     if (fieldId == 15937921)
                     { // mediaAgent
-                        // Type 13 marks an object field and type 8 a string field. The false
+                        // Message marks an object field and String a string field. The false
                         // fourth argument means it is not a list.
-                        return new Fdef("mediaAgent", (PrimitiveType)13, 15937921, false, false);
+                        return new Fdef("mediaAgent", PrimitiveType.Message, 15937921, false, false);
                     }
                     if (fieldId == 13100271)
                     { // osTypeString
-                        return new Fdef("osTypeString", (PrimitiveType)8, 13100271, false, false);
+                        return new Fdef("osTypeString", PrimitiveType.String, 13100271, false, false);
                     }
                     break;
                 case 2:  // EVGuiMsg.PathInfo
                     if (fieldId == 5720962)
                     { // releaseId
-                        return new Fdef("releaseId", (PrimitiveType)1, 5720962, false, false);
+                        return new Fdef("releaseId", PrimitiveType.Int, 5720962, false, false);
                     }
                     if (fieldId == 14888612)
                     { // intReserveField1
-                        return new Fdef("intReserveField1", (PrimitiveType)1, 14888612, false, false);
+                        return new Fdef("intReserveField1", PrimitiveType.Int, 14888612, false, false);
                     }
                     break;
                 case 4:  // EVGuiMsg.PathInfo
                     if (fieldId == 15105854)
                     { // osType
-                        return new Fdef("osType", (PrimitiveType)1, 15105854, false, false);
+                        return new Fdef("osType", PrimitiveType.Int, 15105854, false, false);
                     }
                     break;
                 case 9:  // EVGuiMsg.PathInfo
                     if (fieldId == 3433509)
                     { // path
-                        return new Fdef("path", (PrimitiveType)13, 3433509, false, false);
+                        return new Fdef("path", PrimitiveType.Message, 3433509, false, false);
                     }
                     break;
             }
@@ -505,12 +505,12 @@ namespace EVGuiMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("releaseId", (PrimitiveType)1, 5720962, false, false));
-            fields.Add(new Fdef("intReserveField1", (PrimitiveType)1, 14888612, false, false));
-            fields.Add(new Fdef("osType", (PrimitiveType)1, 15105854, false, false));
-            fields.Add(new Fdef("osTypeString", (PrimitiveType)8, 13100271, false, false));
-            fields.Add(new Fdef("path", (PrimitiveType)13, 3433509, false, false));
-            fields.Add(new Fdef("mediaAgent", (PrimitiveType)13, 15937921, false, false));
+            fields.Add(new Fdef("releaseId", PrimitiveType.Int, 5720962, false, false));
+            fields.Add(new Fdef("intReserveField1", PrimitiveType.Int, 14888612, false, false));
+            fields.Add(new Fdef("osType", PrimitiveType.Int, 15105854, false, false));
+            fields.Add(new Fdef("osTypeString", PrimitiveType.String, 13100271, false, false));
+            fields.Add(new Fdef("path", PrimitiveType.Message, 3433509, false, false));
+            fields.Add(new Fdef("mediaAgent", PrimitiveType.Message, 15937921, false, false));
             return fields;
         }
 

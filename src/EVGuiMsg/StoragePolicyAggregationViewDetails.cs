@@ -196,7 +196,7 @@ namespace EVGuiMsg
 					case 1197611:
 								// These arguments must stay identical to the entry built in
 								// getAllFields.
-								return new XmlManagedMsg.Fdef("StoragePolicyLevelDetails", (XmlManagedMsg.PrimitiveType)13, 1197611, true, false);
+								return new XmlManagedMsg.Fdef("StoragePolicyLevelDetails", XmlManagedMsg.PrimitiveType.Message, 1197611, true, false);
 					default:
 						return base.getFieldDef(fieldId);
 				}
@@ -212,7 +212,7 @@ namespace EVGuiMsg
             // The base fields come first, and this class's field is appended after them.
             System.Collections.Generic.List<Fdef> superFields = base.getAllFields();
 			{
-								Fdef field = new Fdef("StoragePolicyLevelDetails", (XmlManagedMsg.PrimitiveType)13, 1197611, true, false);
+								Fdef field = new Fdef("StoragePolicyLevelDetails", XmlManagedMsg.PrimitiveType.Message, 1197611, true, false);
 				superFields.Add(field);
 			}
 			return superFields;

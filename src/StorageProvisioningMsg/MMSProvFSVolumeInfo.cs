@@ -478,64 +478,64 @@ namespace StorageProvisioningMsg {
 		
 		#region Retrieve field CDEF (mandatory codegen)
 		/// <summary>
-		/// The numeric PrimitiveType codes follow the property types here: 8 for strings, 6 for
-		/// Single, 5 for Int64 and 11 for Boolean. The fourth argument is true only for
+		/// The PrimitiveType members follow the property types here: String for strings, Float for
+		/// Single, Long for Int64 and Bool for Boolean. The fourth argument is true only for
 		/// underlyingDevPaths, which marks it as a list.
 		/// </summary>
 		public override Fdef getFieldDef(System.Int32 fieldId) {
 			switch(fieldId % 10) {
 				case 0 : {
 				if (fieldId == 2871190) {	
-						return new Fdef("devSizeInGB", (PrimitiveType)6, 2871190, false, false);
+						return new Fdef("devSizeInGB", PrimitiveType.Float, 2871190, false, false);
 					}
 				break;
 				}
 				case 2 : {
 				if (fieldId == 3956702) {	
-						return new Fdef("mountPath", (PrimitiveType)8, 3956702, false, false);
+						return new Fdef("mountPath", PrimitiveType.String, 3956702, false, false);
 					}
 				if (fieldId == 12268392) {	
-						return new Fdef("reservedStr1", (PrimitiveType)8, 12268392, false, false);
+						return new Fdef("reservedStr1", PrimitiveType.String, 12268392, false, false);
 					}
 				if (fieldId == 5382222) {	
-						return new Fdef("fsSizeInGB", (PrimitiveType)6, 5382222, false, false);
+						return new Fdef("fsSizeInGB", PrimitiveType.Float, 5382222, false, false);
 					}
 				break;
 				}
 				case 3 : {
 				if (fieldId == 12268393) {	
-						return new Fdef("reservedStr2", (PrimitiveType)8, 12268393, false, false);
+						return new Fdef("reservedStr2", PrimitiveType.String, 12268393, false, false);
 					}
 				break;
 				}
 				case 5 : {
 				if (fieldId == 9101735) {	
-						return new Fdef("fsType", (PrimitiveType)8, 9101735, false, false);
+						return new Fdef("fsType", PrimitiveType.String, 9101735, false, false);
 					}
 				break;
 				}
 				case 7 : {
 				if (fieldId == 4605677) {	
-						return new Fdef("reservedLong1", (PrimitiveType)5, 4605677, false, false);
+						return new Fdef("reservedLong1", PrimitiveType.Long, 4605677, false, false);
 					}
 				if (fieldId == 2422377) {	
-						return new Fdef("isMPIODevice", (PrimitiveType)11, 2422377, false, false);
+						return new Fdef("isMPIODevice", PrimitiveType.Bool, 2422377, false, false);
 					}
 				break;
 				}
 				case 8 : {
 				if (fieldId == 577308) {	
-						return new Fdef("fsMetadata", (PrimitiveType)8, 577308, false, false);
+						return new Fdef("fsMetadata", PrimitiveType.String, 577308, false, false);
 					}
 				if (fieldId == 15550938) {	
-						return new Fdef("devPath", (PrimitiveType)8, 15550938, false, false);
+						return new Fdef("devPath", PrimitiveType.String, 15550938, false, false);
 					}
 				if (fieldId == 11661398) {	
 						// The list is described by its element type, String, not by List itself.
-						return new Fdef("underlyingDevPaths", (PrimitiveType)8, 11661398, true, false);
+						return new Fdef("underlyingDevPaths", PrimitiveType.String, 11661398, true, false);
 					}
 				if (fieldId == 4605678) {	
-						return new Fdef("reservedLong2", (PrimitiveType)5, 4605678, false, false);
+						return new Fdef("reservedLong2", PrimitiveType.Long, 4605678, false, false);
 					}
 				break;
 				}
@@ -551,18 +551,18 @@ namespace StorageProvisioningMsg {
 			// order here differs from the switch order, and underlyingDevPaths is last. Any code
 			// that reads this list should not assume a particular position for a field.
 			System.Collections.Generic.List<Fdef> fdefs = base.getAllFields();
-			fdefs.Add(new Fdef("mountPath", (PrimitiveType)8, 3956702, false, false));
-			fdefs.Add(new Fdef("reservedStr2", (PrimitiveType)8, 12268393, false, false));
-			fdefs.Add(new Fdef("reservedStr1", (PrimitiveType)8, 12268392, false, false));
-			fdefs.Add(new Fdef("fsMetadata", (PrimitiveType)8, 577308, false, false));
-			fdefs.Add(new Fdef("devPath", (PrimitiveType)8, 15550938, false, false));
-			fdefs.Add(new Fdef("reservedLong2", (PrimitiveType)5, 4605678, false, false));
-			fdefs.Add(new Fdef("reservedLong1", (PrimitiveType)5, 4605677, false, false));
-			fdefs.Add(new Fdef("fsSizeInGB", (PrimitiveType)6, 5382222, false, false));
-			fdefs.Add(new Fdef("isMPIODevice", (PrimitiveType)11, 2422377, false, false));
-			fdefs.Add(new Fdef("devSizeInGB", (PrimitiveType)6, 2871190, false, false));
-			fdefs.Add(new Fdef("fsType", (PrimitiveType)8, 9101735, false, false));
-			fdefs.Add(new Fdef("underlyingDevPaths", (PrimitiveType)8, 11661398, true, false));
+			fdefs.Add(new Fdef("mountPath", PrimitiveType.String, 3956702, false, false));
+			fdefs.Add(new Fdef("reservedStr2", PrimitiveType.String, 12268393, false, false));
+			fdefs.Add(new Fdef("reservedStr1", PrimitiveType.String, 12268392, false, false));
+			fdefs.Add(new Fdef("fsMetadata", PrimitiveType.String, 577308, false, false));
+			fdefs.Add(new Fdef("devPath", PrimitiveType.String, 15550938, false, false));
+			fdefs.Add(new Fdef("reservedLong2", PrimitiveType.Long, 4605678, false, false));
+			fdefs.Add(new Fdef("reservedLong1", PrimitiveType.Long, 4605677, false, false));
+			fdefs.Add(new Fdef("fsSizeInGB", PrimitiveType.Float, 5382222, false, false));
+			fdefs.Add(new Fdef("isMPIODevice", PrimitiveType.Bool, 2422377, false, false));
+			fdefs.Add(new Fdef("devSizeInGB", PrimitiveType.Float, 2871190, false, false));
+			fdefs.Add(new Fdef("fsType", PrimitiveType.String, 9101735, false, false));
+			fdefs.Add(new Fdef("underlyingDevPaths", PrimitiveType.String, 11661398, true, false));
 			return fdefs;}
 		#endregion
 		

@@ -323,18 +323,18 @@ namespace StorageProvisioningMsg
 			
 				case 3:
 				if (fieldId == 10268693) {
-					return new XmlManagedMsg.Fdef("errorCode",(XmlManagedMsg.PrimitiveType) 1,10268693,false,false);
+					return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int,10268693,false,false);
 				}
 				else break;
 				case 4:
 				if (fieldId == 4522794) {
 					// The fourth argument is true only for this list field.
-					return new XmlManagedMsg.Fdef("regHostInfo",(XmlManagedMsg.PrimitiveType) 13,4522794,true,false);
+					return new XmlManagedMsg.Fdef("regHostInfo",XmlManagedMsg.PrimitiveType.Message,4522794,true,false);
 				}
 				else break;
 				case 5:
 				if (fieldId == 13334585) {
-					return new XmlManagedMsg.Fdef("errorString",(XmlManagedMsg.PrimitiveType) 8,13334585,false,false);
+					return new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.String,13334585,false,false);
 				}
 				else break;
 			}
@@ -355,9 +355,9 @@ namespace StorageProvisioningMsg
 			// The base fields first, then this class's fields in this order.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> l = base.getAllFields();
 
-			 l.Add(new XmlManagedMsg.Fdef("errorString",(XmlManagedMsg.PrimitiveType) 8,13334585,false,false));
-			 l.Add(new XmlManagedMsg.Fdef("errorCode",(XmlManagedMsg.PrimitiveType) 1,10268693,false,false));
-			 l.Add(new XmlManagedMsg.Fdef("regHostInfo",(XmlManagedMsg.PrimitiveType) 13,4522794,true,false));
+			 l.Add(new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.String,13334585,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int,10268693,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("regHostInfo",XmlManagedMsg.PrimitiveType.Message,4522794,true,false));
 			return l;
 		}
 

@@ -320,16 +320,16 @@ namespace StorageProvisioningMsg
 			
 				case 3:
 				if (fieldId == 10268693) {
-					return new XmlManagedMsg.Fdef("errorCode",(XmlManagedMsg.PrimitiveType) 1,10268693,false,false);
+					return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int,10268693,false,false);
 				}
 				else if (fieldId == 16314963) {
 					// The fourth argument is true only for this list field.
-					return new XmlManagedMsg.Fdef("lunInfo",(XmlManagedMsg.PrimitiveType) 13,16314963,true,false);
+					return new XmlManagedMsg.Fdef("lunInfo",XmlManagedMsg.PrimitiveType.Message,16314963,true,false);
 				}
 				else break;
 				case 5:
 				if (fieldId == 13334585) {
-					return new XmlManagedMsg.Fdef("errorString",(XmlManagedMsg.PrimitiveType) 8,13334585,false,false);
+					return new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.String,13334585,false,false);
 				}
 				else break;
 			}
@@ -350,9 +350,9 @@ namespace StorageProvisioningMsg
 			// The base fields first, then this class's fields in this order.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> l = base.getAllFields();
 
-			 l.Add(new XmlManagedMsg.Fdef("errorString",(XmlManagedMsg.PrimitiveType) 8,13334585,false,false));
-			 l.Add(new XmlManagedMsg.Fdef("errorCode",(XmlManagedMsg.PrimitiveType) 1,10268693,false,false));
-			 l.Add(new XmlManagedMsg.Fdef("lunInfo",(XmlManagedMsg.PrimitiveType) 13,16314963,true,false));
+			 l.Add(new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.String,13334585,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int,10268693,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("lunInfo",XmlManagedMsg.PrimitiveType.Message,16314963,true,false));
 			return l;
 		}
 

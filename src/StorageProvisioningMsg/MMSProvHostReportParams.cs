@@ -382,51 +382,51 @@ namespace StorageProvisioningMsg
 			switch (fieldId % 10) {
 				case 0:
 					switch (fieldId) {
-						// Kind 13 is used for the nested message field. Kinds 1, 5 and 8 are used
+						// Message is used for the nested message field. Int, Long and String are used
 						// for the Int32, Int64 and String fields.
-						case 6556860: return new Fdef("reserve", (PrimitiveType)13, 6556860, false, false);
+						case 6556860: return new Fdef("reserve", PrimitiveType.Message, 6556860, false, false);
 					}
 					break;
 				case 2:
 					switch (fieldId) {
-						case 2670592: return new Fdef("lunId", (PrimitiveType)1, 2670592, false, false);
-						case 16451632: return new Fdef("lunName", (PrimitiveType)8, 16451632, false, false);
+						case 2670592: return new Fdef("lunId", PrimitiveType.Int, 2670592, false, false);
+						case 16451632: return new Fdef("lunName", PrimitiveType.String, 16451632, false, false);
 					}
 					break;
 				case 3:
 					switch (fieldId) {
-						case 10572243: return new Fdef("protocolId", (PrimitiveType)1, 10572243, false, false);
+						case 10572243: return new Fdef("protocolId", PrimitiveType.Int, 10572243, false, false);
 					}
 					break;
 				case 4:
 					switch (fieldId) {
-						case 1768694: return new Fdef("userName", (PrimitiveType)8, 1768694, false, false);
-						case 2829894: return new Fdef("userId", (PrimitiveType)1, 2829894, false, false);
+						case 1768694: return new Fdef("userName", PrimitiveType.String, 1768694, false, false);
+						case 2829894: return new Fdef("userId", PrimitiveType.Int, 2829894, false, false);
 					}
 					break;
 				case 5:
 					switch (fieldId) {
-						case 12886975: return new Fdef("arrayClientId", (PrimitiveType)1, 12886975, false, false);
+						case 12886975: return new Fdef("arrayClientId", PrimitiveType.Int, 12886975, false, false);
 					}
 					break;
 				case 6:
 					switch (fieldId) {
-						case 953476: return new Fdef("arrayName", (PrimitiveType)8, 953476, false, false);
+						case 953476: return new Fdef("arrayName", PrimitiveType.String, 953476, false, false);
 					}
 					break;
 				case 7:
 					switch (fieldId) {
-						case 16203637: return new Fdef("lunFreeSpace", (PrimitiveType)5, 16203637, false, false);
+						case 16203637: return new Fdef("lunFreeSpace", PrimitiveType.Long, 16203637, false, false);
 					}
 					break;
 				case 8:
 					switch (fieldId) {
-						case 16608678: return new Fdef("lunSize", (PrimitiveType)5, 16608678, false, false);
+						case 16608678: return new Fdef("lunSize", PrimitiveType.Long, 16608678, false, false);
 					}
 					break;
 				case 9:
 					switch (fieldId) {
-						case 15726189: return new Fdef("arrayNum", (PrimitiveType)1, 15726189, false, false);
+						case 15726189: return new Fdef("arrayNum", PrimitiveType.Int, 15726189, false, false);
 					}
 					break;
 			};
@@ -438,17 +438,17 @@ namespace StorageProvisioningMsg
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			var retval = base.getAllFields();
-			retval.Add(new Fdef("lunFreeSpace", (PrimitiveType)5, 16203637, false, false));
-			retval.Add(new Fdef("arrayNum", (PrimitiveType)1, 15726189, false, false));
-			retval.Add(new Fdef("protocolId", (PrimitiveType)1, 10572243, false, false));
-			retval.Add(new Fdef("lunId", (PrimitiveType)1, 2670592, false, false));
-			retval.Add(new Fdef("arrayName", (PrimitiveType)8, 953476, false, false));
-			retval.Add(new Fdef("lunName", (PrimitiveType)8, 16451632, false, false));
-			retval.Add(new Fdef("lunSize", (PrimitiveType)5, 16608678, false, false));
-			retval.Add(new Fdef("arrayClientId", (PrimitiveType)1, 12886975, false, false));
-			retval.Add(new Fdef("userName", (PrimitiveType)8, 1768694, false, false));
-			retval.Add(new Fdef("userId", (PrimitiveType)1, 2829894, false, false));
-			retval.Add(new Fdef("reserve", (PrimitiveType)13, 6556860, false, false));
+			retval.Add(new Fdef("lunFreeSpace", PrimitiveType.Long, 16203637, false, false));
+			retval.Add(new Fdef("arrayNum", PrimitiveType.Int, 15726189, false, false));
+			retval.Add(new Fdef("protocolId", PrimitiveType.Int, 10572243, false, false));
+			retval.Add(new Fdef("lunId", PrimitiveType.Int, 2670592, false, false));
+			retval.Add(new Fdef("arrayName", PrimitiveType.String, 953476, false, false));
+			retval.Add(new Fdef("lunName", PrimitiveType.String, 16451632, false, false));
+			retval.Add(new Fdef("lunSize", PrimitiveType.Long, 16608678, false, false));
+			retval.Add(new Fdef("arrayClientId", PrimitiveType.Int, 12886975, false, false));
+			retval.Add(new Fdef("userName", PrimitiveType.String, 1768694, false, false));
+			retval.Add(new Fdef("userId", PrimitiveType.Int, 2829894, false, false));
+			retval.Add(new Fdef("reserve", PrimitiveType.Message, 6556860, false, false));
 			return retval;
 		}
 		public override Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {

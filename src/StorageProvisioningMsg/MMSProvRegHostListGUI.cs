@@ -478,33 +478,33 @@ namespace StorageProvisioningMsg
 			
 				case 0:
 				if (fieldId == 6556860) {
-					// Type code 13 is used for message-typed fields. The fourth argument is false
+					// PrimitiveType.Message is used for message-typed fields. The fourth argument is false
 					// here and true only for the list fields in the response classes.
-					return new XmlManagedMsg.Fdef("reserve",(XmlManagedMsg.PrimitiveType) 13,6556860,false,false);
+					return new XmlManagedMsg.Fdef("reserve",XmlManagedMsg.PrimitiveType.Message,6556860,false,false);
 				}
 				else if (fieldId == 14515920) {
-					return new XmlManagedMsg.Fdef("operatingSystem",(XmlManagedMsg.PrimitiveType) 8,14515920,false,false);
+					return new XmlManagedMsg.Fdef("operatingSystem",XmlManagedMsg.PrimitiveType.String,14515920,false,false);
 				}
 				else break;
 				case 4:
 				if (fieldId == 15283594) {
-					return new XmlManagedMsg.Fdef("lunsMounted",(XmlManagedMsg.PrimitiveType) 1,15283594,false,false);
+					return new XmlManagedMsg.Fdef("lunsMounted",XmlManagedMsg.PrimitiveType.Int,15283594,false,false);
 				}
 				else break;
 				case 6:
 				if (fieldId == 3208616) {
-					return new XmlManagedMsg.Fdef("host",(XmlManagedMsg.PrimitiveType) 8,3208616,false,false);
+					return new XmlManagedMsg.Fdef("host",XmlManagedMsg.PrimitiveType.String,3208616,false,false);
 				}
 				else if (fieldId == 3507196) {
-					return new XmlManagedMsg.Fdef("description",(XmlManagedMsg.PrimitiveType) 8,3507196,false,false);
+					return new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.String,3507196,false,false);
 				}
 				else break;
 				case 9:
 				if (fieldId == 1232979) {
-					return new XmlManagedMsg.Fdef("hostName",(XmlManagedMsg.PrimitiveType) 8,1232979,false,false);
+					return new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.String,1232979,false,false);
 				}
 				else if (fieldId == 12149639) {
-					return new XmlManagedMsg.Fdef("appClientId",(XmlManagedMsg.PrimitiveType) 1,12149639,false,false);
+					return new XmlManagedMsg.Fdef("appClientId",XmlManagedMsg.PrimitiveType.Int,12149639,false,false);
 				}
 				else break;
 			}
@@ -525,13 +525,13 @@ namespace StorageProvisioningMsg
 			// The base fields come first, and this class's fields are appended in this order.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> l = base.getAllFields();
 
-			 l.Add(new XmlManagedMsg.Fdef("hostName",(XmlManagedMsg.PrimitiveType) 8,1232979,false,false));
-			 l.Add(new XmlManagedMsg.Fdef("lunsMounted",(XmlManagedMsg.PrimitiveType) 1,15283594,false,false));
-			 l.Add(new XmlManagedMsg.Fdef("host",(XmlManagedMsg.PrimitiveType) 8,3208616,false,false));
-			 l.Add(new XmlManagedMsg.Fdef("description",(XmlManagedMsg.PrimitiveType) 8,3507196,false,false));
-			 l.Add(new XmlManagedMsg.Fdef("operatingSystem",(XmlManagedMsg.PrimitiveType) 8,14515920,false,false));
-			 l.Add(new XmlManagedMsg.Fdef("appClientId",(XmlManagedMsg.PrimitiveType) 1,12149639,false,false));
-			 l.Add(new XmlManagedMsg.Fdef("reserve",(XmlManagedMsg.PrimitiveType) 13,6556860,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.String,1232979,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("lunsMounted",XmlManagedMsg.PrimitiveType.Int,15283594,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("host",XmlManagedMsg.PrimitiveType.String,3208616,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.String,3507196,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("operatingSystem",XmlManagedMsg.PrimitiveType.String,14515920,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("appClientId",XmlManagedMsg.PrimitiveType.Int,12149639,false,false));
+			 l.Add(new XmlManagedMsg.Fdef("reserve",XmlManagedMsg.PrimitiveType.Message,6556860,false,false));
 			return l;
 		}
 

@@ -217,25 +217,25 @@ namespace StorageProvisioningMsg
 			switch (fieldId % 10) {
 				case 0:
 					switch (fieldId) {
-						case 6556860: return new Fdef("reserve", (PrimitiveType)13, 6556860, false, false);
+						case 6556860: return new Fdef("reserve", PrimitiveType.Message, 6556860, false, false);
 					}
 					break;
 				case 1:
 					switch (fieldId) {
 						// The true fourth argument marks userList and hostParams as repeated,
 						// which lines up with their ListAttribute and the element factory above.
-						case 1717001: return new Fdef("userList", (PrimitiveType)13, 1717001, true, false);
-						case 13251811: return new Fdef("hostId", (PrimitiveType)1, 13251811, false, false);
+						case 1717001: return new Fdef("userList", PrimitiveType.Message, 1717001, true, false);
+						case 13251811: return new Fdef("hostId", PrimitiveType.Int, 13251811, false, false);
 					}
 					break;
 				case 2:
 					switch (fieldId) {
-						case 785742: return new Fdef("hostParams", (PrimitiveType)13, 785742, true, false);
+						case 785742: return new Fdef("hostParams", PrimitiveType.Message, 785742, true, false);
 					}
 					break;
 				case 4:
 					switch (fieldId) {
-						case 11384924: return new Fdef("regHost", (PrimitiveType)13, 11384924, false, false);
+						case 11384924: return new Fdef("regHost", PrimitiveType.Message, 11384924, false, false);
 					}
 					break;
 			};
@@ -245,11 +245,11 @@ namespace StorageProvisioningMsg
 			var retval = base.getAllFields();
 			// These fields are added after the base class fields, with hostId first, not in
 			// declaration order.
-			retval.Add(new Fdef("hostId", (PrimitiveType)1, 13251811, false, false));
-			retval.Add(new Fdef("regHost", (PrimitiveType)13, 11384924, false, false));
-			retval.Add(new Fdef("userList", (PrimitiveType)13, 1717001, true, false));
-			retval.Add(new Fdef("hostParams", (PrimitiveType)13, 785742, true, false));
-			retval.Add(new Fdef("reserve", (PrimitiveType)13, 6556860, false, false));
+			retval.Add(new Fdef("hostId", PrimitiveType.Int, 13251811, false, false));
+			retval.Add(new Fdef("regHost", PrimitiveType.Message, 11384924, false, false));
+			retval.Add(new Fdef("userList", PrimitiveType.Message, 1717001, true, false));
+			retval.Add(new Fdef("hostParams", PrimitiveType.Message, 785742, true, false));
+			retval.Add(new Fdef("reserve", PrimitiveType.Message, 6556860, false, false));
 			return retval;
 		}
 		public override Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
