@@ -123,8 +123,8 @@ namespace CNSessionMsg
             // The ids split as last digit and remainder. For example, 190608 gives 8 and 19060,
             // and 6255402 gives 2 and 625540. Both sqlVersion and dbSPMinor end in 2, so case 2
             // has to test both remainders.
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (0):
                     if((baseFieldId == 853379))
@@ -175,8 +175,8 @@ namespace CNSessionMsg
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (0):
                     if((baseFieldId == 853379))
@@ -230,8 +230,8 @@ namespace CNSessionMsg
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -242,8 +242,8 @@ namespace CNSessionMsg
         public override object getElementInstance(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -255,8 +255,8 @@ namespace CNSessionMsg
         public override object getMapKeyInstance(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -266,8 +266,8 @@ namespace CNSessionMsg
         public override object getMapValueInstance(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -294,8 +294,8 @@ namespace CNSessionMsg
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (0):
                     if((baseFieldId == 853379))
@@ -354,8 +354,8 @@ namespace CNSessionMsg
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (0):
                     if((baseFieldId == 853379))

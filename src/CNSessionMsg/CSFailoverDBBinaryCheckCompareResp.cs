@@ -50,8 +50,8 @@ namespace CNSessionMsg
             int baseFieldId = fieldId ;
             // 10268693 splits into last digit 3 and remainder 1026869, and that pair is the key
             // for errorCode in every switch below.
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (3):
                     if((baseFieldId == 1026869))
@@ -69,8 +69,8 @@ namespace CNSessionMsg
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (3):
                     if((baseFieldId == 1026869))
@@ -87,8 +87,8 @@ namespace CNSessionMsg
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -99,8 +99,8 @@ namespace CNSessionMsg
         public override object getElementInstance(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -111,8 +111,8 @@ namespace CNSessionMsg
         public override object getMapKeyInstance(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -122,8 +122,8 @@ namespace CNSessionMsg
         public override object getMapValueInstance(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -145,8 +145,8 @@ namespace CNSessionMsg
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (3):
                     if((baseFieldId == 1026869))
@@ -169,8 +169,8 @@ namespace CNSessionMsg
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (3):
                     if((baseFieldId == 1026869))

@@ -52,8 +52,8 @@ namespace CNSessionMsg
             // The field id is split into its last decimal digit and the rest. For example,
             // 10268693 gives 10268693 % 10 = 3 and 10268693 / 10 = 1026869. The pair (3, 1026869)
             // is the key for errorCode in every switch below.
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (3):
                     if((baseFieldId == 1026869))
@@ -72,8 +72,8 @@ namespace CNSessionMsg
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (3):
                     if((baseFieldId == 1026869))
@@ -92,8 +92,8 @@ namespace CNSessionMsg
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -104,8 +104,8 @@ namespace CNSessionMsg
         public override object getElementInstance(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -117,8 +117,8 @@ namespace CNSessionMsg
         public override object getMapKeyInstance(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -128,8 +128,8 @@ namespace CNSessionMsg
         public override object getMapValueInstance(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 default:break;
             }
@@ -151,8 +151,8 @@ namespace CNSessionMsg
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (3):
                     if((baseFieldId == 1026869))
@@ -175,8 +175,8 @@ namespace CNSessionMsg
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             int baseFieldId = fieldId ;
-            int packageId = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
-            switch(packageId)
+            int lastDigit = (baseFieldId % 10); baseFieldId = (baseFieldId / 10);
+            switch(lastDigit)
             {
                 case (3):
                     if((baseFieldId == 1026869))

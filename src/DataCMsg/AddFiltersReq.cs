@@ -81,8 +81,8 @@ namespace DataCMsg
         // Field ids are first bucketed by their last decimal digit. For example, 10491390 % 10 is
         // 0 and 3357091 % 10 is 1. A new field must go under the case for its own last digit, or
         // it falls through to the base class.
-        int crc8 = fieldId % 10;
-        switch (crc8) 
+        int lastDigit = fieldId % 10;
+        switch (lastDigit) 
         {
           case 0:
             switch (fieldId) 
@@ -115,8 +115,8 @@ namespace DataCMsg
 
     public override void setFieldValue(int fieldId, object fieldValue)
       {
-        int crc8 = fieldId % 10;
-        switch (crc8) 
+        int lastDigit = fieldId % 10;
+        switch (lastDigit) 
         {
           case 0:
             switch (fieldId) 
@@ -148,8 +148,8 @@ namespace DataCMsg
 
     public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
       {
-        int crc8 = fieldId % 10;
-        switch (crc8) 
+        int lastDigit = fieldId % 10;
+        switch (lastDigit) 
         {
           default:
             break;
@@ -162,8 +162,8 @@ namespace DataCMsg
     /// </summary>
     public override object getElementInstance(int fieldId) 
         {
-          int crc8 = fieldId % 10;
-          switch (crc8) {
+          int lastDigit = fieldId % 10;
+          switch (lastDigit) {
             default:
               break;
           }
@@ -172,8 +172,8 @@ namespace DataCMsg
 
     public override object getMapKeyInstance(int fieldId) 
         {
-          int crc8 = fieldId % 10;
-          switch (crc8) {
+          int lastDigit = fieldId % 10;
+          switch (lastDigit) {
             default:
               break;
           }
@@ -182,8 +182,8 @@ namespace DataCMsg
 
     public override object getMapValueInstance(int fieldId) 
         {
-          int crc8 = fieldId % 10;
-          switch (crc8) {
+          int lastDigit = fieldId % 10;
+          switch (lastDigit) {
             default:
               break;
           }
@@ -209,8 +209,8 @@ namespace DataCMsg
 
     public override Fdef getFieldDef(int fieldId) 
       {
-        int crc8 = fieldId % 10;
-        switch (crc8) {
+        int lastDigit = fieldId % 10;
+        switch (lastDigit) {
           case 0:
             switch (fieldId) 
             {
@@ -248,8 +248,8 @@ namespace DataCMsg
 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
       {
-        int crc8 = fieldId % 10;
-        switch (crc8) {
+        int lastDigit = fieldId % 10;
+        switch (lastDigit) {
           case 0:
             switch (fieldId) 
             {

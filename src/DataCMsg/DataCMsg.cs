@@ -62,8 +62,8 @@ namespace DataCMsg
 			// The last decimal digit of a field id picks the inner switch, e.g. 4153021 % 10 = 1;
 			// a new field must sit under the case for its own last digit or the lookup falls
 			// through to the base class.
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 				case 1:
 					switch( fieldId )
@@ -81,8 +81,8 @@ namespace DataCMsg
 
 		public override void setFieldValue(Int32 fieldId, Object fieldValue)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 				case 1:
 					switch( fieldId )
@@ -103,8 +103,8 @@ namespace DataCMsg
 
 		public override void addMapEntryInField(Int32 fieldId, Object fieldKeyContent, Object fieldValueContent)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 			  default:
 					break;
@@ -114,8 +114,8 @@ namespace DataCMsg
 
 		public override Object getElementInstance(Int32 fieldId)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 			  default:
 					break;
@@ -127,8 +127,8 @@ namespace DataCMsg
 
 		public override Object getMapKeyInstance(Int32 fieldId)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 			  default:
 					break;
@@ -138,8 +138,8 @@ namespace DataCMsg
 
 		public override Object getMapValueInstance(Int32 fieldId)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 			  default:
 					break;
@@ -159,8 +159,8 @@ namespace DataCMsg
 
 		public override Fdef getFieldDef(Int32 fieldId)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 				case 1:
 					switch( fieldId )
@@ -182,8 +182,8 @@ namespace DataCMsg
 
 		public override Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 				case 1:
 					switch( fieldId )
@@ -350,8 +350,8 @@ namespace DataCMsg
 
 		public override bool getFieldValue(Int32 fieldId, ref Object fieldValue)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 				case 3:
 					switch( fieldId )
@@ -396,8 +396,8 @@ namespace DataCMsg
 
 		public override void setFieldValue(Int32 fieldId, Object fieldValue)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 				case 3:
 					switch( fieldId )
@@ -436,8 +436,8 @@ namespace DataCMsg
 
 		public override void addMapEntryInField(Int32 fieldId, Object fieldKeyContent, Object fieldValueContent)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 			  default:
 					break;
@@ -447,8 +447,8 @@ namespace DataCMsg
 
 		public override Object getElementInstance(Int32 fieldId)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 			  // Gives the reader a fresh LocaleArg for each item of listOfArgs while it fills the
 			  // list.
@@ -465,8 +465,8 @@ namespace DataCMsg
 
 		public override Object getMapKeyInstance(Int32 fieldId)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 			  default:
 					break;
@@ -476,8 +476,8 @@ namespace DataCMsg
 
 		public override Object getMapValueInstance(Int32 fieldId)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 			  default:
 					break;
@@ -501,8 +501,8 @@ namespace DataCMsg
 
 		public override Fdef getFieldDef(Int32 fieldId)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 				case 3:
 					switch( fieldId )
@@ -544,8 +544,8 @@ namespace DataCMsg
 
 		public override Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName)
 		{
-			int protoClassPart = fieldId % 10;
-			switch( protoClassPart )
+			int lastDigit = fieldId % 10;
+			switch( lastDigit )
 			{
 				case 3:
 					switch( fieldId )

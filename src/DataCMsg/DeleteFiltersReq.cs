@@ -78,8 +78,8 @@ namespace DataCMsg
       {
         // The last decimal digit picks the bucket: 10491390 falls in 0 and 3357091 in 1. New ids
         // must be added under their own digit.
-        int crc8 = fieldId % 10;
-        switch (crc8) 
+        int lastDigit = fieldId % 10;
+        switch (lastDigit) 
         {
           case 0:
             switch (fieldId) 
@@ -112,8 +112,8 @@ namespace DataCMsg
 
     public override void setFieldValue(int fieldId, object fieldValue)
       {
-        int crc8 = fieldId % 10;
-        switch (crc8) 
+        int lastDigit = fieldId % 10;
+        switch (lastDigit) 
         {
           case 0:
             switch (fieldId) 
@@ -145,8 +145,8 @@ namespace DataCMsg
 
     public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
       {
-        int crc8 = fieldId % 10;
-        switch (crc8) 
+        int lastDigit = fieldId % 10;
+        switch (lastDigit) 
         {
           default:
             break;
@@ -159,8 +159,8 @@ namespace DataCMsg
     /// </summary>
     public override object getElementInstance(int fieldId) 
         {
-          int crc8 = fieldId % 10;
-          switch (crc8) {
+          int lastDigit = fieldId % 10;
+          switch (lastDigit) {
             default:
               break;
           }
@@ -169,8 +169,8 @@ namespace DataCMsg
 
     public override object getMapKeyInstance(int fieldId) 
         {
-          int crc8 = fieldId % 10;
-          switch (crc8) {
+          int lastDigit = fieldId % 10;
+          switch (lastDigit) {
             default:
               break;
           }
@@ -179,8 +179,8 @@ namespace DataCMsg
 
     public override object getMapValueInstance(int fieldId) 
         {
-          int crc8 = fieldId % 10;
-          switch (crc8) {
+          int lastDigit = fieldId % 10;
+          switch (lastDigit) {
             default:
               break;
           }
@@ -206,8 +206,8 @@ namespace DataCMsg
 
     public override Fdef getFieldDef(int fieldId) 
       {
-        int crc8 = fieldId % 10;
-        switch (crc8) {
+        int lastDigit = fieldId % 10;
+        switch (lastDigit) {
           case 0:
             switch (fieldId) 
             {
@@ -244,8 +244,8 @@ namespace DataCMsg
 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
       {
-        int crc8 = fieldId % 10;
-        switch (crc8) {
+        int lastDigit = fieldId % 10;
+        switch (lastDigit) {
           case 0:
             switch (fieldId) 
             {

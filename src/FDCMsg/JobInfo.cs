@@ -439,8 +439,8 @@ namespace FDCMsg {
             // together with 12993550 and 10650910. A new id has to go into the case for its own
             // last digit, and the same in every switch below. There is no case 7 because no id
             // here ends in 7.
-            var def = fieldId % 10;
-            switch (def)
+            var lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 0:
                     {
@@ -678,8 +678,8 @@ namespace FDCMsg {
         {
             // This uses the same last-digit bucketing as getFieldValue. An id placed under the
             // wrong case falls through to the base class without raising an error.
-            var def = fieldId % 10;
-            switch (def)
+            var lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 0:
                     {
@@ -817,8 +817,8 @@ namespace FDCMsg {
         {
             // This switch is empty because no map field exists; the modulo is computed but not
             // used.
-            var def = fieldId % 10;
-            switch (def)
+            var lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -830,8 +830,8 @@ namespace FDCMsg {
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            var def = fieldId % 10;
-            switch (def)
+            var lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 // 11766256 ends in 6 and 12091018 ends in 8, which are the same buckets they use
                 // in getFieldValue.
@@ -862,8 +862,8 @@ namespace FDCMsg {
         /// </summary>
         public override object getMapKeyInstance(int fieldId)
         {
-            var def = fieldId % 10;
-            switch (def)
+            var lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             }
             return null;
@@ -875,8 +875,8 @@ namespace FDCMsg {
         /// </summary>
         public override object getMapValueInstance(int fieldId)
         {
-            var def = fieldId % 10;
-            switch (def)
+            var lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             }
             return null;
@@ -928,8 +928,8 @@ namespace FDCMsg {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            var def = fieldId % 10;
-            switch (def)
+            var lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 0:
                     {
@@ -1076,8 +1076,8 @@ namespace FDCMsg {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            var def = fieldId % 10;
-            switch (def)
+            var lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 0:
                     {

@@ -120,8 +120,8 @@ namespace NASMsg
             // compares against only a few ids. For example, 4729395 % 10 is 5, while 4729396 and
             // 16696226 both give 6. A new field must go under the case that matches its own last
             // digit, or it will never be found here.
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 5:
                     if (fieldId == 4729395)
@@ -152,8 +152,8 @@ namespace NASMsg
         }
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 5:
                     if (fieldId == 4729395)
@@ -184,18 +184,18 @@ namespace NASMsg
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int baseId = fieldId % 10;
+            int lastDigit = fieldId % 10;
             // The switch is empty because this class has no map fields, so every map entry is
             // handed to the base class.
-            switch (baseId)
+            switch (lastDigit)
             {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override Object getElementInstance(int fieldId)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             }
             // This class has no list or map fields that need element instances, so the result is
@@ -204,16 +204,16 @@ namespace NASMsg
         }
         public override Object getMapKeyInstance(int fieldId)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             }
             return null;
         }
         public override Object getMapValueInstance(int fieldId)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             }
             return null;
@@ -238,8 +238,8 @@ namespace NASMsg
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 5:
                     if (fieldId == 4729395)
@@ -271,8 +271,8 @@ namespace NASMsg
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 5:
                     if (fieldId == 4729395)
@@ -710,8 +710,8 @@ namespace NASMsg
             // The buckets here follow the last decimal digit of each id. For example, 16137020
             // falls in case 0; 8003563, 14994963 and 6622683 fall in case 3; and 2007889, 6780639
             // and 8804959 fall in case 9.
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 0:
                     if (fieldId == 16137020)
@@ -812,8 +812,8 @@ namespace NASMsg
         }
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 0:
                     if (fieldId == 16137020)
@@ -905,34 +905,34 @@ namespace NASMsg
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override Object getElementInstance(int fieldId)
         {
-            int baseId = fieldId % 10;
+            int lastDigit = fieldId % 10;
             // lstBitMap is a list, but no element instance is produced for it here. Every id
             // returns null.
-            switch (baseId)
+            switch (lastDigit)
             {
             }
             return null;
         }
         public override Object getMapKeyInstance(int fieldId)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             }
             return null;
         }
         public override Object getMapValueInstance(int fieldId)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             }
             return null;
@@ -974,8 +974,8 @@ namespace NASMsg
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 0:
                     if (fieldId == 16137020)
@@ -1071,8 +1071,8 @@ namespace NASMsg
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int baseId = fieldId % 10;
-            switch (baseId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
                 case 0:
                     if (fieldId == 16137020)

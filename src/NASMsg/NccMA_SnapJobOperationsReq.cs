@@ -297,8 +297,8 @@ namespace NASMsg
             // Dispatch first on the last decimal digit, then compare the full ID. For example,
             // 11368755 % 10 = 5 and 15660898 % 10 = 8. A negative ID gives a negative remainder,
             // matches no case and falls through to the base class.
-            int altId = fieldId % 10;
-            switch(altId) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             case 0:
                 if (fieldId == 11047470) {
                     fieldValue = this.snapJobOpType;
@@ -375,8 +375,8 @@ namespace NASMsg
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int altId = fieldId % 10;
-            switch(altId) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             case 0:  // 0|10|20|30|40|50|60|70|80|90
                 if (fieldId == 11047470) {  // snapJobOpType
                     // The value must be a boxed SNAPJOBOPS_REQTYPE or a boxed value of its
@@ -451,8 +451,8 @@ namespace NASMsg
             object fieldKeyContent,
             object fieldValueContent)
         {
-            int altId = fieldId % 10;
-            switch(altId) {  
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {  
             }
             base.addMapEntryInField(fieldId, fieldKeyContent,fieldValueContent);
         }
@@ -463,8 +463,8 @@ namespace NASMsg
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int altId = fieldId % 10;
-            switch(altId) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             default: return null;  
             }
         }
@@ -475,16 +475,16 @@ namespace NASMsg
         /// </summary>
         public override object getMapKeyInstance(int fieldId)
         {
-            int altId = fieldId % 10;
-            switch(altId) {  
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {  
             default: return null;  
             }
         }
 
         public override object getMapValueInstance(int fieldId)
         {
-            int altId = fieldId % 10;
-            switch(altId) {  
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {  
             default: return null;  
             }
         }
@@ -515,8 +515,8 @@ namespace NASMsg
         /// same IDs.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int altId = fieldId % 10;
-            switch(altId) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             case 0:  // 0|10|20|30|40|50|60|70|80|90
                 if (fieldId == 11047470) {
                     // snapJobOpType is the only field whose final flag is true. Keep this flag
@@ -600,8 +600,8 @@ namespace NASMsg
             int fieldId, 
             AttributeEnum attributeName)
         {
-            int altId = fieldId % 10;
-            switch (altId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             case 0:
                         if (fieldId == 11047470) { // snapJobOpType

@@ -82,8 +82,8 @@ namespace NASMsg
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int altId = fieldId % 10;
-            switch(altId) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             case 0:
                 if (fieldId == 1325090) {
                     fieldValue = this.sErrorText;
@@ -104,8 +104,8 @@ namespace NASMsg
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int altId = fieldId % 10;
-            switch(altId) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             case 0:  // 0|10|20|30|40|50|60|70|80|90
                 if (fieldId == 1325090) {  // sErrorText
                     sErrorText = (string)fieldValue;  
@@ -124,8 +124,8 @@ namespace NASMsg
             object fieldKeyContent,
             object fieldValueContent)
         {
-            int altId = fieldId % 10;
-            switch(altId) {  
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {  
             }
             base.addMapEntryInField(fieldId, fieldKeyContent,fieldValueContent);
         }
@@ -136,24 +136,24 @@ namespace NASMsg
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int altId = fieldId % 10;
-            switch(altId) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             default: return null;  
             }
         }
 
         public override object getMapKeyInstance(int fieldId)
         {
-            int altId = fieldId % 10;
-            switch(altId) {  
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {  
             default: return null;  
             }
         }
 
         public override object getMapValueInstance(int fieldId)
         {
-            int altId = fieldId % 10;
-            switch(altId) {  
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {  
             default: return null;  
             }
         }
@@ -170,8 +170,8 @@ namespace NASMsg
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            int altId = fieldId % 10;
-            switch(altId) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             case 0:  // 0|10|20|30|40|50|60|70|80|90
                 if (fieldId == 1325090) {
                     return new Fdef("sErrorText",(PrimitiveType)8, 1325090, false, false);  
@@ -198,8 +198,8 @@ namespace NASMsg
             int fieldId, 
             AttributeEnum attributeName)
         {
-            int altId = fieldId % 10;
-            switch (altId)
+            int lastDigit = fieldId % 10;
+            switch (lastDigit)
             {
             case 0:
                         if (fieldId == 1325090) { // sErrorText
