@@ -59,10 +59,10 @@ namespace databrowseMsg {
         /// </summary>
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
 
-            const int _CVField0 = 15934704;
+            const int statsRequestId = 15934704;
             // The last-digit test is a cheap first filter before the full id compare. 15934704 %
             // 10 is 4, so any other id goes to the base class.
-            if ((((fieldId % 10) == 4) && (fieldId == _CVField0))) {
+            if ((((fieldId % 10) == 4) && (fieldId == statsRequestId))) {
 
                 if (this.statsRequest == null) {
 
@@ -78,8 +78,8 @@ namespace databrowseMsg {
         
         override public void setFieldValue(int fieldId, object fieldValue) {
             
-            const int _CVField0 = 15934704;
-            if ((((fieldId % 10) == 4) && (fieldId == _CVField0))) {
+            const int statsRequestId = 15934704;
+            if ((((fieldId % 10) == 4) && (fieldId == statsRequestId))) {
                 // The cast throws if the value is not a List of StatsInfo. A null value is stored
                 // as null and still marks the field as set.
                 this.statsRequest = ((System.Collections.Generic.List<StatsInfo>)(fieldValue));
@@ -104,8 +104,8 @@ namespace databrowseMsg {
         override public object getElementInstance(int fieldId) {
             int pos = fieldId % 10;
             if ((pos == 4)) {
-                const int _CVField0 = 15934704;
-                if ((fieldId == _CVField0)) {
+                const int statsRequestId = 15934704;
+                if ((fieldId == statsRequestId)) {
                     return new StatsInfo();
                 }
                 else {
@@ -154,12 +154,12 @@ namespace databrowseMsg {
         
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-            const int _CVField0 = 15934704;
+            const int statsRequestId = 15934704;
             if ((((fieldId % 10) == 4) 
-                        && (fieldId == _CVField0))) {
+                        && (fieldId == statsRequestId))) {
                 // Declares the field as a MESSAGE. The first flag matches the ListAttribute, which
                 // marks it as repeated.
-                return new XmlManagedMsg.Fdef("statsRequest", XmlManagedMsg.PrimitiveType.MESSAGE, _CVField0, true, false);
+                return new XmlManagedMsg.Fdef("statsRequest", XmlManagedMsg.PrimitiveType.MESSAGE, statsRequestId, true, false);
             }
 
             return base.getFieldDef(/*fieldId*/fieldId);
@@ -182,14 +182,14 @@ namespace databrowseMsg {
         /// </summary>
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 
-            const int _CVField0 = 15934704;
+            const int statsRequestId = 15934704;
             if ((((fieldId % 10) == 4) 
-                        && (fieldId == _CVField0))) {
+                        && (fieldId == statsRequestId))) {
                 if ((attributeName == XmlManagedMsg.AttributeEnum.LOCALE_MSG)) {
                     return new XmlManagedMsg.LocaleMsgAttribute(){ messageId = 36569615 };
                 }
                 if ((attributeName == XmlManagedMsg.AttributeEnum.PROTOMEMBER)) {
-                    return new XmlManagedMsg.ProtoMember(15934704);
+                    return new XmlManagedMsg.ProtoMember(statsRequestId);
                 }
                 if ((attributeName == XmlManagedMsg.AttributeEnum.XMLELEMENT)) {
                     return new System.Xml.Serialization.XmlElementAttribute("statsRequest") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -59,10 +59,10 @@ namespace databrowseMsg {
         /// </summary>
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
 
-            const int _CVField0 = 1656220;
+            const int statsResultId = 1656220;
             // 1656220 % 10 is 0, so the last-digit filter is 0 here, unlike 4 in StatsRequests.
             // Both must change together if the id changes.
-            if ((((fieldId % 10) == 0) && (fieldId == _CVField0))) {
+            if ((((fieldId % 10) == 0) && (fieldId == statsResultId))) {
 
                 if (this.statsResult == null) {
 
@@ -78,8 +78,8 @@ namespace databrowseMsg {
         
         override public void setFieldValue(int fieldId, object fieldValue) {
             
-            const int _CVField0 = 1656220;
-            if ((((fieldId % 10) == 0) && (fieldId == _CVField0))) {
+            const int statsResultId = 1656220;
+            if ((((fieldId % 10) == 0) && (fieldId == statsResultId))) {
                 // The cast throws if the value is not a List of StatsInfo. A null value is stored
                 // as null and still marks the field as set.
                 this.statsResult = ((System.Collections.Generic.List<StatsInfo>)(fieldValue));
@@ -104,8 +104,8 @@ namespace databrowseMsg {
         override public object getElementInstance(int fieldId) {
             int pos = fieldId % 10;
             if ((pos == 0)) {
-                const int _CVField0 = 1656220;
-                if ((fieldId == _CVField0)) {
+                const int statsResultId = 1656220;
+                if ((fieldId == statsResultId)) {
                     return new StatsInfo();
                 }
                 else {
@@ -153,12 +153,12 @@ namespace databrowseMsg {
         
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-            const int _CVField0 = 1656220;
+            const int statsResultId = 1656220;
             if ((((fieldId % 10) == 0) 
-                        && (fieldId == _CVField0))) {
+                        && (fieldId == statsResultId))) {
                 // Declares the field as a repeated MESSAGE list of StatsInfo, matching the
                 // ListAttribute.
-                return new XmlManagedMsg.Fdef("statsResult", XmlManagedMsg.PrimitiveType.MESSAGE, _CVField0, true, false);
+                return new XmlManagedMsg.Fdef("statsResult", XmlManagedMsg.PrimitiveType.MESSAGE, statsResultId, true, false);
             }
 
             return base.getFieldDef(/*fieldId*/fieldId);
@@ -181,14 +181,14 @@ namespace databrowseMsg {
         /// </summary>
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 
-            const int _CVField0 = 1656220;
+            const int statsResultId = 1656220;
             if ((((fieldId % 10) == 0) 
-                        && (fieldId == _CVField0))) {
+                        && (fieldId == statsResultId))) {
                 if ((attributeName == XmlManagedMsg.AttributeEnum.LOCALE_MSG)) {
                     return new XmlManagedMsg.LocaleMsgAttribute(){ messageId = 36569616 };
                 }
                 if ((attributeName == XmlManagedMsg.AttributeEnum.PROTOMEMBER)) {
-                    return new XmlManagedMsg.ProtoMember(1656220);
+                    return new XmlManagedMsg.ProtoMember(statsResultId);
                 }
                 if ((attributeName == XmlManagedMsg.AttributeEnum.XMLELEMENT)) {
                     return new System.Xml.Serialization.XmlElementAttribute("statsResult") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
