@@ -1,7 +1,5 @@
 namespace CNSessionMsg
 {
-    using GRPProtoAttribs=XmlManagedMsg.ProtoMember;
-
     /// <summary>
     /// Request that carries database version details for a failover binary-check comparison: build,
     /// release, service-pack major and minor numbers, service-pack transaction id, and the SQL
@@ -34,7 +32,7 @@ namespace CNSessionMsg
         public bool dbSPMinorFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [GRPProtoAttribs(190608)]
+        [XmlManagedMsg.ProtoMember(190608)]
         public int dbBuild { get => this.dbBuildField;
             set 
             {
@@ -49,7 +47,7 @@ namespace CNSessionMsg
         public bool isdbBuildSet { get => this.dbBuildFieldSpecified; set { } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [GRPProtoAttribs(16443646)]
+        [XmlManagedMsg.ProtoMember(16443646)]
         public long dbSPTransactionId { get => this.dbSPTransactionIdField;
             set 
             {
@@ -61,7 +59,7 @@ namespace CNSessionMsg
         public bool isdbSPTransactionIdSet { get => this.dbSPTransactionIdFieldSpecified; set { } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [GRPProtoAttribs(11467579)]
+        [XmlManagedMsg.ProtoMember(11467579)]
         public int dbRel { get => this.dbRelField;
             set 
             {
@@ -73,7 +71,7 @@ namespace CNSessionMsg
         public bool isdbRelSet { get => this.dbRelFieldSpecified; set { } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [GRPProtoAttribs(6255402)]
+        [XmlManagedMsg.ProtoMember(6255402)]
         public string sqlVersion { get => this.sqlVersionField;
             set 
             {
@@ -85,7 +83,7 @@ namespace CNSessionMsg
         public bool issqlVersionSet { get => this.sqlVersionFieldSpecified; set { } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [GRPProtoAttribs(8533790)]
+        [XmlManagedMsg.ProtoMember(8533790)]
         public int dbSPMajor { get => this.dbSPMajorField;
             set 
             {
@@ -97,7 +95,7 @@ namespace CNSessionMsg
         public bool isdbSPMajorSet { get => this.dbSPMajorFieldSpecified; set { } }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [GRPProtoAttribs(8775962)]
+        [XmlManagedMsg.ProtoMember(8775962)]
         public int dbSPMinor { get => this.dbSPMinorField;
             set 
             {

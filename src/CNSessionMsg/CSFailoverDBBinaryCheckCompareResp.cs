@@ -1,7 +1,5 @@
 namespace CNSessionMsg
 {
-    using GRPProtoAttribs=XmlManagedMsg.ProtoMember;
-
     /// <summary>
     /// Response to the binary-check comparison request. It has the same single errorCode flag, with
     /// the same field id 10268693, as the pre/post script response, but a different ProtoClass id.
@@ -22,7 +20,7 @@ namespace CNSessionMsg
         public bool errorCodeFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [GRPProtoAttribs(10268693)]
+        [XmlManagedMsg.ProtoMember(10268693)]
         public bool errorCode { get => this.errorCodeField;
             set 
             {

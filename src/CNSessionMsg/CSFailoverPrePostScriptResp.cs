@@ -1,7 +1,5 @@
 namespace CNSessionMsg
 {
-    using GRPProtoAttribs=XmlManagedMsg.ProtoMember;
-
     /// <summary>
     /// Response message for a failover pre- or post-script. It adds one flag, errorCode, to the
     /// fields of ProcessingInfoBase, and any field id not matched here is passed on to the base
@@ -23,7 +21,7 @@ namespace CNSessionMsg
         public bool errorCodeFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [GRPProtoAttribs(10268693)]
+        [XmlManagedMsg.ProtoMember(10268693)]
         public bool errorCode { get => this.errorCodeField;
             set 
             {

@@ -6,8 +6,6 @@ using XmlManagedMsg;
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.hashClass;
-
     /// <summary>
     ///  Snap Mount Req;
     ///  request to notified, a snapshot has be mounted;</summary>
@@ -288,8 +286,6 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.hashClass;
-
     /// <summary>
     ///  GetDCClientListReq; </summary>
     [SerializableAttribute()]
@@ -536,8 +532,6 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.hashClass;
-
     /// <summary>
     ///  DataC Client Vector; </summary>
     [SerializableAttribute()]
@@ -823,8 +817,6 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.hashClass;
-
     /// <summary>
     ///  ExchangeHookStartStopReq </summary>
     [SerializableAttribute()]
@@ -1066,8 +1058,6 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.hashClass;
-
     /// <summary>
     ///  SetExchangePluginPropertiesReq </summary>
     [SerializableAttribute()]
@@ -1330,8 +1320,6 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.hashClass;
-
     /// <summary>
     ///  SnapUnMountReq;
     ///  request to not notified on a snapshot umount; </summary>
@@ -1574,8 +1562,6 @@ namespace DataCMsg
 
 namespace DataCMsg
 {
-    using MsgFactory = DataCMsg.hashClass;
-
     /// <summary>
     ///  VolumeFailReq; fail request from the exchange mail client </summary>
     [SerializableAttribute()]
