@@ -182,14 +182,13 @@ namespace CNSessionMsg
 		/// </summary>
 		public override int getNameToFieldId(string fieldName)
 		{
-			string str = fieldName;
-			if (str != null)
+			if (fieldName != null)
 			{
-				if (str == "nothing")
+				if (fieldName == "nothing")
 				{
 					return 15394765;
 				}
-				if (str == "time")
+				if (fieldName == "time")
 				{
 					return 3560141;
 				}

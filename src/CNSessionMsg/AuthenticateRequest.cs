@@ -378,30 +378,29 @@ namespace CNSessionMsg
 		/// </summary>
 		public override int getNameToFieldId(string fieldName)
 		{
-			string str = fieldName;
-			if (str != null)
+			if (fieldName != null)
 			{
-				if (str == "hostName")
+				if (fieldName == "hostName")
 				{
 					return 1232979;
 				}
-				if (str == "minMsgSizeBeforePadding")
+				if (fieldName == "minMsgSizeBeforePadding")
 				{
 					return 14743810;
 				}
-				if (str == "smallMsgPaddingSize")
+				if (fieldName == "smallMsgPaddingSize")
 				{
 					return 1875544;
 				}
-				if (str == "clientName")
+				if (fieldName == "clientName")
 				{
 					return 11732214;
 				}
-				if (str == "flags")
+				if (fieldName == "flags")
 				{
 					return 13627015;
 				}
-				if (str == "time")
+				if (fieldName == "time")
 				{
 					return 3560141;
 				}

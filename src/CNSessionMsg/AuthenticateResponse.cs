@@ -228,18 +228,17 @@ namespace CNSessionMsg
 		/// </summary>
 		public override int getNameToFieldId(string fieldName)
 		{
-			string str = fieldName;
-			if (str != null)
+			if (fieldName != null)
 			{
-				if (str == "clientName")
+				if (fieldName == "clientName")
 				{
 					return 11732214;
 				}
-				if (str == "challenge")
+				if (fieldName == "challenge")
 				{
 					return 10124387;
 				}
-				if (str == "time")
+				if (fieldName == "time")
 				{
 					return 3560141;
 				}

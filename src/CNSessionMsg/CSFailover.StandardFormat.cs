@@ -86,22 +86,18 @@ namespace CNSessionMsg {
 		/// This class has no map fields, so every entry goes to the base class.
 		/// </summary>
 		public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent) {
-			 int fieldNo = fieldId % 10;
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 		/// <summary>
 		/// No field here is a list or map, so there is no element instance to create.
 		/// </summary>
 		public override Object getElementInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override Object getMapKeyInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override Object getMapValueInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		/// <summary>
@@ -336,19 +332,15 @@ namespace CNSessionMsg {
 			base.setFieldValue(fieldId, fieldValue);
 		}
 		public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent) {
-			 int fieldNo = fieldId % 10;
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 		public override Object getElementInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override Object getMapKeyInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override Object getMapValueInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		/// <summary>
@@ -527,19 +519,15 @@ namespace CNSessionMsg {
 			base.setFieldValue(fieldId, fieldValue);
 		}
 		public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent) {
-			 int fieldNo = fieldId % 10;
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 		public override Object getElementInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override Object getMapKeyInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override Object getMapValueInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override int getNameToFieldId(string fieldName) {
@@ -692,19 +680,15 @@ namespace CNSessionMsg {
 			base.setFieldValue(fieldId, fieldValue);
 		}
 		public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent) {
-			 int fieldNo = fieldId % 10;
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 		public override Object getElementInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override Object getMapKeyInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override Object getMapValueInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override int getNameToFieldId(string fieldName) {
@@ -839,19 +823,15 @@ namespace CNSessionMsg {
 			base.setFieldValue(fieldId, fieldValue);
 		}
 		public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent) {
-			 int fieldNo = fieldId % 10;
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 		public override Object getElementInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override Object getMapKeyInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override Object getMapValueInstance(int fieldId) {
-			int fieldNo = fieldId % 10;
 			return null;
 		}
 		public override int getNameToFieldId(string fieldName) {

@@ -52,7 +52,6 @@ namespace CNSessionMsg{
         /// set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int idx = fieldId % 10;
             switch(fieldId) {
                 case ((int)(65108)) :
                     {
@@ -64,7 +63,6 @@ namespace CNSessionMsg{
          }
 
          public override void setFieldValue(int fieldId, object fieldValue) {
-            int idx = fieldId % 10;
             switch(fieldId) { 
                 case ((int)(65108)) :
                     {
@@ -80,7 +78,6 @@ namespace CNSessionMsg{
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent){
-            int idx = fieldId % 10;
             switch(fieldId){
                 default:
                     base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -89,20 +86,17 @@ namespace CNSessionMsg{
         }
 
         public override object getElementInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
         }
 
         public override object getMapKeyInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
@@ -120,7 +114,6 @@ namespace CNSessionMsg{
 
         //ByName get field definition
         public override Fdef getFieldDef(int fieldId) {
-            int idx = fieldId % 10;
             switch(fieldId){
                 case ((int)(65108)) :
                     {
@@ -142,7 +135,6 @@ namespace CNSessionMsg{
 
         //ByName get field attribute descriptor
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
-            int idx = fieldId % 10;
             switch (fieldId) {
             case ((int)(65108)) :
                     {

@@ -53,7 +53,6 @@ namespace CNSessionMsg{
         /// Always fills fieldValue, 0 when unset. Callers should rely on the returned flag.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int idx = fieldId % 10;
             switch(fieldId) {
                 case ((int)(10268693)) :
                     {
@@ -65,7 +64,6 @@ namespace CNSessionMsg{
          }
 
          public override void setFieldValue(int fieldId, object fieldValue) {
-            int idx = fieldId % 10;
             switch(fieldId) { 
                 case ((int)(10268693)) :
                     {
@@ -81,7 +79,6 @@ namespace CNSessionMsg{
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent){
-            int idx = fieldId % 10;
             switch(fieldId){
                 default:
                     base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -93,20 +90,17 @@ namespace CNSessionMsg{
         /// No list or map fields, so every id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
         }
 
         public override object getMapKeyInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
@@ -124,7 +118,6 @@ namespace CNSessionMsg{
 
         //ByName get field definition
         public override Fdef getFieldDef(int fieldId) {
-            int idx = fieldId % 10;
             switch(fieldId){
                 case ((int)(10268693)) :
                     {
@@ -144,7 +137,6 @@ namespace CNSessionMsg{
 
         //ByName get field attribute descriptor
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
-            int idx = fieldId % 10;
             switch (fieldId) {
             case ((int)(10268693)) :
                     {

@@ -55,7 +55,6 @@ namespace CNSessionMsg{
         /// value tells whether it was really set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int idx = fieldId % 10;
             switch(fieldId) {
                 case ((int)(10268693)) :
                     {
@@ -67,7 +66,6 @@ namespace CNSessionMsg{
          }
 
          public override void setFieldValue(int fieldId, object fieldValue) {
-            int idx = fieldId % 10;
             switch(fieldId) { 
                 case ((int)(10268693)) :
                     {
@@ -83,7 +81,6 @@ namespace CNSessionMsg{
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent){
-            int idx = fieldId % 10;
             switch(fieldId){
                 default:
                     base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -96,20 +93,17 @@ namespace CNSessionMsg{
         /// every id.
         /// </summary>
         public override object getElementInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
         }
 
         public override object getMapKeyInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
@@ -128,7 +122,6 @@ namespace CNSessionMsg{
 
         //ByName get field definition
         public override Fdef getFieldDef(int fieldId) {
-            int idx = fieldId % 10;
             switch(fieldId){
                 case ((int)(10268693)) :
                     {
@@ -148,7 +141,6 @@ namespace CNSessionMsg{
 
         //ByName get field attribute descriptor
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
-            int idx = fieldId % 10;
             switch (fieldId) {
             case ((int)(10268693)) :
                     {

@@ -70,7 +70,6 @@ namespace CNSessionMsg{
         /// whether it was set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int idx = fieldId % 10;
             switch(fieldId) {
                 case ((int)(9026203)) :
                     {
@@ -82,7 +81,6 @@ namespace CNSessionMsg{
          }
 
          public override void setFieldValue(int fieldId, object fieldValue) {
-            int idx = fieldId % 10;
             switch(fieldId) { 
                 case ((int)(9026203)) :
                     {
@@ -98,7 +96,6 @@ namespace CNSessionMsg{
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent){
-            int idx = fieldId % 10;
             switch(fieldId){
                 default:
                     base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -107,20 +104,17 @@ namespace CNSessionMsg{
         }
 
         public override object getElementInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
         }
 
         public override object getMapKeyInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
@@ -138,7 +132,6 @@ namespace CNSessionMsg{
 
         //ByName get field definition
         public override Fdef getFieldDef(int fieldId) {
-            int idx = fieldId % 10;
             switch(fieldId){
                 case ((int)(9026203)) :
                     {
@@ -159,7 +152,6 @@ namespace CNSessionMsg{
 
         //ByName get field attribute descriptor
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
-            int idx = fieldId % 10;
             switch (fieldId) {
             case ((int)(9026203)) :
                     {

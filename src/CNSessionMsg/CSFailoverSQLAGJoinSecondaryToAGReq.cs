@@ -53,7 +53,6 @@ namespace CNSessionMsg{
         /// fieldValue gets the name, or null when unset. The return value tells whether it was set.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int idx = fieldId % 10;
             switch(fieldId) {
                 case ((int)(6777967)) :
                     {
@@ -65,7 +64,6 @@ namespace CNSessionMsg{
          }
 
          public override void setFieldValue(int fieldId, object fieldValue) {
-            int idx = fieldId % 10;
             switch(fieldId) { 
                 case ((int)(6777967)) :
                     {
@@ -81,7 +79,6 @@ namespace CNSessionMsg{
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent){
-            int idx = fieldId % 10;
             switch(fieldId){
                 default:
                     base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -90,20 +87,17 @@ namespace CNSessionMsg{
         }
 
         public override object getElementInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
         }
 
         public override object getMapKeyInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId){
-            int idx = fieldId % 10;
             switch(fieldId) {
             }
             return null;
@@ -121,7 +115,6 @@ namespace CNSessionMsg{
 
         //ByName get field definition
         public override Fdef getFieldDef(int fieldId) {
-            int idx = fieldId % 10;
             switch(fieldId){
                 case ((int)(6777967)) :
                     {
@@ -143,7 +136,6 @@ namespace CNSessionMsg{
 
         //ByName get field attribute descriptor
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
-            int idx = fieldId % 10;
             switch (fieldId) {
             case ((int)(6777967)) :
                     {

@@ -108,7 +108,6 @@ namespace CNSessionMsg {
     
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
     
-            int varField = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
     
@@ -118,19 +117,16 @@ namespace CNSessionMsg {
         /// </summary>
         public override object getElementInstance(int fieldId) {
     
-            int varField = fieldId % 10;
             return null;
         }
     
         public override object getMapKeyInstance(int fieldId) {
     
-            int varField = fieldId % 10;
             return null;
         }
     
         public override object getMapValueInstance(int fieldId) {
     
-            int varField = fieldId % 10;
             return null;
         }
     
@@ -364,7 +360,6 @@ namespace CNSessionMsg {
     
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
     
-            int varField = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
     
@@ -373,19 +368,16 @@ namespace CNSessionMsg {
         /// </summary>
         public override object getElementInstance(int fieldId) {
     
-            int varField = fieldId % 10;
             return null;
         }
     
         public override object getMapKeyInstance(int fieldId) {
     
-            int varField = fieldId % 10;
             return null;
         }
     
         public override object getMapValueInstance(int fieldId) {
     
-            int varField = fieldId % 10;
             return null;
         }
     
@@ -821,7 +813,6 @@ namespace CNSessionMsg {
     
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
     
-            int varField = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
     
@@ -830,19 +821,16 @@ namespace CNSessionMsg {
         /// </summary>
         public override object getElementInstance(int fieldId) {
     
-            int varField = fieldId % 10;
             return null;
         }
     
         public override object getMapKeyInstance(int fieldId) {
     
-            int varField = fieldId % 10;
             return null;
         }
     
         public override object getMapValueInstance(int fieldId) {
     
-            int varField = fieldId % 10;
             return null;
         }
     

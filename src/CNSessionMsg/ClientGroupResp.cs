@@ -67,9 +67,7 @@ namespace CNSessionMsg {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
 
-            // The remainder is computed but never read. The switch uses the full id.
-            int generatorVariable = (fieldId % 10);
-
+            // The switch uses the full id.
             switch (fieldId) {
 
                 case 4053460: {
@@ -98,8 +96,6 @@ namespace CNSessionMsg {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 case 4053460: {
@@ -118,8 +114,6 @@ namespace CNSessionMsg {
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -130,8 +124,6 @@ namespace CNSessionMsg {
         }
 
         public override object getElementInstance(int fieldId) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -145,8 +137,6 @@ namespace CNSessionMsg {
 
         public override object getMapKeyInstance(int fieldId) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -156,8 +146,6 @@ namespace CNSessionMsg {
         }
 
         public override object getMapValueInstance(int fieldId) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -184,8 +172,6 @@ namespace CNSessionMsg {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 case 4053460: {
@@ -210,8 +196,6 @@ namespace CNSessionMsg {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 

@@ -20,9 +20,7 @@ namespace CNSessionMsg {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
 
-            // The remainder is unused, and the switch has only the default branch.
-            int generatorVariable = (fieldId % 10);
-
+            // The switch has only the default branch.
             switch (fieldId) {
 
                 default: {
@@ -33,8 +31,6 @@ namespace CNSessionMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -49,8 +45,6 @@ namespace CNSessionMsg {
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -61,8 +55,6 @@ namespace CNSessionMsg {
         }
 
         public override object getElementInstance(int fieldId) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -76,8 +68,6 @@ namespace CNSessionMsg {
 
         public override object getMapKeyInstance(int fieldId) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -87,8 +77,6 @@ namespace CNSessionMsg {
         }
 
         public override object getMapValueInstance(int fieldId) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -112,8 +100,6 @@ namespace CNSessionMsg {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -128,8 +114,6 @@ namespace CNSessionMsg {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 

@@ -56,9 +56,7 @@ namespace CNSessionMsg {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
 
-            // The remainder is unused; the switch keys on the whole id.
-            int generatorVariable = (fieldId % 10);
-
+            // The switch keys on the whole id.
             switch (fieldId) {
 
                 case 1479829: {
@@ -75,8 +73,6 @@ namespace CNSessionMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -96,8 +92,6 @@ namespace CNSessionMsg {
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -108,8 +102,6 @@ namespace CNSessionMsg {
         }
 
         public override object getElementInstance(int fieldId) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -123,8 +115,6 @@ namespace CNSessionMsg {
 
         public override object getMapKeyInstance(int fieldId) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -134,8 +124,6 @@ namespace CNSessionMsg {
         }
 
         public override object getMapValueInstance(int fieldId) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -162,8 +150,6 @@ namespace CNSessionMsg {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 case 1479829: {
@@ -187,8 +173,6 @@ namespace CNSessionMsg {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 

@@ -91,9 +91,6 @@ namespace CNSessionMsg {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
 
-            // The remainder is never read.
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 case 10268693: {
@@ -114,8 +111,6 @@ namespace CNSessionMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -140,8 +135,6 @@ namespace CNSessionMsg {
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -152,8 +145,6 @@ namespace CNSessionMsg {
         }
 
         public override object getElementInstance(int fieldId) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -166,8 +157,6 @@ namespace CNSessionMsg {
 
         public override object getMapKeyInstance(int fieldId) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -177,8 +166,6 @@ namespace CNSessionMsg {
         }
 
         public override object getMapValueInstance(int fieldId) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -211,8 +198,6 @@ namespace CNSessionMsg {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 case 10268693: {
@@ -239,8 +224,6 @@ namespace CNSessionMsg {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 

@@ -59,9 +59,6 @@ namespace CNSessionMsg {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
 
-            // The remainder is computed but unused.
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 case 13741608: {
@@ -78,8 +75,6 @@ namespace CNSessionMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -98,8 +93,6 @@ namespace CNSessionMsg {
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -110,8 +103,6 @@ namespace CNSessionMsg {
         }
 
         public override object getElementInstance(int fieldId) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -124,8 +115,6 @@ namespace CNSessionMsg {
 
         public override object getMapKeyInstance(int fieldId) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 default: {
@@ -135,8 +124,6 @@ namespace CNSessionMsg {
         }
 
         public override object getMapValueInstance(int fieldId) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 
@@ -164,8 +151,6 @@ namespace CNSessionMsg {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-            int generatorVariable = (fieldId % 10);
-
             switch (fieldId) {
 
                 case 13741608: {
@@ -187,8 +172,6 @@ namespace CNSessionMsg {
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-
-            int generatorVariable = (fieldId % 10);
 
             switch (fieldId) {
 

@@ -100,7 +100,6 @@ namespace DataCMsg
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            var isSet = false;
             // The last decimal digit picks a case cheaply and the full id is then checked, e.g.
             // 8115852 % 10 = 2 and 11664537 % 10 = 7. A new field id whose last digit matches an
             // existing case must also get its full-id check there.
@@ -120,8 +119,7 @@ namespace DataCMsg
                         // The caller gets the live list, not a copy, so adding to it changes this
                         // message.
                         fieldValue = aName;
-                        isSet = aNameFieldSpecified;
-                        return isSet;
+                        return aNameFieldSpecified;
                     }
 
                     break;
@@ -134,8 +132,7 @@ namespace DataCMsg
                             return false;
                         }
                         fieldValue = volumes;
-                        isSet = volumesFieldSpecified;
-                        return isSet;
+                        return volumesFieldSpecified;
                     }
                     break;
             }

@@ -88,7 +88,6 @@ namespace DataCMsg
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            bool isSet = false;
             // 10965263 % 10 = 3 and 7616829 % 10 = 9; each case then checks the full id.
             switch (fieldId % 10)
             {
@@ -98,8 +97,7 @@ namespace DataCMsg
                         // There is no null check because long cannot be null; an unset count
                         // returns 0 and false.
                         fieldValue = count;
-                        isSet = countFieldSpecified;
-                        return isSet;
+                        return countFieldSpecified;
                     }
                     break;
                 case 9:
@@ -113,8 +111,7 @@ namespace DataCMsg
                             return false;
                         }
                         fieldValue = range;
-                        isSet = rangeFieldSpecified;
-                        return isSet;
+                        return rangeFieldSpecified;
                     }
                     break;
                 default:

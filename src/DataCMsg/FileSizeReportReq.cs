@@ -94,7 +94,6 @@ namespace DataCMsg
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            bool isSet = false;
             // 2632605 % 10 = 5 and 11664537 % 10 = 7; the digit picks the case and the full id is
             // then checked.
             switch (fieldId % 10)
@@ -111,8 +110,7 @@ namespace DataCMsg
                         }
                         // The live list is returned rather than a copy.
                         fieldValue = fileSize;
-                        isSet = fileSizeFieldSpecified;
-                        return isSet;
+                        return fileSizeFieldSpecified;
                     }
                     break;
                 case 7:
@@ -124,8 +122,7 @@ namespace DataCMsg
                             return false;
                         }
                         fieldValue = volumes;
-                        isSet = volumesFieldSpecified;
-                        return isSet;
+                        return volumesFieldSpecified;
                     }
                     break;
                 default:

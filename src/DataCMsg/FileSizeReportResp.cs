@@ -60,7 +60,6 @@ namespace DataCMsg
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            bool isSet = false;
             // 1753074 % 10 = 4; this is the same id as reportList in FileNameReportResp, with a
             // different element type.
             switch (fieldId % 10)
@@ -78,8 +77,7 @@ namespace DataCMsg
                         // The live list is returned, so changes by the caller show up in this
                         // message.
                         fieldValue = reportList;
-                        isSet = reportListFieldSpecified;
-                        return isSet;
+                        return reportListFieldSpecified;
                     }
                     break;
                 default:

@@ -93,7 +93,6 @@ namespace databrowseMsg {
         /// </summary>
         override public void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
             
-            int pos = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         
