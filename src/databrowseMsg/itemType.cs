@@ -1,4 +1,4 @@
-// Written for the build: a databrowseMsg enum, used by Query.fileOrFolder. The first commit names no member;
+// Written for the build: a databrowseMsg enum, used by Query.fileOrFolder. No caller names a member;
 // XmlSerializer cannot reflect an enum without members, so it has the two that the field's name gives.
 namespace databrowseMsg
 {
