@@ -167,7 +167,7 @@ namespace CNSessionMsg {
       case 10268693:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)10268693);
+            return new ProtoMember(10268693);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -176,7 +176,7 @@ namespace CNSessionMsg {
       case 3593993:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)3593993);
+            return new ProtoMember(3593993);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -195,7 +195,7 @@ namespace CNSessionMsg {
       case AttributeEnum.ProtoContract:
         return new ProtoContract();
       case AttributeEnum.ProtoClass:
-        return new ProtoClass((long)156182324);
+        return new ProtoClass(156182324);
       case AttributeEnum.XmlRoot:
         return new XmlRootAttribute(@"CNSession_CSFailoverConfigGenericResponse"){Namespace=@"",
         IsNullable=false};
@@ -343,7 +343,7 @@ namespace CNSessionMsg {
       case 10268693:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)10268693);
+            return new ProtoMember(10268693);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -352,7 +352,7 @@ namespace CNSessionMsg {
       case 3593993:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)3593993);
+            return new ProtoMember(3593993);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -367,7 +367,7 @@ namespace CNSessionMsg {
       case AttributeEnum.ProtoContract:
         return new ProtoContract();
       case AttributeEnum.ProtoClass:
-        return new ProtoClass((long)156127453);
+        return new ProtoClass(156127453);
       case AttributeEnum.XmlRoot:
         return new XmlRootAttribute(@"CNSession_cvsNetCheckError"){Namespace=@"",
         IsNullable=false};
@@ -509,7 +509,7 @@ namespace CNSessionMsg {
           case AttributeEnum.List:
             return new ListAttribute("CNSessionMsg.cvsNetCheckError");
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)8505181);
+            return new ProtoMember(8505181);
           case AttributeEnum.XmlElement:
             return new XmlElementAttribute("netCheckError"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
           default:
@@ -524,7 +524,7 @@ namespace CNSessionMsg {
       case AttributeEnum.ProtoContract:
         return new ProtoContract();
       case AttributeEnum.ProtoClass:
-        return new ProtoClass((long)152987143);
+        return new ProtoClass(152987143);
       case AttributeEnum.XmlRoot:
         return new XmlRootAttribute(@"CNSession_CCRAdditionalInfo"){Namespace=@"",
         IsNullable=false};
@@ -828,7 +828,7 @@ namespace CNSessionMsg {
       case 3523730:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)3523730);
+            return new ProtoMember(3523730);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -837,7 +837,7 @@ namespace CNSessionMsg {
       case 12335291:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)12335291);
+            return new ProtoMember(12335291);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -846,7 +846,7 @@ namespace CNSessionMsg {
       case 15580036:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)15580036);
+            return new ProtoMember(15580036);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -855,7 +855,7 @@ namespace CNSessionMsg {
       case 1878527:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)1878527);
+            return new ProtoMember(1878527);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -864,7 +864,7 @@ namespace CNSessionMsg {
       case 12209207:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)12209207);
+            return new ProtoMember(12209207);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -873,7 +873,7 @@ namespace CNSessionMsg {
       case 13096059:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)13096059);
+            return new ProtoMember(13096059);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -882,7 +882,7 @@ namespace CNSessionMsg {
       case 3196989:
         switch(attributeName) {
           case AttributeEnum.ProtoMember:
-            return new ProtoMember((long)3196989);
+            return new ProtoMember(3196989);
           case AttributeEnum.XmlAttribute:
             return new XmlAttributeAttribute();
           default:
@@ -897,7 +897,7 @@ namespace CNSessionMsg {
       case AttributeEnum.ProtoContract:
         return new ProtoContract();
       case AttributeEnum.ProtoClass:
-        return new ProtoClass((long)152034812);
+        return new ProtoClass(152034812);
       case AttributeEnum.XmlRoot:
         return new XmlRootAttribute(@"CNSession_cvsClientToClientCopyFileReq"){Namespace=@"",
         IsNullable=false};

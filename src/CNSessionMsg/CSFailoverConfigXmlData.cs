@@ -13,7 +13,7 @@ namespace CNSessionMsg
     /// </summary>
     [System.Serializable()]
     [ProtoContract()]
-    [ProtoClass((Int64)165443677)]
+    [ProtoClass(165443677)]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverConfigXmlData", Namespace="", IsNullable=false)]
     public class CSFailoverConfigXmlData : ProcessingInfoBase
     {
@@ -22,7 +22,7 @@ namespace CNSessionMsg
         /// than embedding it as child elements.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)1808063)]
+        [ProtoMember(1808063)]
         public string configXmlData
         {
             get
@@ -54,7 +54,7 @@ namespace CNSessionMsg
         /// Setting the flag to any enum value, including its default, marks it present.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)13394730)]
+        [ProtoMember(13394730)]
         public CSFailoverConfigXmlUpdateFlag configXmlUpdateFlag
         {
             get
@@ -246,7 +246,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)13394730));
+                                return (new ProtoMember(13394730));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -259,7 +259,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)1808063));
+                                return (new ProtoMember(1808063));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -281,7 +281,7 @@ namespace CNSessionMsg
                 case AttributeEnum.ProtoContract:
                     return (new ProtoContract());
                 case AttributeEnum.ProtoClass:
-                    return (new ProtoClass((Int64)165443677));
+                    return (new ProtoClass(165443677));
                 case AttributeEnum.Serializable:
                     return (new SerializableAttribute());
                 case AttributeEnum.XmlRoot:

@@ -13,7 +13,7 @@ namespace CNSessionMsg
     /// </summary>
     [System.Serializable()]
     [ProtoContract()]
-    [ProtoClass((Int64)164285901)]
+    [ProtoClass(164285901)]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverSQLAGConfigXmlData", Namespace="", IsNullable=false)]
     public class CSFailoverSQLAGConfigXmlData : ProcessingInfoBase
     {
@@ -22,7 +22,7 @@ namespace CNSessionMsg
         /// The two classes are told apart only by the class id.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)1808063)]
+        [ProtoMember(1808063)]
         public string configXmlData
         {
             get
@@ -190,7 +190,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)1808063));
+                                return (new ProtoMember(1808063));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -211,7 +211,7 @@ namespace CNSessionMsg
                 case AttributeEnum.ProtoContract:
                     return (new ProtoContract());
                 case AttributeEnum.ProtoClass:
-                    return (new ProtoClass((Int64)164285901));
+                    return (new ProtoClass(164285901));
                 case AttributeEnum.Serializable:
                     return (new SerializableAttribute());
                 case AttributeEnum.XmlRoot:

@@ -12,7 +12,7 @@ namespace CNSessionMsg{
 	/// </summary>
 	[System.Serializable()]
 	[ProtoContract()]
-    [ProtoClass(((long)157329656))]
+    [ProtoClass(157329656)]
 	[System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverSQLAGConfirmOSVersionReq", Namespace="", IsNullable=false)]
 	public class CSFailoverSQLAGConfirmOSVersionReq : ProcessingInfoBase {
 		private string osVersionField;
@@ -53,7 +53,7 @@ namespace CNSessionMsg{
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId) {
-                case ((int)(65108)) :
+                case 65108 :
                     {
                         fieldValue = this.osVersion;
                         return this.osVersionFieldSpecified;
@@ -64,7 +64,7 @@ namespace CNSessionMsg{
 
          public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId) { 
-                case ((int)(65108)) :
+                case 65108 :
                     {
                         // A null passes the cast and still marks the field as set. A non-string
                         // value throws.
@@ -115,7 +115,7 @@ namespace CNSessionMsg{
         //ByName get field definition
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId){
-                case ((int)(65108)) :
+                case 65108 :
                     {
                         // Declared as an ASCII string type, and it must agree with the entry in
                         // getAllFields.
@@ -136,11 +136,11 @@ namespace CNSessionMsg{
         //ByName get field attribute descriptor
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
             switch (fieldId) {
-            case ((int)(65108)) :
+            case 65108 :
                     {
                        switch(attributeName){
                           case AttributeEnum.ProtoMember:
-                             return new XmlManagedMsg.ProtoMember(((long)65108));
+                             return new XmlManagedMsg.ProtoMember(65108);
                           case AttributeEnum.XmlAttribute:
                              return new System.Xml.Serialization.XmlAttributeAttribute();
                           default:
@@ -158,7 +158,7 @@ namespace CNSessionMsg{
            case AttributeEnum.ProtoContract:
                    return new XmlManagedMsg.ProtoContract();
            case AttributeEnum.ProtoClass:
-                   return new XmlManagedMsg.ProtoClass(((long)157329656));
+                   return new XmlManagedMsg.ProtoClass(157329656);
             case AttributeEnum.Serializable:
                    return new System.SerializableAttribute();
             case AttributeEnum.XmlRoot:

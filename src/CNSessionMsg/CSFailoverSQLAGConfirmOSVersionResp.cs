@@ -13,7 +13,7 @@ namespace CNSessionMsg{
 	/// </summary>
 	[System.Serializable()]
 	[ProtoContract()]
-    [ProtoClass(((long)162821814))]
+    [ProtoClass(162821814)]
 	[System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverSQLAGConfirmOSVersionResp", Namespace="", IsNullable=false)]
 	public class CSFailoverSQLAGConfirmOSVersionResp : ProcessingInfoBase {
 		private int errorCodeField;
@@ -54,7 +54,7 @@ namespace CNSessionMsg{
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId) {
-                case ((int)(10268693)) :
+                case 10268693 :
                     {
                         fieldValue = this.errorCode;
                         return this.errorCodeFieldSpecified;
@@ -65,7 +65,7 @@ namespace CNSessionMsg{
 
          public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId) { 
-                case ((int)(10268693)) :
+                case 10268693 :
                     {
                         // Unboxing throws on null or on a non-int boxed value, and the flag is
                         // then left unchanged.
@@ -119,7 +119,7 @@ namespace CNSessionMsg{
         //ByName get field definition
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId){
-                case ((int)(10268693)) :
+                case 10268693 :
                     {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_S32, ((uint)10268693), false, false);
                     }
@@ -138,11 +138,11 @@ namespace CNSessionMsg{
         //ByName get field attribute descriptor
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
             switch (fieldId) {
-            case ((int)(10268693)) :
+            case 10268693 :
                     {
                        switch(attributeName){
                           case AttributeEnum.ProtoMember:
-                             return new XmlManagedMsg.ProtoMember(((long)10268693));
+                             return new XmlManagedMsg.ProtoMember(10268693);
                           case AttributeEnum.XmlAttribute:
                              return new System.Xml.Serialization.XmlAttributeAttribute();
                           default:
@@ -160,7 +160,7 @@ namespace CNSessionMsg{
            case AttributeEnum.ProtoContract:
                    return new XmlManagedMsg.ProtoContract();
            case AttributeEnum.ProtoClass:
-                   return new XmlManagedMsg.ProtoClass(((long)162821814));
+                   return new XmlManagedMsg.ProtoClass(162821814);
             case AttributeEnum.Serializable:
                    return new System.SerializableAttribute();
             case AttributeEnum.XmlRoot:

@@ -13,7 +13,7 @@ namespace CNSessionMsg{
 	/// </summary>
 	[System.Serializable()]
 	[ProtoContract()]
-    [ProtoClass(((long)162218320))]
+    [ProtoClass(162218320)]
 	[System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverSQLAGExecuteSeedingRestoreResp", Namespace="", IsNullable=false)]
 	public class CSFailoverSQLAGExecuteSeedingRestoreResp : ProcessingInfoBase {
 		private int errorCodeField;
@@ -56,7 +56,7 @@ namespace CNSessionMsg{
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId) {
-                case ((int)(10268693)) :
+                case 10268693 :
                     {
                         fieldValue = this.errorCode;
                         return this.errorCodeFieldSpecified;
@@ -67,7 +67,7 @@ namespace CNSessionMsg{
 
          public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId) { 
-                case ((int)(10268693)) :
+                case 10268693 :
                     {
                         // Unboxing needs a boxed int. A null or another type throws here, and then
                         // the specified flag is not touched.
@@ -123,7 +123,7 @@ namespace CNSessionMsg{
         //ByName get field definition
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId){
-                case ((int)(10268693)) :
+                case 10268693 :
                     {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_S32, ((uint)10268693), false, false);
                     }
@@ -142,11 +142,11 @@ namespace CNSessionMsg{
         //ByName get field attribute descriptor
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
             switch (fieldId) {
-            case ((int)(10268693)) :
+            case 10268693 :
                     {
                        switch(attributeName){
                           case AttributeEnum.ProtoMember:
-                             return new XmlManagedMsg.ProtoMember(((long)10268693));
+                             return new XmlManagedMsg.ProtoMember(10268693);
                           case AttributeEnum.XmlAttribute:
                              return new System.Xml.Serialization.XmlAttributeAttribute();
                           default:
@@ -166,7 +166,7 @@ namespace CNSessionMsg{
            case AttributeEnum.ProtoContract:
                    return new XmlManagedMsg.ProtoContract();
            case AttributeEnum.ProtoClass:
-                   return new XmlManagedMsg.ProtoClass(((long)162218320));
+                   return new XmlManagedMsg.ProtoClass(162218320);
             case AttributeEnum.Serializable:
                    return new System.SerializableAttribute();
             case AttributeEnum.XmlRoot:

@@ -13,7 +13,7 @@ namespace CNSessionMsg{
 	/// </summary>
 	[System.Serializable()]
 	[ProtoContract()]
-    [ProtoClass(((long)156463691))]
+    [ProtoClass(156463691)]
 	[System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverSQLAGImportSQLCertificatesReq", Namespace="", IsNullable=false)]
 	public class CSFailoverSQLAGImportSQLCertificatesReq : ProcessingInfoBase {
 		/// <summary>
@@ -71,7 +71,7 @@ namespace CNSessionMsg{
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId) {
-                case ((int)(9026203)) :
+                case 9026203 :
                     {
                         fieldValue = this.password;
                         return this.passwordFieldSpecified;
@@ -82,7 +82,7 @@ namespace CNSessionMsg{
 
          public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId) { 
-                case ((int)(9026203)) :
+                case 9026203 :
                     {
                         // A null value is accepted and still marks the field as set. A value that
                         // is not byte[] throws.
@@ -133,7 +133,7 @@ namespace CNSessionMsg{
         //ByName get field definition
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId){
-                case ((int)(9026203)) :
+                case 9026203 :
                     {
                         // The type code given here must match the one in getAllFields, since both
                         // describe the same field.
@@ -153,13 +153,13 @@ namespace CNSessionMsg{
         //ByName get field attribute descriptor
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
             switch (fieldId) {
-            case ((int)(9026203)) :
+            case 9026203 :
                     {
                        switch(attributeName){
                           case AttributeEnum.Password:
                              return new PasswordAttribute();
                           case AttributeEnum.ProtoMember:
-                             return new XmlManagedMsg.ProtoMember(((long)9026203));
+                             return new XmlManagedMsg.ProtoMember(9026203);
                           case AttributeEnum.XmlAttribute:
                              return new System.Xml.Serialization.XmlAttributeAttribute();
                           default:
@@ -177,7 +177,7 @@ namespace CNSessionMsg{
            case AttributeEnum.ProtoContract:
                    return new XmlManagedMsg.ProtoContract();
            case AttributeEnum.ProtoClass:
-                   return new XmlManagedMsg.ProtoClass(((long)156463691));
+                   return new XmlManagedMsg.ProtoClass(156463691);
             case AttributeEnum.Serializable:
                    return new System.SerializableAttribute();
             case AttributeEnum.XmlRoot:

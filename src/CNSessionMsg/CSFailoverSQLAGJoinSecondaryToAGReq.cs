@@ -13,7 +13,7 @@ namespace CNSessionMsg{
 	/// </summary>
 	[System.Serializable()]
 	[ProtoContract()]
-    [ProtoClass(((long)161319781))]
+    [ProtoClass(161319781)]
 	[System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverSQLAGJoinSecondaryToAGReq", Namespace="", IsNullable=false)]
 	public class CSFailoverSQLAGJoinSecondaryToAGReq : ProcessingInfoBase {
 		private string destNodeNameField;
@@ -54,7 +54,7 @@ namespace CNSessionMsg{
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId) {
-                case ((int)(6777967)) :
+                case 6777967 :
                     {
                         fieldValue = this.destNodeName;
                         return this.destNodeNameFieldSpecified;
@@ -65,7 +65,7 @@ namespace CNSessionMsg{
 
          public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId) { 
-                case ((int)(6777967)) :
+                case 6777967 :
                     {
                         // A null passes the cast and still marks the field as set. A non-string
                         // value throws.
@@ -116,7 +116,7 @@ namespace CNSessionMsg{
         //ByName get field definition
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId){
-                case ((int)(6777967)) :
+                case 6777967 :
                     {
                         // Declared as an ASCII string type, so names outside ASCII may not survive
                         // serializers that rely on this definition.
@@ -137,11 +137,11 @@ namespace CNSessionMsg{
         //ByName get field attribute descriptor
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
             switch (fieldId) {
-            case ((int)(6777967)) :
+            case 6777967 :
                     {
                        switch(attributeName){
                           case AttributeEnum.ProtoMember:
-                             return new XmlManagedMsg.ProtoMember(((long)6777967));
+                             return new XmlManagedMsg.ProtoMember(6777967);
                           case AttributeEnum.XmlAttribute:
                              return new System.Xml.Serialization.XmlAttributeAttribute();
                           default:
@@ -159,7 +159,7 @@ namespace CNSessionMsg{
            case AttributeEnum.ProtoContract:
                    return new XmlManagedMsg.ProtoContract();
            case AttributeEnum.ProtoClass:
-                   return new XmlManagedMsg.ProtoClass(((long)161319781));
+                   return new XmlManagedMsg.ProtoClass(161319781);
             case AttributeEnum.Serializable:
                    return new System.SerializableAttribute();
             case AttributeEnum.XmlRoot:

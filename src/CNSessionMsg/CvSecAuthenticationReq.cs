@@ -102,21 +102,21 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
         switch (fieldId % 10)  //typeId;
         {
             case 1:
-                if (fieldId == (int)15921761)  //CNSessionMsg::CvSecAuthenticationReq::sLoginName
+                if (fieldId == 15921761)  //CNSessionMsg::CvSecAuthenticationReq::sLoginName
                 {
                     fieldValue = sLoginName;
                     // Returns whether the field was set, not whether the value is non-null;
                     // fieldValue is filled either way.
                     return sLoginNameFieldSpecified;
                 }
-                if (fieldId == (int)1838591)  //CNSessionMsg::CvSecAuthenticationReq::sRandomNumber
+                if (fieldId == 1838591)  //CNSessionMsg::CvSecAuthenticationReq::sRandomNumber
                 {
                     fieldValue = sRandomNumber;
                     return sRandomNumberFieldSpecified;
                 }
                 break;
             case 4:
-                if (fieldId == (int)6113744)  //CNSessionMsg::CvSecAuthenticationReq::sHashValue
+                if (fieldId == 6113744)  //CNSessionMsg::CvSecAuthenticationReq::sHashValue
                 {
                     fieldValue = sHashValue;
                     return sHashValueFieldSpecified;
@@ -132,21 +132,21 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
         switch (fieldId % 10)  //typeId;
         {
             case 1:
-                if (fieldId == (int)15921761)  //CNSessionMsg::CvSecAuthenticationReq::sLoginName
+                if (fieldId == 15921761)  //CNSessionMsg::CvSecAuthenticationReq::sLoginName
                 {
                     // The cast throws InvalidCastException when fieldValue is not a byte array;
                     // null passes the cast and still marks the field as set.
                     sLoginName = (System.Byte[])fieldValue;
                     return;
                 }
-                if (fieldId == (int)1838591)  //CNSessionMsg::CvSecAuthenticationReq::sRandomNumber
+                if (fieldId == 1838591)  //CNSessionMsg::CvSecAuthenticationReq::sRandomNumber
                 {
                     sRandomNumber = (System.Byte[])fieldValue;
                     return;
                 }
                 break;
             case 4:
-                if (fieldId == (int)6113744)  //CNSessionMsg::CvSecAuthenticationReq::sHashValue
+                if (fieldId == 6113744)  //CNSessionMsg::CvSecAuthenticationReq::sHashValue
                 {
                     sHashValue = (System.Byte[])fieldValue;
                     return;
@@ -225,17 +225,17 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
         switch (fieldId % 10)  //typeId;
         {
             case 1:
-                if (fieldId == (int)15921761)  //CNSessionMsg::CvSecAuthenticationReq::sLoginName
+                if (fieldId == 15921761)  //CNSessionMsg::CvSecAuthenticationReq::sLoginName
                 {
                     return (new XmlManagedMsg.Fdef("sLoginName", (XmlManagedMsg.PrimitiveType)10, 15921761, false, false));
                 }
-                if (fieldId == (int)1838591)  //CNSessionMsg::CvSecAuthenticationReq::sRandomNumber
+                if (fieldId == 1838591)  //CNSessionMsg::CvSecAuthenticationReq::sRandomNumber
                 {
                     return (new XmlManagedMsg.Fdef("sRandomNumber", (XmlManagedMsg.PrimitiveType)10, 1838591, false, false));
                 }
                 break;
             case 4:
-                if (fieldId == (int)6113744)  //CNSessionMsg::CvSecAuthenticationReq::sHashValue
+                if (fieldId == 6113744)  //CNSessionMsg::CvSecAuthenticationReq::sHashValue
                 {
                     return (new XmlManagedMsg.Fdef("sHashValue", (XmlManagedMsg.PrimitiveType)10, 6113744, false, false));
                 }
@@ -263,7 +263,7 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
         switch (fieldId % 10)  //typeId;
         {
             case 1:
-                if (fieldId == (int)15921761)  //CNSessionMsg::CvSecAuthenticationReq::sLoginName
+                if (fieldId == 15921761)  //CNSessionMsg::CvSecAuthenticationReq::sLoginName
                 {
                     switch (attributeName)
                     {
@@ -278,7 +278,7 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                     }
                     return null;
                 }
-                if (fieldId == (int)1838591)  //CNSessionMsg::CvSecAuthenticationReq::sRandomNumber
+                if (fieldId == 1838591)  //CNSessionMsg::CvSecAuthenticationReq::sRandomNumber
                 {
                     switch (attributeName)
                     {
@@ -293,7 +293,7 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                 }
                 break;
             case 4:
-                if (fieldId == (int)6113744)  //CNSessionMsg::CvSecAuthenticationReq::sHashValue
+                if (fieldId == 6113744)  //CNSessionMsg::CvSecAuthenticationReq::sHashValue
                 {
                     switch (attributeName)
                     {

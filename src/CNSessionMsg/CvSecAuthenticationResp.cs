@@ -55,7 +55,7 @@ public class CvSecAuthenticationResp:ProcessingInfoBase
         switch (fieldId % 10)  //typeId;
         {
             case 2:
-                if (fieldId == (int)10453792)  //CNSessionMsg::CvSecAuthenticationResp::uErrorCode
+                if (fieldId == 10453792)  //CNSessionMsg::CvSecAuthenticationResp::uErrorCode
                 {
                     fieldValue = uErrorCode;
                     // Reports the Specified flag, so an unset code reads as 0 with a false result.
@@ -70,7 +70,7 @@ public class CvSecAuthenticationResp:ProcessingInfoBase
         switch (fieldId % 10)  //typeId;
         {
             case 2:
-                if (fieldId == (int)10453792)  //CNSessionMsg::CvSecAuthenticationResp::uErrorCode
+                if (fieldId == 10453792)  //CNSessionMsg::CvSecAuthenticationResp::uErrorCode
                 {
                     // Unboxing needs a boxed UInt32 exactly; a boxed int or long throws
                     // InvalidCastException, and null throws NullReferenceException.
@@ -135,7 +135,7 @@ public class CvSecAuthenticationResp:ProcessingInfoBase
         switch (fieldId % 10)  //typeId;
         {
             case 2:
-                if (fieldId == (int)10453792)  //CNSessionMsg::CvSecAuthenticationResp::uErrorCode
+                if (fieldId == 10453792)  //CNSessionMsg::CvSecAuthenticationResp::uErrorCode
                 {
                     // Primitive type 2 has to match the entry in getAllFields and the type digit
                     // of the id.
@@ -156,7 +156,7 @@ public class CvSecAuthenticationResp:ProcessingInfoBase
         switch (fieldId % 10)  //typeId;
         {
             case 2:
-                if (fieldId == (int)10453792)  //CNSessionMsg::CvSecAuthenticationResp::uErrorCode
+                if (fieldId == 10453792)  //CNSessionMsg::CvSecAuthenticationResp::uErrorCode
                 {
                     switch (attributeName)
                     {

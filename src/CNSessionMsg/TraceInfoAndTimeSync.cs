@@ -230,7 +230,7 @@ namespace CNSessionMsg
 				case 3: 
 					switch(fieldId) {
 						case 11878403: {
-							fieldValue = (object) this.success; return this.successFieldSpecified;
+							fieldValue = this.success; return this.successFieldSpecified;
 						}
 						
 						case 16433873: {
@@ -264,7 +264,7 @@ namespace CNSessionMsg
 				case 6: 
 					switch(fieldId) {
 						case 11072476: {
-							fieldValue = (object) this.conType; return this.conTypeFieldSpecified;
+							fieldValue = this.conType; return this.conTypeFieldSpecified;
 						}
 						
 					}
@@ -272,7 +272,7 @@ namespace CNSessionMsg
 				case 8: 
 					switch(fieldId) {
 						case 11753298: {
-							fieldValue = (object) this.fwRouteType; return this.fwRouteTypeFieldSpecified;
+							fieldValue = this.fwRouteType; return this.fwRouteTypeFieldSpecified;
 						}
 						
 					}
@@ -284,7 +284,7 @@ namespace CNSessionMsg
 						}
 						
 						case 11871489: {
-							fieldValue = (object) this.cvfwdPort; return this.cvfwdPortFieldSpecified;
+							fieldValue = this.cvfwdPort; return this.cvfwdPortFieldSpecified;
 						}
 						
 					}
@@ -785,7 +785,7 @@ namespace CNSessionMsg
 				case 6: 
 					switch(fieldId) {
 						case 11463956: {
-							fieldValue = (object) this.timeVal; return this.timeValFieldSpecified;
+							fieldValue = this.timeVal; return this.timeValFieldSpecified;
 						}
 						
 					}
@@ -793,7 +793,7 @@ namespace CNSessionMsg
 				case 7: 
 					switch(fieldId) {
 						case 1573467: {
-							fieldValue = (object) this.msgType; return this.msgTypeFieldSpecified;
+							fieldValue = this.msgType; return this.msgTypeFieldSpecified;
 						}
 						
 					}

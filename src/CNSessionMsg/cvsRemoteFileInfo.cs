@@ -14,7 +14,7 @@ namespace CNSessionMsg
     /// </summary>
     [System.Serializable()]
     [ProtoContract()]
-    [ProtoClass((Int64)155979056)]
+    [ProtoClass(155979056)]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_cvsRemoteFileInfo", Namespace="", IsNullable=false)]
     public class cvsRemoteFileInfo : ProcessingInfoBase
     {
@@ -23,7 +23,7 @@ namespace CNSessionMsg
         /// getFieldValue reports it as present.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)3320405)]
+        [ProtoMember(3320405)]
         public string logFileOrDirName
         {
             get
@@ -59,7 +59,7 @@ namespace CNSessionMsg
         /// An int rather than a bool; the shown code puts no limit on its range.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)16578307)]
+        [ProtoMember(16578307)]
         public int isDir
         {
             get
@@ -260,7 +260,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)3320405));
+                                return (new ProtoMember(3320405));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -273,7 +273,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)16578307));
+                                return (new ProtoMember(16578307));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -295,7 +295,7 @@ namespace CNSessionMsg
                 case AttributeEnum.ProtoContract:
                     return (new ProtoContract());
                 case AttributeEnum.ProtoClass:
-                    return (new ProtoClass((Int64)155979056));
+                    return (new ProtoClass(155979056));
                 case AttributeEnum.Serializable:
                     return (new SerializableAttribute());
                 case AttributeEnum.XmlRoot:

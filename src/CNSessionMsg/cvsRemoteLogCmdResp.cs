@@ -14,12 +14,12 @@ namespace CNSessionMsg
     /// </summary>
     [System.Serializable()]
     [ProtoContract()]
-    [ProtoClass((Int64)162488236)]
+    [ProtoClass(162488236)]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_cvsRemoteLogCmdResp", Namespace="", IsNullable=false)]
     public class cvsRemoteLogCmdResp : ProcessingInfoBase
     {
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)3428871)]
+        [ProtoMember(3428871)]
         public string filename
         {
             get
@@ -53,7 +53,7 @@ namespace CNSessionMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("logFileList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ListAttribute("CNSessionMsg.cvsRemoteFileInfo")]
-        [ProtoMember((Int64)14385054)]
+        [ProtoMember(14385054)]
         public List<cvsRemoteFileInfo> logFileList
         {
             get
@@ -84,7 +84,7 @@ namespace CNSessionMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)10152812)]
+        [ProtoMember(10152812)]
         public int fileRolledOver
         {
             get
@@ -114,7 +114,7 @@ namespace CNSessionMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)12335291)]
+        [ProtoMember(12335291)]
         public cvsRemoteLogOperationType opType
         {
             get
@@ -148,7 +148,7 @@ namespace CNSessionMsg
         /// breaks or markup in it.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)5686542)]
+        [ProtoMember(5686542)]
         public string logData
         {
             get
@@ -177,7 +177,7 @@ namespace CNSessionMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)6607727)]
+        [ProtoMember(6607727)]
         public int descriptor
         {
             get
@@ -206,7 +206,7 @@ namespace CNSessionMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((Int64)3593993)]
+        [ProtoMember(3593993)]
         public string errorStr
         {
             get
@@ -522,7 +522,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)3428871));
+                                return (new ProtoMember(3428871));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -533,7 +533,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)12335291));
+                                return (new ProtoMember(12335291));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -546,7 +546,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)10152812));
+                                return (new ProtoMember(10152812));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -557,7 +557,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)5686542));
+                                return (new ProtoMember(5686542));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -570,7 +570,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)3593993));
+                                return (new ProtoMember(3593993));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -587,7 +587,7 @@ namespace CNSessionMsg
                             case AttributeEnum.List:
                                 return (new ListAttribute("CNSessionMsg.cvsRemoteFileInfo"));
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)14385054));
+                                return (new ProtoMember(14385054));
                             case AttributeEnum.XmlElement:
                                 return (new XmlElementAttribute("logFileList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                         }
@@ -600,7 +600,7 @@ namespace CNSessionMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.Proto:
-                                return (new ProtoMember((Int64)6607727));
+                                return (new ProtoMember(6607727));
                             case AttributeEnum.XmlAttribute:
                                 return (new XmlAttributeAttribute());
                         }
@@ -621,7 +621,7 @@ namespace CNSessionMsg
                 case AttributeEnum.ProtoContract:
                     return (new ProtoContract());
                 case AttributeEnum.ProtoClass:
-                    return (new ProtoClass((Int64)162488236));
+                    return (new ProtoClass(162488236));
                 case AttributeEnum.Serializable:
                     return (new SerializableAttribute());
                 case AttributeEnum.XmlRoot:

@@ -4,7 +4,7 @@ namespace FDCMsg {
     
     /// <remarks/>
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass((long)541914541)]
+    [XmlManagedMsg.ProtoClass(541914541)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FDC_DiscoveryControl", Namespace="", IsNullable=false)]
     public class DiscoveryControl : ProcessingInfoBase
@@ -21,7 +21,7 @@ namespace FDCMsg {
 		private bool istimestampSpecified;
 
 		/// <remarks/>
-		[XmlManagedMsg.ProtoMember((long)633272)]
+		[XmlManagedMsg.ProtoMember(633272)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public int jobId {
 			get {
@@ -44,7 +44,7 @@ namespace FDCMsg {
 		}
 		
 		/// <remarks/>
-		[XmlManagedMsg.ProtoMember((long)12292330)]
+		[XmlManagedMsg.ProtoMember(12292330)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public EEDCControl controlCode {
 			get {
@@ -68,7 +68,7 @@ namespace FDCMsg {
 		}
 		
 		/// <remarks/>
-		[XmlManagedMsg.ProtoMember((long)4794646)]
+		[XmlManagedMsg.ProtoMember(4794646)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.XDateAttribute()]
 		public ulong timestamp {
@@ -101,23 +101,23 @@ namespace FDCMsg {
 			// Dispatch uses id % 10: 12292330 falls in case 0, 633272 in case 2 and 4794646 in
 			// case 6.
 			switch (fieldId % 10) {
-				case (int)0:
-					if ((fieldId == (int)12292330)) {
+				case 0:
+					if ((fieldId == 12292330)) {
 						// The enum is boxed as EEDCControl, and setFieldValue expects that same
 						// boxed type back.
-						fieldValue = (object)this.controlCode;
+						fieldValue = this.controlCode;
 						return iscontrolCodeSpecified;
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)633272)) {
-						fieldValue = (object)this.jobId;
+				case 2:
+					if ((fieldId == 633272)) {
+						fieldValue = this.jobId;
 						return isjobIdSpecified;
 					}
 					break;
-				case (int)6:
-					if ((fieldId == (int)4794646)) {
-						fieldValue = (object)this.timestamp;
+				case 6:
+					if ((fieldId == 4794646)) {
+						fieldValue = this.timestamp;
 						return istimestampSpecified;
 					}
 					break;
@@ -128,22 +128,22 @@ namespace FDCMsg {
 		/// <remarks/>
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			switch (fieldId % 10) {
-				case (int)0:
-					if ((fieldId == (int)12292330)) {
+				case 0:
+					if ((fieldId == 12292330)) {
 						// Unboxing to EEDCControl also accepts a boxed int, since an enum shares
 						// its underlying type, but a boxed long throws.
 						this.controlCode = (EEDCControl)fieldValue;
 						return;
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)633272)) {
+				case 2:
+					if ((fieldId == 633272)) {
 						this.jobId = (int)fieldValue;
 						return;
 					}
 					break;
-				case (int)6:
-					if ((fieldId == (int)4794646)) {
+				case 6:
+					if ((fieldId == 4794646)) {
 						this.timestamp = (ulong)fieldValue;
 						return;
 					}
@@ -199,20 +199,20 @@ namespace FDCMsg {
 		/// <remarks/>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
-				case (int)0:
-					if ((fieldId == (int)12292330)) {
+				case 0:
+					if ((fieldId == 12292330)) {
 						// controlCode is the only field defined as Enum, and the last flag is true
 						// only for it, matching the definition in getAllFields.
 						return new XmlManagedMsg.Fdef("controlCode", XmlManagedMsg.PrimitiveType.Enum, 12292330, false, true);
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)633272)) {
+				case 2:
+					if ((fieldId == 633272)) {
 						return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int32, 633272, false, false);
 					}
 					break;
-				case (int)6:
-					if ((fieldId == (int)4794646)) {
+				case 6:
+					if ((fieldId == 4794646)) {
 						return new XmlManagedMsg.Fdef("timestamp", XmlManagedMsg.PrimitiveType.UInt64, 4794646, false, false);
 					}
 					break;
@@ -233,37 +233,37 @@ namespace FDCMsg {
         /// ?<inheritdoc />
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch (fieldId % 10) {
-				case (int)0:
-					if ((fieldId == (int)12292330)) {
+				case 0:
+					if ((fieldId == 12292330)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)12292330);
+								return new XmlManagedMsg.ProtoMember(12292330);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						return null;
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)633272)) {
+				case 2:
+					if ((fieldId == 633272)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)633272);
+								return new XmlManagedMsg.ProtoMember(633272);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						return null;
 					}
 					break;
-				case (int)6:
-					if ((fieldId == (int)4794646)) {
+				case 6:
+					if ((fieldId == 4794646)) {
 						switch (attributeName) {
 							// Only timestamp carries XDate, which mirrors the attribute on the
 							// property.
 							case XmlManagedMsg.AttributeEnum.XDate:
 								return new XmlManagedMsg.XDateAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)4794646);
+								return new XmlManagedMsg.ProtoMember(4794646);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
@@ -282,7 +282,7 @@ namespace FDCMsg {
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
 					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new XmlManagedMsg.ProtoClass((long)541914541);
+					return new XmlManagedMsg.ProtoClass(541914541);
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootElement:

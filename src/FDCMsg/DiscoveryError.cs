@@ -4,7 +4,7 @@ namespace FDCMsg {
     
     /// <remarks/>
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass((long)539113048)]
+    [XmlManagedMsg.ProtoClass(539113048)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FDC_DiscoveryError", Namespace="", IsNullable=false)]
     public class DiscoveryError : ProcessingInfoBase
@@ -27,7 +27,7 @@ namespace FDCMsg {
 		private bool istypeSpecified;
 
 		/// <remarks/>
-		[XmlManagedMsg.ProtoMember((long)633272)]
+		[XmlManagedMsg.ProtoMember(633272)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public int jobId {
 			get {
@@ -54,7 +54,7 @@ namespace FDCMsg {
 		}
 		
 		/// <remarks/>
-		[XmlManagedMsg.ProtoMember((long)1232979)]
+		[XmlManagedMsg.ProtoMember(1232979)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string hostName {
 			get {
@@ -77,7 +77,7 @@ namespace FDCMsg {
 		}
 		
 		/// <remarks/>
-		[XmlManagedMsg.ProtoMember((long)12053727)]
+		[XmlManagedMsg.ProtoMember(12053727)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string errorMessage {
 			get {
@@ -100,7 +100,7 @@ namespace FDCMsg {
 		}
 		
 		/// <remarks/>
-		[XmlManagedMsg.ProtoMember((long)10268693)]
+		[XmlManagedMsg.ProtoMember(10268693)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public int errorCode {
 			get {
@@ -123,7 +123,7 @@ namespace FDCMsg {
 		}
 		
 		/// <remarks/>
-		[XmlManagedMsg.ProtoMember((long)3369544)]
+		[XmlManagedMsg.ProtoMember(3369544)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.XDateAttribute()]
 		public ulong endTime {
@@ -147,7 +147,7 @@ namespace FDCMsg {
 		}
 		
 		/// <remarks/>
-		[XmlManagedMsg.ProtoMember((long)3575610)]
+		[XmlManagedMsg.ProtoMember(3575610)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public int type {
 			get {
@@ -181,41 +181,41 @@ namespace FDCMsg {
 			// Dispatch on the last decimal digit first, then compare the full id. For example,
 			// 3575610 % 10 is 0, so only the type field is checked in that branch.
 			switch (fieldId % 10) {
-				case (int)0:
-					if ((fieldId == (int)3575610)) {
-						fieldValue = (object)this.type;
+				case 0:
+					if ((fieldId == 3575610)) {
+						fieldValue = this.type;
 						// The return value is the specified flag, not success; an unassigned field
 						// still copies its default into fieldValue but reports false.
 						return istypeSpecified;
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)633272)) {
-						fieldValue = (object)this.jobId;
+				case 2:
+					if ((fieldId == 633272)) {
+						fieldValue = this.jobId;
 						return isjobIdSpecified;
 					}
 					break;
-				case (int)3:
-					if ((fieldId == (int)10268693)) {
-						fieldValue = (object)this.errorCode;
+				case 3:
+					if ((fieldId == 10268693)) {
+						fieldValue = this.errorCode;
 						return iserrorCodeSpecified;
 					}
 					break;
-				case (int)4:
-					if ((fieldId == (int)3369544)) {
-						fieldValue = (object)this.endTime;
+				case 4:
+					if ((fieldId == 3369544)) {
+						fieldValue = this.endTime;
 						return isendTimeSpecified;
 					}
 					break;
-				case (int)7:
-					if ((fieldId == (int)12053727)) {
-						fieldValue = (object)this.errorMessage;
+				case 7:
+					if ((fieldId == 12053727)) {
+						fieldValue = this.errorMessage;
 						return iserrorMessageSpecified;
 					}
 					break;
-				case (int)9:
-					if ((fieldId == (int)1232979)) {
-						fieldValue = (object)this.hostName;
+				case 9:
+					if ((fieldId == 1232979)) {
+						fieldValue = this.hostName;
 						return ishostNameSpecified;
 					}
 					break;
@@ -230,42 +230,42 @@ namespace FDCMsg {
 			// Ids are matched the same way as in getFieldValue, so a new field must be added to
 			// both switches with the same remainder case.
 			switch (fieldId % 10) {
-				case (int)0:
-					if ((fieldId == (int)3575610)) {
+				case 0:
+					if ((fieldId == 3575610)) {
 						// The cast expects the exact boxed type: a boxed long or short here throws
 						// InvalidCastException rather than converting.
 						this.type = (int)fieldValue;
 						return;
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)633272)) {
+				case 2:
+					if ((fieldId == 633272)) {
 						this.jobId = (int)fieldValue;
 						return;
 					}
 					break;
-				case (int)3:
-					if ((fieldId == (int)10268693)) {
+				case 3:
+					if ((fieldId == 10268693)) {
 						this.errorCode = (int)fieldValue;
 						return;
 					}
 					break;
-				case (int)4:
-					if ((fieldId == (int)3369544)) {
+				case 4:
+					if ((fieldId == 3369544)) {
 						// endTime must arrive boxed as ulong; a boxed long or int fails the
 						// unboxing cast.
 						this.endTime = (ulong)fieldValue;
 						return;
 					}
 					break;
-				case (int)7:
-					if ((fieldId == (int)12053727)) {
+				case 7:
+					if ((fieldId == 12053727)) {
 						this.errorMessage = (string)fieldValue;
 						return;
 					}
 					break;
-				case (int)9:
-					if ((fieldId == (int)1232979)) {
+				case 9:
+					if ((fieldId == 1232979)) {
 						this.hostName = (string)fieldValue;
 						return;
 					}
@@ -333,33 +333,33 @@ namespace FDCMsg {
 			// Each Fdef repeats the name, type and id used in getAllFields; both places must be
 			// changed together.
 			switch (fieldId % 10) {
-				case (int)0:
-					if ((fieldId == (int)3575610)) {
+				case 0:
+					if ((fieldId == 3575610)) {
 						return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int32, 3575610, false, false);
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)633272)) {
+				case 2:
+					if ((fieldId == 633272)) {
 						return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int32, 633272, false, false);
 					}
 					break;
-				case (int)3:
-					if ((fieldId == (int)10268693)) {
+				case 3:
+					if ((fieldId == 10268693)) {
 						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false);
 					}
 					break;
-				case (int)4:
-					if ((fieldId == (int)3369544)) {
+				case 4:
+					if ((fieldId == 3369544)) {
 						return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.UInt64, 3369544, false, false);
 					}
 					break;
-				case (int)7:
-					if ((fieldId == (int)12053727)) {
+				case 7:
+					if ((fieldId == 12053727)) {
 						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
 					}
 					break;
-				case (int)9:
-					if ((fieldId == (int)1232979)) {
+				case 9:
+					if ((fieldId == 1232979)) {
 						return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979, false, false);
 					}
 					break;
@@ -386,70 +386,70 @@ namespace FDCMsg {
 			// Each field answers only for the attributes it actually carries; any other attribute
 			// name returns null rather than falling back to the base class.
 			switch (fieldId % 10) {
-				case (int)0:
-					if ((fieldId == (int)3575610)) {
+				case 0:
+					if ((fieldId == 3575610)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)3575610);
+								return new XmlManagedMsg.ProtoMember(3575610);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						return null;
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)633272)) {
+				case 2:
+					if ((fieldId == 633272)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)633272);
+								return new XmlManagedMsg.ProtoMember(633272);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						return null;
 					}
 					break;
-				case (int)3:
-					if ((fieldId == (int)10268693)) {
+				case 3:
+					if ((fieldId == 10268693)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)10268693);
+								return new XmlManagedMsg.ProtoMember(10268693);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						return null;
 					}
 					break;
-				case (int)4:
-					if ((fieldId == (int)3369544)) {
+				case 4:
+					if ((fieldId == 3369544)) {
 						switch (attributeName) {
 							// Only endTime reports XDate, which mirrors the attribute on the
 							// property.
 							case XmlManagedMsg.AttributeEnum.XDate:
 								return new XmlManagedMsg.XDateAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)3369544);
+								return new XmlManagedMsg.ProtoMember(3369544);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						return null;
 					}
 					break;
-				case (int)7:
-					if ((fieldId == (int)12053727)) {
+				case 7:
+					if ((fieldId == 12053727)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)12053727);
+								return new XmlManagedMsg.ProtoMember(12053727);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						return null;
 					}
 					break;
-				case (int)9:
-					if ((fieldId == (int)1232979)) {
+				case 9:
+					if ((fieldId == 1232979)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)1232979);
+								return new XmlManagedMsg.ProtoMember(1232979);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
@@ -468,7 +468,7 @@ namespace FDCMsg {
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
 					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new XmlManagedMsg.ProtoClass((long)539113048);
+					return new XmlManagedMsg.ProtoClass(539113048);
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootElement:

@@ -4,7 +4,7 @@ namespace FDCMsg {
     
     /// <remarks/>
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass((long)550171481)]
+    [XmlManagedMsg.ProtoClass(550171481)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FDC_EDCSubclientParamsHolder", Namespace="", IsNullable=false)]
     public class EDCSubclientParamsHolder : ProcessingInfoBase
@@ -23,7 +23,7 @@ namespace FDCMsg {
 		/// <remarks/>
 		[System.Xml.Serialization.XmlElementAttribute("committedData", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("FDCMsg.NameValuePair")]
-		[XmlManagedMsg.ProtoMember((long)12533062)]
+		[XmlManagedMsg.ProtoMember(12533062)]
 		public System.Collections.Generic.List<NameValuePair> committedData {
 			get {
                 return this._committedData;
@@ -49,7 +49,7 @@ namespace FDCMsg {
 		/// <remarks/>
 		[System.Xml.Serialization.XmlElementAttribute("uncommittedData", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("FDCMsg.NameValuePair")]
-		[XmlManagedMsg.ProtoMember((long)5467981)]
+		[XmlManagedMsg.ProtoMember(5467981)]
 		public System.Collections.Generic.List<NameValuePair> uncommittedData {
 			get {
                 return this._uncommittedData;
@@ -72,7 +72,7 @@ namespace FDCMsg {
 		
 		/// <remarks/>
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMember((long)10285522)]
+		[XmlManagedMsg.ProtoMember(10285522)]
 		public DiscoveryError errorData {
 			get {
                 return this._errorData;
@@ -102,38 +102,38 @@ namespace FDCMsg {
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// Both 12533062 and 10285522 end in 2, so case 2 has to test both ids in turn.
 			switch (fieldId % 10) {
-				case (int)1:
-					if ((fieldId == (int)5467981)) {
+				case 1:
+					if ((fieldId == 5467981)) {
 						// When the list is null, an empty list is handed out in its place and
 						// false is returned, so callers never receive null but can still tell the
 						// field was absent.
 						if ((this.uncommittedData == null)) {
-							fieldValue = (object)new System.Collections.Generic.List<NameValuePair>();
+							fieldValue = new System.Collections.Generic.List<NameValuePair>();
 							return false;
 						}
-						fieldValue = (object)this.uncommittedData;
+						fieldValue = this.uncommittedData;
 						// A non-null list still reports the flag, which is false if the list was
 						// only filled in through the getter's reference and never assigned.
 						return isuncommittedDataSpecified;
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)12533062)) {
+				case 2:
+					if ((fieldId == 12533062)) {
 						if ((this.committedData == null)) {
-							fieldValue = (object)new System.Collections.Generic.List<NameValuePair>();
+							fieldValue = new System.Collections.Generic.List<NameValuePair>();
 							return false;
 						}
-						fieldValue = (object)this.committedData;
+						fieldValue = this.committedData;
 						return iscommittedDataSpecified;
 					}
-					if ((fieldId == (int)10285522)) {
+					if ((fieldId == 10285522)) {
 						// A fresh DiscoveryError takes the place of a missing one; it reports
 						// false and is not stored back into this object.
 						if (((object)this.errorData == null)) {
-							fieldValue = (object)new DiscoveryError();
+							fieldValue = new DiscoveryError();
 							return false;
 						}
-						fieldValue = (object)this.errorData;
+						fieldValue = this.errorData;
 						return iserrorDataSpecified;
 					}
 					break;
@@ -144,20 +144,20 @@ namespace FDCMsg {
 		/// <remarks/>
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			switch (fieldId % 10) {
-				case (int)1:
-					if ((fieldId == (int)5467981)) {
+				case 1:
+					if ((fieldId == 5467981)) {
 						// The setter marks the field as specified even when the value passed in is
 						// null.
 						this.uncommittedData = (System.Collections.Generic.List<NameValuePair>)fieldValue;
 						return;
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)12533062)) {
+				case 2:
+					if ((fieldId == 12533062)) {
 						this.committedData = (System.Collections.Generic.List<NameValuePair>)fieldValue;
 						return;
 					}
-					if ((fieldId == (int)10285522)) {
+					if ((fieldId == 10285522)) {
 						this.errorData = (DiscoveryError)fieldValue;
 						return;
 					}
@@ -178,13 +178,13 @@ namespace FDCMsg {
 			// The serializers call this to create each element while reading a list; both lists
 			// hold NameValuePair items.
 			switch (fieldId % 10) {
-				case (int)1:
-					if ((fieldId == (int)5467981)) {
+				case 1:
+					if ((fieldId == 5467981)) {
 						return new NameValuePair();
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)12533062)) {
+				case 2:
+					if ((fieldId == 12533062)) {
 						return new NameValuePair();
 					}
 					break;
@@ -224,18 +224,18 @@ namespace FDCMsg {
 		/// <remarks/>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
-				case (int)1:
-					if ((fieldId == (int)5467981)) {
+				case 1:
+					if ((fieldId == 5467981)) {
 						// The fourth argument is true only for the two list fields, which marks
 						// them as repeated.
 						return new XmlManagedMsg.Fdef("uncommittedData", XmlManagedMsg.PrimitiveType.Object, 5467981, true, false);
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)12533062)) {
+				case 2:
+					if ((fieldId == 12533062)) {
 						return new XmlManagedMsg.Fdef("committedData", XmlManagedMsg.PrimitiveType.Object, 12533062, true, false);
 					}
-					if ((fieldId == (int)10285522)) {
+					if ((fieldId == 10285522)) {
 						return new XmlManagedMsg.Fdef("errorData", XmlManagedMsg.PrimitiveType.Object, 10285522, false, false);
 					}
 					break;
@@ -257,13 +257,13 @@ namespace FDCMsg {
 			// The two lists report a FieldType ListAttribute naming the element type; errorData
 			// reports none.
 			switch (fieldId % 10) {
-				case (int)1:
-					if ((fieldId == (int)5467981)) {
+				case 1:
+					if ((fieldId == 5467981)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.FieldType:
 								return new XmlManagedMsg.ListAttribute("FDCMsg.NameValuePair");
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)5467981);
+								return new XmlManagedMsg.ProtoMember(5467981);
 							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("uncommittedData") {
 									Form=System.Xml.Schema.XmlSchemaForm.Unqualified,
@@ -272,13 +272,13 @@ namespace FDCMsg {
 						return null;
 					}
 					break;
-				case (int)2:
-					if ((fieldId == (int)12533062)) {
+				case 2:
+					if ((fieldId == 12533062)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.FieldType:
 								return new XmlManagedMsg.ListAttribute("FDCMsg.NameValuePair");
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)12533062);
+								return new XmlManagedMsg.ProtoMember(12533062);
 							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("committedData") {
 									Form=System.Xml.Schema.XmlSchemaForm.Unqualified,
@@ -286,10 +286,10 @@ namespace FDCMsg {
 						}
 						return null;
 					}
-					if ((fieldId == (int)10285522)) {
+					if ((fieldId == 10285522)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoId:
-								return new XmlManagedMsg.ProtoMember((long)10285522);
+								return new XmlManagedMsg.ProtoMember(10285522);
 							case XmlManagedMsg.AttributeEnum.XmlElement:
 								// errorData has no explicit element name, so its XML element name
 								// comes from the property name.
@@ -310,7 +310,7 @@ namespace FDCMsg {
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
 					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new XmlManagedMsg.ProtoClass((long)550171481);
+					return new XmlManagedMsg.ProtoClass(550171481);
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootElement:

@@ -178,7 +178,7 @@ namespace FDCMsg
             // example, 5966203 % 10 = 3. A new field must go under the case for its last digit.
             switch (fieldId % 10)
             {
-                case (int)3: // phase - 5966203
+                case 3: // phase - 5966203
                     // The exact comparison is needed because other ids can share the last digit.
                     // Those fall through to the base class.
                     if ((fieldId == (int)5966203L))
@@ -187,21 +187,21 @@ namespace FDCMsg
                         return this.phaseFieldSpecified;
                     }
                     break;
-                case (int)4: // itemToStart - 11643924
+                case 4: // itemToStart - 11643924
                     if ((fieldId == (int)11643924L))
                     {
                         fieldValue = this.itemToStart;
                         return this.itemToStartFieldSpecified;
                     }
                     break;
-                case (int)6: // itemTagId - 12374786
+                case 6: // itemTagId - 12374786
                     if ((fieldId == (int)12374786L))
                     {
                         fieldValue = this.itemTagId;
                         return this.itemTagIdFieldSpecified;
                     }
                     break;
-                case (int)9: // path - 3433509
+                case 9: // path - 3433509
                     if ((fieldId == (int)3433509L))
                     {
                         fieldValue = this.path;
@@ -221,28 +221,28 @@ namespace FDCMsg
         {
             switch (fieldId % 10)
             {
-                case (int)3: // phase - 5966203
+                case 3: // phase - 5966203
                     if ((fieldId == (int)5966203L))
                     {
                         this.phase = ((EEdcPhase)(fieldValue));
                         return;
                     }
                     break;
-                case (int)4: // itemToStart - 11643924
+                case 4: // itemToStart - 11643924
                     if ((fieldId == (int)11643924L))
                     {
                         this.itemToStart = ((int)(fieldValue));
                         return;
                     }
                     break;
-                case (int)6: // itemTagId - 12374786
+                case 6: // itemTagId - 12374786
                     if ((fieldId == (int)12374786L))
                     {
                         this.itemTagId = ((int)(fieldValue));
                         return;
                     }
                     break;
-                case (int)9: // path - 3433509
+                case 9: // path - 3433509
                     if ((fieldId == (int)3433509L))
                     {
                         this.path = ((string)(fieldValue));
@@ -321,25 +321,25 @@ namespace FDCMsg
         {
             switch (fieldId % 10)
             {
-                case (int)3: // phase - 5966203
+                case 3: // phase - 5966203
                     if ((fieldId == (int)5966203L))
                     {
                         return new Fdef("phase", PrimitiveType.ASTRING, (uint)5966203L, false, true);
                     }
                     break;
-                case (int)4: // itemToStart - 11643924
+                case 4: // itemToStart - 11643924
                     if ((fieldId == (int)11643924L))
                     {
                         return new Fdef("itemToStart", PrimitiveType.INT32, (uint)11643924L, false, false);
                     }
                     break;
-                case (int)6: // itemTagId - 12374786
+                case 6: // itemTagId - 12374786
                     if ((fieldId == (int)12374786L))
                     {
                         return new Fdef("itemTagId", PrimitiveType.INT32, (uint)12374786L, false, false);
                     }
                     break;
-                case (int)9: // path - 3433509
+                case 9: // path - 3433509
                     if ((fieldId == (int)3433509L))
                     {
                         return new Fdef("path", PrimitiveType.STRING, (uint)3433509L, false, false);
@@ -370,52 +370,52 @@ namespace FDCMsg
         {
             switch (fieldId % 10)
             {
-                case (int)3: // phase ( 5966203 )
+                case 3: // phase ( 5966203 )
                     if ((fieldId == (int)5966203L))
                     {
                         switch (attributeName)
                         {
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new ProtoMember((long)5966203L);
+                                return new ProtoMember(5966203L);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     break;
-                case (int)4: // itemToStart ( 11643924 )
+                case 4: // itemToStart ( 11643924 )
                     if ((fieldId == (int)11643924L))
                     {
                         switch (attributeName)
                         {
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new ProtoMember((long)11643924L);
+                                return new ProtoMember(11643924L);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     break;
-                case (int)6: // itemTagId ( 12374786 )
+                case 6: // itemTagId ( 12374786 )
                     if ((fieldId == (int)12374786L))
                     {
                         switch (attributeName)
                         {
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new ProtoMember((long)12374786L);
+                                return new ProtoMember(12374786L);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     break;
-                case (int)9: // path ( 3433509 )
+                case 9: // path ( 3433509 )
                     if ((fieldId == (int)3433509L))
                     {
                         switch (attributeName)
                         {
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new ProtoMember((long)3433509L);
+                                return new ProtoMember(3433509L);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }

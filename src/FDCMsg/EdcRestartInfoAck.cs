@@ -101,14 +101,14 @@ namespace FDCMsg
             // id.
             switch (fieldId % 10)
             {
-                case (int)3: // ackStatus - 7334363
+                case 3: // ackStatus - 7334363
                     if ((fieldId == (int)7334363L))
                     {
                         fieldValue = this.ackStatus;
                         return this.ackStatusFieldSpecified;
                     }
                     break;
-                case (int)8: // info - 3237038
+                case 8: // info - 3237038
                     if ((fieldId == (int)3237038L))
                     {
                         fieldValue = this.info;
@@ -127,14 +127,14 @@ namespace FDCMsg
         {
             switch (fieldId % 10)
             {
-                case (int)3: // ackStatus - 7334363
+                case 3: // ackStatus - 7334363
                     if ((fieldId == (int)7334363L))
                     {
                         this.ackStatus = ((int)(fieldValue));
                         return;
                     }
                     break;
-                case (int)8: // info - 3237038
+                case 8: // info - 3237038
                     if ((fieldId == (int)3237038L))
                     {
                         this.info = ((string)(fieldValue));
@@ -202,13 +202,13 @@ namespace FDCMsg
         {
             switch (fieldId % 10)
             {
-                case (int)3: // ackStatus - 7334363
+                case 3: // ackStatus - 7334363
                     if ((fieldId == (int)7334363L))
                     {
                         return new Fdef("ackStatus", PrimitiveType.INT32, (uint)7334363L, false, false);
                     }
                     break;
-                case (int)8: // info - 3237038
+                case 8: // info - 3237038
                     if ((fieldId == (int)3237038L))
                     {
                         return new Fdef("info", PrimitiveType.STRING, (uint)3237038L, false, false);
@@ -236,26 +236,26 @@ namespace FDCMsg
         {
             switch (fieldId % 10)
             {
-                case (int)3: // ackStatus ( 7334363 )
+                case 3: // ackStatus ( 7334363 )
                     if ((fieldId == (int)7334363L))
                     {
                         switch (attributeName)
                         {
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new ProtoMember((long)7334363L);
+                                return new ProtoMember(7334363L);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     break;
-                case (int)8: // info ( 3237038 )
+                case 8: // info ( 3237038 )
                     if ((fieldId == (int)3237038L))
                     {
                         switch (attributeName)
                         {
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new ProtoMember((long)3237038L);
+                                return new ProtoMember(3237038L);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }

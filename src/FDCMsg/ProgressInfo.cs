@@ -136,21 +136,21 @@ namespace FDCMsg
             // 8.
             switch (fieldId % 10)
             {
-                case (int)2: // jobId - 633272
+                case 2: // jobId - 633272
                     if ((fieldId == (int)633272L))
                     {
                         fieldValue = this.jobId;
                         return this.jobIdFieldSpecified;
                     }
                     break;
-                case (int)3: // phase - 5966203
+                case 3: // phase - 5966203
                     if ((fieldId == (int)5966203L))
                     {
                         fieldValue = this.phase;
                         return this.phaseFieldSpecified;
                     }
                     break;
-                case (int)8: // percentComplete - 7726238
+                case 8: // percentComplete - 7726238
                     if ((fieldId == (int)7726238L))
                     {
                         fieldValue = this.percentComplete;
@@ -169,21 +169,21 @@ namespace FDCMsg
         {
             switch (fieldId % 10)
             {
-                case (int)2: // jobId - 633272
+                case 2: // jobId - 633272
                     if ((fieldId == (int)633272L))
                     {
                         this.jobId = ((int)(fieldValue));
                         return;
                     }
                     break;
-                case (int)3: // phase - 5966203
+                case 3: // phase - 5966203
                     if ((fieldId == (int)5966203L))
                     {
                         this.phase = ((EEdcPhase)(fieldValue));
                         return;
                     }
                     break;
-                case (int)8: // percentComplete - 7726238
+                case 8: // percentComplete - 7726238
                     if ((fieldId == (int)7726238L))
                     {
                         this.percentComplete = ((int)(fieldValue));
@@ -258,19 +258,19 @@ namespace FDCMsg
         {
             switch (fieldId % 10)
             {
-                case (int)2: // jobId - 633272
+                case 2: // jobId - 633272
                     if ((fieldId == (int)633272L))
                     {
                         return new Fdef("jobId", PrimitiveType.INT32, (uint)633272L, false, false);
                     }
                     break;
-                case (int)3: // phase - 5966203
+                case 3: // phase - 5966203
                     if ((fieldId == (int)5966203L))
                     {
                         return new Fdef("phase", PrimitiveType.ASTRING, (uint)5966203L, false, true);
                     }
                     break;
-                case (int)8: // percentComplete - 7726238
+                case 8: // percentComplete - 7726238
                     if ((fieldId == (int)7726238L))
                     {
                         return new Fdef("percentComplete", PrimitiveType.INT32, (uint)7726238L, false, false);
@@ -299,39 +299,39 @@ namespace FDCMsg
         {
             switch (fieldId % 10)
             {
-                case (int)2: // jobId ( 633272 )
+                case 2: // jobId ( 633272 )
                     if ((fieldId == (int)633272L))
                     {
                         switch (attributeName)
                         {
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new ProtoMember((long)633272L);
+                                return new ProtoMember(633272L);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     break;
-                case (int)3: // phase ( 5966203 )
+                case 3: // phase ( 5966203 )
                     if ((fieldId == (int)5966203L))
                     {
                         switch (attributeName)
                         {
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new ProtoMember((long)5966203L);
+                                return new ProtoMember(5966203L);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     break;
-                case (int)8: // percentComplete ( 7726238 )
+                case 8: // percentComplete ( 7726238 )
                     if ((fieldId == (int)7726238L))
                     {
                         switch (attributeName)
                         {
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new ProtoMember((long)7726238L);
+                                return new ProtoMember(7726238L);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }

@@ -173,7 +173,7 @@ namespace NASMsg
                     if (fieldId == 416252)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)416252);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(416252);
                             // The field is an unqualified child element rather than an XML
                             // attribute, unlike the primitive fields of the header classes.
                             case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -190,7 +190,7 @@ namespace NASMsg
             switch (attributeName)
             {
                 case AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
-                case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass((long)932591268);
+                case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(932591268);
                 case AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("NAS_NccMA_CollectFileServerInfoReq") { Namespace = "", IsNullable = false };
 

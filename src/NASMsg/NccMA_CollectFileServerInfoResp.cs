@@ -173,7 +173,7 @@ namespace NASMsg
                     if (fieldId == 2551342)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)2551342);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(2551342);
                             // The header is written as an unqualified child element, and its own
                             // fields then appear as XML attributes of that element.
                             case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -190,7 +190,7 @@ namespace NASMsg
             switch (attributeName)
             {
                 case AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
-                case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass((long)925933194);
+                case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(925933194);
                 case AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("NAS_NccMA_CollectFileServerInfoResp") { Namespace = "", IsNullable = false };
 

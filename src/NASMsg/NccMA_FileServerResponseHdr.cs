@@ -661,14 +661,14 @@ namespace NASMsg
                     if (fieldId == 1325090)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)1325090);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(1325090);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
                     if (fieldId == 9452350)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)9452350);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9452350);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
@@ -678,7 +678,7 @@ namespace NASMsg
                     if (fieldId == 3880042)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)3880042);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(3880042);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
@@ -688,7 +688,7 @@ namespace NASMsg
                     if (fieldId == 5748923)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)5748923);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(5748923);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
@@ -699,7 +699,7 @@ namespace NASMsg
                     if (fieldId == 15105854)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)15105854);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(15105854);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
@@ -710,7 +710,7 @@ namespace NASMsg
                     if (fieldId == 4729395)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)4729395);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(4729395);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
@@ -720,21 +720,21 @@ namespace NASMsg
                     if (fieldId == 10176366)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)10176366);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(10176366);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
                     if (fieldId == 4729396)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)4729396);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(4729396);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
                     if (fieldId == 16696226)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)16696226);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(16696226);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
@@ -744,14 +744,14 @@ namespace NASMsg
                     if (fieldId == 2055548)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)2055548);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(2055548);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
                     if (fieldId == 65108)
                         switch (attributeName)
                         {
-                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((long)65108);
+                            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(65108);
                             case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
@@ -770,7 +770,7 @@ namespace NASMsg
             switch (attributeName)
             {
                 case AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
-                case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass((long)933584953);
+                case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(933584953);
                 case AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("NAS_NccMA_FileServerResponseHdr") { Namespace = "", IsNullable = false };
 

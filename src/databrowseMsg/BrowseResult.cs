@@ -11,7 +11,7 @@ namespace databrowseMsg
     /// </summary>
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass((long)1694179175)]
+    [XmlManagedMsg.ProtoClass(1694179175)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseResult", Namespace="", IsNullable=false)]
     public class BrowseResult : ProcessingInfoBase {
         
@@ -81,8 +81,8 @@ namespace databrowseMsg
         
         [System.Xml.Serialization.XmlElementAttribute("aggrResultSet", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("databrowseMsg.AggregateResult")]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = (long)36569329)]
-        [XmlManagedMsg.ProtoMember((long)13964916)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 36569329)]
+        [XmlManagedMsg.ProtoMember(13964916)]
         public System.Collections.Generic.List<AggregateResult> aggrResultSet {
             get {
                 return this.aggrResultSetField;
@@ -109,8 +109,8 @@ namespace databrowseMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = (long)36569332)]
-        [XmlManagedMsg.ProtoMember((long)10966485)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 36569332)]
+        [XmlManagedMsg.ProtoMember(10966485)]
         public BrowseAdvancedConfig advConfig {
             get {
                 return this.advConfigField;
@@ -132,8 +132,8 @@ namespace databrowseMsg
         /// Written as an XML attribute rather than an element.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = (long)36569830)]
-        [XmlManagedMsg.ProtoMember((long)14551558)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 36569830)]
+        [XmlManagedMsg.ProtoMember(14551558)]
         public long totalItemsFound {
             get {
                 return this.totalItemsFoundField;
@@ -156,7 +156,7 @@ namespace databrowseMsg
         /// returns null for LocaleMsg on id 3056583.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)3056583)]
+        [XmlManagedMsg.ProtoMember(3056583)]
         public long estimatedResultItems {
             get {
                 return this.estimatedResultItemsField;
@@ -180,7 +180,7 @@ namespace databrowseMsg
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
-        [XmlManagedMsg.ProtoMember((long)4237657)]
+        [XmlManagedMsg.ProtoMember(4237657)]
         public bool hasMoreData {
             get {
                 return this.hasMoreDataField;
@@ -200,8 +200,8 @@ namespace databrowseMsg
         
         [System.Xml.Serialization.XmlElementAttribute("dataResultSet", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("databrowseMsg.BrowseData")]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = (long)36569330)]
-        [XmlManagedMsg.ProtoMember((long)15784571)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 36569330)]
+        [XmlManagedMsg.ProtoMember(15784571)]
         public System.Collections.Generic.List<BrowseData> dataResultSet {
             get {
                 return this.dataResultSetField;
@@ -221,7 +221,7 @@ namespace databrowseMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
-        [XmlManagedMsg.ProtoMember((long)8690392)]
+        [XmlManagedMsg.ProtoMember(8690392)]
         public bool useLazyPaginationMode {
             get {
                 return this.useLazyPaginationModeField;
@@ -240,8 +240,8 @@ namespace databrowseMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = (long)36569331)]
-        [XmlManagedMsg.ProtoMember((long)8540735)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 36569331)]
+        [XmlManagedMsg.ProtoMember(8540735)]
         public FacetResults facetResults {
             get {
                 return this.facetResultsField;
@@ -266,8 +266,8 @@ namespace databrowseMsg
         [XmlManagedMsg.TextAttribute(text="CommServe Result")]
         [System.Xml.Serialization.XmlElementAttribute("csResult", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("databrowseMsg.CommServerResult")]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = (long)36569691)]
-        [XmlManagedMsg.ProtoMember((long)3386541)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 36569691)]
+        [XmlManagedMsg.ProtoMember(3386541)]
         public System.Collections.Generic.List<CommServerResult> csResult {
             get {
                 return this.csResultField;
@@ -286,8 +286,8 @@ namespace databrowseMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = (long)36569328)]
-        [XmlManagedMsg.ProtoMember((long)790531)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 36569328)]
+        [XmlManagedMsg.ProtoMember(790531)]
         public string queryId {
             get {
                 return this.queryIdField;
@@ -701,13 +701,13 @@ namespace databrowseMsg
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)15784571);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(15784571);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                             {
                                 XmlManagedMsg.LocaleMsgAttribute resAttribute = new XmlManagedMsg.LocaleMsgAttribute();
-                                resAttribute.messageId = (long)36569330;
+                                resAttribute.messageId = 36569330;
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.List:
@@ -750,12 +750,12 @@ namespace databrowseMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                             {
                                 XmlManagedMsg.LocaleMsgAttribute resAttribute = new XmlManagedMsg.LocaleMsgAttribute();
-                                resAttribute.messageId = (long)36569691;
+                                resAttribute.messageId = 36569691;
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)3386541);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(3386541);
                                 return resAttribute;
                             }
                         }
@@ -768,12 +768,12 @@ namespace databrowseMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                             {
                                 XmlManagedMsg.LocaleMsgAttribute resAttribute = new XmlManagedMsg.LocaleMsgAttribute();
-                                resAttribute.messageId = (long)36569328;
+                                resAttribute.messageId = 36569328;
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)790531);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(790531);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.XmlAttr:
@@ -798,7 +798,7 @@ namespace databrowseMsg
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)8690392);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(8690392);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.XmlAttr:
@@ -817,7 +817,7 @@ namespace databrowseMsg
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)3056583);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(3056583);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.XmlAttr:
@@ -837,12 +837,12 @@ namespace databrowseMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                             {
                                 XmlManagedMsg.LocaleMsgAttribute resAttribute = new XmlManagedMsg.LocaleMsgAttribute();
-                                resAttribute.messageId = (long)36569332;
+                                resAttribute.messageId = 36569332;
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)10966485);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(10966485);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.XmlElement:
@@ -863,12 +863,12 @@ namespace databrowseMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                             {
                                 XmlManagedMsg.LocaleMsgAttribute resAttribute = new XmlManagedMsg.LocaleMsgAttribute();
-                                resAttribute.messageId = (long)36569331;
+                                resAttribute.messageId = 36569331;
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)8540735);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(8540735);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.XmlElement:
@@ -888,13 +888,13 @@ namespace databrowseMsg
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)13964916);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(13964916);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                             {
                                 XmlManagedMsg.LocaleMsgAttribute resAttribute = new XmlManagedMsg.LocaleMsgAttribute();
-                                resAttribute.messageId = (long)36569329;
+                                resAttribute.messageId = 36569329;
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.List:
@@ -925,7 +925,7 @@ namespace databrowseMsg
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)4237657);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(4237657);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.XmlAttr:
@@ -945,12 +945,12 @@ namespace databrowseMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                             {
                                 XmlManagedMsg.LocaleMsgAttribute resAttribute = new XmlManagedMsg.LocaleMsgAttribute();
-                                resAttribute.messageId = (long)36569830;
+                                resAttribute.messageId = 36569830;
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)14551558);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(14551558);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.XmlAttr:
@@ -980,7 +980,7 @@ namespace databrowseMsg
                 }
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                 {
-                    XmlManagedMsg.ProtoClass resAttribute = new XmlManagedMsg.ProtoClass((long)1694179175);
+                    XmlManagedMsg.ProtoClass resAttribute = new XmlManagedMsg.ProtoClass(1694179175);
                     return resAttribute;
                 }
                 case XmlManagedMsg.AttributeEnum.SerializeType:

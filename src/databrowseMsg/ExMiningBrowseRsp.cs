@@ -10,7 +10,7 @@ namespace databrowseMsg
     /// <remarks/>
     [System.SerializableAttribute()]
     [ProtoContract()]
-    [ProtoClass((int)0x646d27a2)]
+    [ProtoClass(0x646d27a2)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_ExMiningBrowseRsp", Namespace = "", IsNullable = false)]
     public class ExMiningBrowseRsp : ProcessingInfoBase
     {

@@ -8,7 +8,7 @@ namespace databrowseMsg
     /// </summary>
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass((long)1682810463)]
+    [XmlManagedMsg.ProtoClass(1682810463)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_FacetResults", Namespace="", IsNullable=false)]
     public class FacetResults : ProcessingInfoBase {
         
@@ -28,8 +28,8 @@ namespace databrowseMsg
         
         [System.Xml.Serialization.XmlElementAttribute("facetResult", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("databrowseMsg.FacetInfo")]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = (long)36569333)]
-        [XmlManagedMsg.ProtoMember((long)4605108)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 36569333)]
+        [XmlManagedMsg.ProtoMember(4605108)]
         public System.Collections.Generic.List<FacetInfo> facetResult {
             get {
                 return this.facetResultField;
@@ -53,8 +53,8 @@ namespace databrowseMsg
         
         [System.Xml.Serialization.XmlElementAttribute("statsResult", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("databrowseMsg.StatsInfo")]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = (long)36569538)]
-        [XmlManagedMsg.ProtoMember((long)1656220)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 36569538)]
+        [XmlManagedMsg.ProtoMember(1656220)]
         public System.Collections.Generic.List<StatsInfo> statsResult {
             get {
                 return this.statsResultField;
@@ -244,13 +244,13 @@ namespace databrowseMsg
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)1656220);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(1656220);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                             {
                                 XmlManagedMsg.LocaleMsgAttribute resAttribute = new XmlManagedMsg.LocaleMsgAttribute();
-                                resAttribute.messageId = (long)36569538;
+                                resAttribute.messageId = 36569538;
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.List:
@@ -275,13 +275,13 @@ namespace databrowseMsg
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                             {
-                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember((long)4605108);
+                                XmlManagedMsg.ProtoMember resAttribute = new XmlManagedMsg.ProtoMember(4605108);
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                             {
                                 XmlManagedMsg.LocaleMsgAttribute resAttribute = new XmlManagedMsg.LocaleMsgAttribute();
-                                resAttribute.messageId = (long)36569333;
+                                resAttribute.messageId = 36569333;
                                 return resAttribute;
                             }
                             case XmlManagedMsg.AttributeEnum.List:
@@ -316,7 +316,7 @@ namespace databrowseMsg
                 }
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                 {
-                    XmlManagedMsg.ProtoClass resAttribute = new XmlManagedMsg.ProtoClass((long)1682810463);
+                    XmlManagedMsg.ProtoClass resAttribute = new XmlManagedMsg.ProtoClass(1682810463);
                     return resAttribute;
                 }
                 case XmlManagedMsg.AttributeEnum.SerializeType:
