@@ -308,20 +308,20 @@ namespace CNSessionMsg {
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 1:
-                    if (fieldId == 7124041) { return new Fdef("ignoreWarnings", (PrimitiveType) 11, 7124041, false, false); }
+                    if (fieldId == 7124041) { return new Fdef("ignoreWarnings", PrimitiveType.Bool, 7124041, false, false); }
                     break;
                 case 2:
-                    if (fieldId == 8158812) { return new Fdef("newActiveClientName", (PrimitiveType) 8, 8158812, false, false); }
+                    if (fieldId == 8158812) { return new Fdef("newActiveClientName", PrimitiveType.String, 8158812, false, false); }
                     break;
                 case 4:
-                    if (fieldId == 11732214) { return new Fdef("clientName", (PrimitiveType) 8, 11732214, false, false); }
+                    if (fieldId == 11732214) { return new Fdef("clientName", PrimitiveType.String, 11732214, false, false); }
                     break;
                 case 6:
-                    if (fieldId == 8108236) { return new Fdef("rollingBack", (PrimitiveType) 11, 8108236, false, false); }
+                    if (fieldId == 8108236) { return new Fdef("rollingBack", PrimitiveType.Bool, 8108236, false, false); }
                     break;
                 case 7:
-                    if (fieldId == 4029517) { return new Fdef("failoverOpType", (PrimitiveType) 1, 4029517, false, false); }
-                    if (fieldId == 8482377) { return new Fdef("failoverSubOpType", (PrimitiveType) 1, 8482377, false, false); }
+                    if (fieldId == 4029517) { return new Fdef("failoverOpType", PrimitiveType.Int, 4029517, false, false); }
+                    if (fieldId == 8482377) { return new Fdef("failoverSubOpType", PrimitiveType.Int, 8482377, false, false); }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -332,12 +332,12 @@ namespace CNSessionMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("newActiveClientName", (PrimitiveType) 8, 8158812, false, false));
-            fields.Add(new Fdef("failoverOpType", (PrimitiveType) 1, 4029517, false, false));
-            fields.Add(new Fdef("clientName", (PrimitiveType) 8, 11732214, false, false));
-            fields.Add(new Fdef("ignoreWarnings", (PrimitiveType) 11, 7124041, false, false));
-            fields.Add(new Fdef("rollingBack", (PrimitiveType) 11, 8108236, false, false));
-            fields.Add(new Fdef("failoverSubOpType", (PrimitiveType) 1, 8482377, false, false));
+            fields.Add(new Fdef("newActiveClientName", PrimitiveType.String, 8158812, false, false));
+            fields.Add(new Fdef("failoverOpType", PrimitiveType.Int, 4029517, false, false));
+            fields.Add(new Fdef("clientName", PrimitiveType.String, 11732214, false, false));
+            fields.Add(new Fdef("ignoreWarnings", PrimitiveType.Bool, 7124041, false, false));
+            fields.Add(new Fdef("rollingBack", PrimitiveType.Bool, 8108236, false, false));
+            fields.Add(new Fdef("failoverSubOpType", PrimitiveType.Int, 8482377, false, false));
 
             return fields;
         }

@@ -301,35 +301,35 @@ namespace CNSessionMsg
                         // The primitive type code written here must agree with the same field's
                         // entry in getAllFields. The same type code, 1, is used for every int
                         // field, while the long and the string have their own codes.
-                        return new XmlManagedMsg.Fdef("dbSPMajor", ((XmlManagedMsg.PrimitiveType)1), 8533790, false , false);
+                        return new XmlManagedMsg.Fdef("dbSPMajor", XmlManagedMsg.PrimitiveType.Int, 8533790, false , false);
                     }
                     break;
                 case (2):
                     if((baseFieldId == 625540))
                     {
-                        return new XmlManagedMsg.Fdef("sqlVersion", ((XmlManagedMsg.PrimitiveType)8), 6255402, false , false);
+                        return new XmlManagedMsg.Fdef("sqlVersion", XmlManagedMsg.PrimitiveType.String, 6255402, false , false);
                     }
                     if((baseFieldId == 877596))
                     {
-                        return new XmlManagedMsg.Fdef("dbSPMinor", ((XmlManagedMsg.PrimitiveType)1), 8775962, false , false);
+                        return new XmlManagedMsg.Fdef("dbSPMinor", XmlManagedMsg.PrimitiveType.Int, 8775962, false , false);
                     }
                     break;
                 case (6):
                     if((baseFieldId == 1644364))
                     {
-                        return new XmlManagedMsg.Fdef("dbSPTransactionId", ((XmlManagedMsg.PrimitiveType)3), 16443646, false , false);
+                        return new XmlManagedMsg.Fdef("dbSPTransactionId", XmlManagedMsg.PrimitiveType.SInt64, 16443646, false , false);
                     }
                     break;
                 case (8):
                     if((baseFieldId == 19060))
                     {
-                        return new XmlManagedMsg.Fdef("dbBuild", ((XmlManagedMsg.PrimitiveType)1), 190608, false , false);
+                        return new XmlManagedMsg.Fdef("dbBuild", XmlManagedMsg.PrimitiveType.Int, 190608, false , false);
                     }
                     break;
                 case (9):
                     if((baseFieldId == 1146757))
                     {
-                        return new XmlManagedMsg.Fdef("dbRel", ((XmlManagedMsg.PrimitiveType)1), 11467579, false , false);
+                        return new XmlManagedMsg.Fdef("dbRel", XmlManagedMsg.PrimitiveType.Int, 11467579, false , false);
                     }
                     break;
             }
@@ -340,12 +340,12 @@ namespace CNSessionMsg
         {
             // The base fields come first, followed by this class's fields in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = base.getAllFields();
-            fdefs.Add(new XmlManagedMsg.Fdef("dbBuild", ((XmlManagedMsg.PrimitiveType)1), 190608, false , false));
-            fdefs.Add(new XmlManagedMsg.Fdef("dbSPTransactionId", ((XmlManagedMsg.PrimitiveType)3), 16443646, false , false));
-            fdefs.Add(new XmlManagedMsg.Fdef("dbRel", ((XmlManagedMsg.PrimitiveType)1), 11467579, false , false));
-            fdefs.Add(new XmlManagedMsg.Fdef("sqlVersion", ((XmlManagedMsg.PrimitiveType)8), 6255402, false , false));
-            fdefs.Add(new XmlManagedMsg.Fdef("dbSPMajor", ((XmlManagedMsg.PrimitiveType)1), 8533790, false , false));
-            fdefs.Add(new XmlManagedMsg.Fdef("dbSPMinor", ((XmlManagedMsg.PrimitiveType)1), 8775962, false , false));
+            fdefs.Add(new XmlManagedMsg.Fdef("dbBuild", XmlManagedMsg.PrimitiveType.Int, 190608, false , false));
+            fdefs.Add(new XmlManagedMsg.Fdef("dbSPTransactionId", XmlManagedMsg.PrimitiveType.SInt64, 16443646, false , false));
+            fdefs.Add(new XmlManagedMsg.Fdef("dbRel", XmlManagedMsg.PrimitiveType.Int, 11467579, false , false));
+            fdefs.Add(new XmlManagedMsg.Fdef("sqlVersion", XmlManagedMsg.PrimitiveType.String, 6255402, false , false));
+            fdefs.Add(new XmlManagedMsg.Fdef("dbSPMajor", XmlManagedMsg.PrimitiveType.Int, 8533790, false , false));
+            fdefs.Add(new XmlManagedMsg.Fdef("dbSPMinor", XmlManagedMsg.PrimitiveType.Int, 8775962, false , false));
             return fdefs;
         }
 

@@ -155,7 +155,7 @@ namespace CNSessionMsg
                 case (3):
                     if((baseFieldId == 1026869))
                     {
-                        return new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType)11), 10268693, false , false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Bool, 10268693, false , false);
                     }
                     break;
             }
@@ -166,7 +166,7 @@ namespace CNSessionMsg
         {
             // The base fields come first and this class's field is appended after them.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = base.getAllFields();
-            fdefs.Add(new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType)11), 10268693, false , false));
+            fdefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Bool, 10268693, false , false));
             return fdefs;
         }
 

@@ -126,7 +126,7 @@ namespace CNSessionMsg {
             switch (fieldId % 10) {
                 case 4:
                     // Type code 8 matches the other string fields in these messages.
-                    if (fieldId == 11732214) { return new Fdef("clientName", (PrimitiveType) 8, 11732214, false, false); }
+                    if (fieldId == 11732214) { return new Fdef("clientName", PrimitiveType.String, 11732214, false, false); }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -134,7 +134,7 @@ namespace CNSessionMsg {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("clientName", (PrimitiveType) 8, 11732214, false, false));
+            fields.Add(new Fdef("clientName", PrimitiveType.String, 11732214, false, false));
 
             return fields;
         }

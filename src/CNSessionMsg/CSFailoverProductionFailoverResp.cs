@@ -118,7 +118,7 @@ namespace CNSessionMsg {
                 case 3:
                     // Type code 11 is the code used for every bool field, and 3 is the code used
                     // for the long errorCode. Keep this consistent with the property type.
-                    if (fieldId == 10268693) { return new Fdef("errorCode", (PrimitiveType) 11, 10268693, false, false); }
+                    if (fieldId == 10268693) { return new Fdef("errorCode", PrimitiveType.Bool, 10268693, false, false); }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -126,7 +126,7 @@ namespace CNSessionMsg {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("errorCode", (PrimitiveType) 11, 10268693, false, false));
+            fields.Add(new Fdef("errorCode", PrimitiveType.Bool, 10268693, false, false));
 
             return fields;
         }

@@ -210,13 +210,13 @@ namespace CNSessionMsg {
             switch (fieldId % 10) {
                 case 0:
                     // Type code 8 is used for every string field, and 3 for the long errorCode.
-                    if (fieldId == 8503390) { return new Fdef("DBInstanceName", (PrimitiveType) 8, 8503390, false, false); }
+                    if (fieldId == 8503390) { return new Fdef("DBInstanceName", PrimitiveType.String, 8503390, false, false); }
                     break;
                 case 3:
-                    if (fieldId == 10268693) { return new Fdef("errorCode", (PrimitiveType) 3, 10268693, false, false); }
+                    if (fieldId == 10268693) { return new Fdef("errorCode", PrimitiveType.SInt64, 10268693, false, false); }
                     break;
                 case 5:
-                    if (fieldId == 13334585) { return new Fdef("errorString", (PrimitiveType) 8, 13334585, false, false); }
+                    if (fieldId == 13334585) { return new Fdef("errorString", PrimitiveType.String, 13334585, false, false); }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -227,9 +227,9 @@ namespace CNSessionMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("errorString", (PrimitiveType) 8, 13334585, false, false));
-            fields.Add(new Fdef("errorCode", (PrimitiveType) 3, 10268693, false, false));
-            fields.Add(new Fdef("DBInstanceName", (PrimitiveType) 8, 8503390, false, false));
+            fields.Add(new Fdef("errorString", PrimitiveType.String, 13334585, false, false));
+            fields.Add(new Fdef("errorCode", PrimitiveType.SInt64, 10268693, false, false));
+            fields.Add(new Fdef("DBInstanceName", PrimitiveType.String, 8503390, false, false));
 
             return fields;
         }

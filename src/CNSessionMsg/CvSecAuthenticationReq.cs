@@ -227,17 +227,17 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
             case 1:
                 if (fieldId == 15921761)  //CNSessionMsg::CvSecAuthenticationReq::sLoginName
                 {
-                    return (new XmlManagedMsg.Fdef("sLoginName", (XmlManagedMsg.PrimitiveType)10, 15921761, false, false));
+                    return (new XmlManagedMsg.Fdef("sLoginName", XmlManagedMsg.PrimitiveType.Bytes, 15921761, false, false));
                 }
                 if (fieldId == 1838591)  //CNSessionMsg::CvSecAuthenticationReq::sRandomNumber
                 {
-                    return (new XmlManagedMsg.Fdef("sRandomNumber", (XmlManagedMsg.PrimitiveType)10, 1838591, false, false));
+                    return (new XmlManagedMsg.Fdef("sRandomNumber", XmlManagedMsg.PrimitiveType.Bytes, 1838591, false, false));
                 }
                 break;
             case 4:
                 if (fieldId == 6113744)  //CNSessionMsg::CvSecAuthenticationReq::sHashValue
                 {
-                    return (new XmlManagedMsg.Fdef("sHashValue", (XmlManagedMsg.PrimitiveType)10, 6113744, false, false));
+                    return (new XmlManagedMsg.Fdef("sHashValue", XmlManagedMsg.PrimitiveType.Bytes, 6113744, false, false));
                 }
                 break;
         }
@@ -249,9 +249,9 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
         List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-        allFields.Add(new XmlManagedMsg.Fdef("sLoginName", (XmlManagedMsg.PrimitiveType)10, 15921761, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("sRandomNumber", (XmlManagedMsg.PrimitiveType)10, 1838591, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("sHashValue", (XmlManagedMsg.PrimitiveType)10, 6113744, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("sLoginName", XmlManagedMsg.PrimitiveType.Bytes, 15921761, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("sRandomNumber", XmlManagedMsg.PrimitiveType.Bytes, 1838591, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("sHashValue", XmlManagedMsg.PrimitiveType.Bytes, 6113744, false, false));
         return allFields;
     }//getAllFields
     /// <summary>
@@ -269,9 +269,9 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                     {
                         // These returned values mirror the attributes declared on each property
                         // and must be kept in step with them.
-                        case ((AttributeEnum)13):
+                        case AttributeEnum.ProtoMember:
                             return new ProtoMember(15921761);
-                        case ((AttributeEnum)36):
+                        case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -282,9 +282,9 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                 {
                     switch (attributeName)
                     {
-                        case ((AttributeEnum)13):
+                        case AttributeEnum.ProtoMember:
                             return new ProtoMember(1838591);
-                        case ((AttributeEnum)36):
+                        case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -297,9 +297,9 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
                 {
                     switch (attributeName)
                     {
-                        case ((AttributeEnum)13):
+                        case AttributeEnum.ProtoMember:
                             return new ProtoMember(6113744);
-                        case ((AttributeEnum)36):
+                        case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -317,14 +317,14 @@ public class CvSecAuthenticationReq:ProcessingInfoBase
     {
         switch (attributeName)
         {
-            case (XmlManagedMsg.AttributeEnum)15:
+            case XmlManagedMsg.AttributeEnum.ProtoContract:
                 return new ProtoContract();
-            case (XmlManagedMsg.AttributeEnum)14:
+            case XmlManagedMsg.AttributeEnum.ProtoClass:
                 //The class contains an element that has an ID>256
                 return new ProtoClass(150999056);
-            case (XmlManagedMsg.AttributeEnum)34:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new SerializableAttribute(); 
-            case (XmlManagedMsg.AttributeEnum)35:
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("CNSession_CvSecAuthenticationReq"){Namespace = "", IsNullable = false};
         }//switch
         return null;

@@ -139,7 +139,7 @@ public class CvSecAuthenticationResp:ProcessingInfoBase
                 {
                     // Primitive type 2 has to match the entry in getAllFields and the type digit
                     // of the id.
-                    return (new XmlManagedMsg.Fdef("uErrorCode", (XmlManagedMsg.PrimitiveType)2, 10453792, false, false));
+                    return (new XmlManagedMsg.Fdef("uErrorCode", XmlManagedMsg.PrimitiveType.UInt, 10453792, false, false));
                 }
                 break;
         }
@@ -148,7 +148,7 @@ public class CvSecAuthenticationResp:ProcessingInfoBase
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
         List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-        allFields.Add(new XmlManagedMsg.Fdef("uErrorCode", (XmlManagedMsg.PrimitiveType)2, 10453792, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("uErrorCode", XmlManagedMsg.PrimitiveType.UInt, 10453792, false, false));
         return allFields;
     }//getAllFields
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -160,9 +160,9 @@ public class CvSecAuthenticationResp:ProcessingInfoBase
                 {
                     switch (attributeName)
                     {
-                        case ((AttributeEnum)13):
+                        case AttributeEnum.ProtoMember:
                             return new ProtoMember(10453792);
-                        case ((AttributeEnum)36):
+                        case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
                             break;
@@ -177,14 +177,14 @@ public class CvSecAuthenticationResp:ProcessingInfoBase
     {
         switch (attributeName)
         {
-            case (XmlManagedMsg.AttributeEnum)15:
+            case XmlManagedMsg.AttributeEnum.ProtoContract:
                 return new ProtoContract();
-            case (XmlManagedMsg.AttributeEnum)14:
+            case XmlManagedMsg.AttributeEnum.ProtoClass:
                 //The class contains an element that has an ID>256
                 return new ProtoClass(150999057);
-            case (XmlManagedMsg.AttributeEnum)34:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new SerializableAttribute(); 
-            case (XmlManagedMsg.AttributeEnum)35:
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("CNSession_CvSecAuthenticationResp"){Namespace = "", IsNullable = false};
         }//switch
         return null;

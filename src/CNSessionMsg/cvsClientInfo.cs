@@ -190,13 +190,13 @@ namespace CNSessionMsg
 			case 1:
 				if (fieldId == 2186291)
 				{
-					return new XmlManagedMsg.Fdef("hostname", (XmlManagedMsg.PrimitiveType)8, 2186291u, false, false);
+					return new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.String, 2186291u, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 12685526)
 				{
-					return new XmlManagedMsg.Fdef("clientname", (XmlManagedMsg.PrimitiveType)8, 12685526u, false, false);
+					return new XmlManagedMsg.Fdef("clientname", XmlManagedMsg.PrimitiveType.String, 12685526u, false, false);
 				}
 				break;
 			}
@@ -210,8 +210,8 @@ namespace CNSessionMsg
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-			allFields.Add(new XmlManagedMsg.Fdef("hostname", (XmlManagedMsg.PrimitiveType)8, 2186291u, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("clientname", (XmlManagedMsg.PrimitiveType)8, 12685526u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.String, 2186291u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("clientname", XmlManagedMsg.PrimitiveType.String, 12685526u, false, false));
 			return allFields;
 		}
 

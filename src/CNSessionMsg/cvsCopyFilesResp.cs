@@ -134,7 +134,7 @@ namespace CNSessionMsg
 		{
 			if (fieldId % 10 == 8 && fieldId == 9162578)
 			{
-				return new XmlManagedMsg.Fdef("bResp", (XmlManagedMsg.PrimitiveType)11, 9162578u, false, false);
+				return new XmlManagedMsg.Fdef("bResp", XmlManagedMsg.PrimitiveType.Bool, 9162578u, false, false);
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -146,7 +146,7 @@ namespace CNSessionMsg
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-			allFields.Add(new XmlManagedMsg.Fdef("bResp", (XmlManagedMsg.PrimitiveType)11, 9162578u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("bResp", XmlManagedMsg.PrimitiveType.Bool, 9162578u, false, false));
 			return allFields;
 		}
 

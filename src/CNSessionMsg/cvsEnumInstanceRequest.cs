@@ -130,7 +130,7 @@ namespace CNSessionMsg
 		{
 			if (fieldId % 10 == 0 && fieldId == 15467990)
 			{
-				return new XmlManagedMsg.Fdef("unused", (XmlManagedMsg.PrimitiveType)2, 15467990u, false, false);
+				return new XmlManagedMsg.Fdef("unused", XmlManagedMsg.PrimitiveType.UInt, 15467990u, false, false);
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -141,7 +141,7 @@ namespace CNSessionMsg
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-			allFields.Add(new XmlManagedMsg.Fdef("unused", (XmlManagedMsg.PrimitiveType)2, 15467990u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("unused", XmlManagedMsg.PrimitiveType.UInt, 15467990u, false, false));
 			return allFields;
 		}
 

@@ -206,13 +206,13 @@ namespace CNSessionMsg
 			case 2:
 				if (fieldId == 12320382)
 				{
-					return new XmlManagedMsg.Fdef("instances", (XmlManagedMsg.PrimitiveType)13, 12320382u, true, false);
+					return new XmlManagedMsg.Fdef("instances", XmlManagedMsg.PrimitiveType.Message, 12320382u, true, false);
 				}
 				break;
 			case 3:
 				if (fieldId == 10268693)
 				{
-					return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)2, 10268693u, false, false);
+					return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693u, false, false);
 				}
 				break;
 			}
@@ -226,8 +226,8 @@ namespace CNSessionMsg
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-			allFields.Add(new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)2, 10268693u, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("instances", (XmlManagedMsg.PrimitiveType)13, 12320382u, true, false));
+			allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("instances", XmlManagedMsg.PrimitiveType.Message, 12320382u, true, false));
 			return allFields;
 		}
 

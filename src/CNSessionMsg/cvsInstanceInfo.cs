@@ -299,25 +299,25 @@ namespace CNSessionMsg
 				{
 					break;
 				}
-				return new XmlManagedMsg.Fdef("instanceName", (XmlManagedMsg.PrimitiveType)8, 340160u, false, false);
+				return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160u, false, false);
 			case 2:
 				if (fieldId != 4949512)
 				{
 					break;
 				}
-				return new XmlManagedMsg.Fdef("clients", (XmlManagedMsg.PrimitiveType)13, 4949512u, true, false);
+				return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Message, 4949512u, true, false);
 			case 4:
 				if (fieldId != 786034)
 				{
 					break;
 				}
-				return new XmlManagedMsg.Fdef("cvdPort", (XmlManagedMsg.PrimitiveType)2, 786034u, false, false);
+				return new XmlManagedMsg.Fdef("cvdPort", XmlManagedMsg.PrimitiveType.UInt, 786034u, false, false);
 			case 7:
 				if (fieldId != 2643997)
 				{
 					break;
 				}
-				return new XmlManagedMsg.Fdef("evmgrcPort", (XmlManagedMsg.PrimitiveType)2, 2643997u, false, false);
+				return new XmlManagedMsg.Fdef("evmgrcPort", XmlManagedMsg.PrimitiveType.UInt, 2643997u, false, false);
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -329,10 +329,10 @@ namespace CNSessionMsg
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-			allFields.Add(new XmlManagedMsg.Fdef("instanceName", (XmlManagedMsg.PrimitiveType)8, 340160u, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("evmgrcPort", (XmlManagedMsg.PrimitiveType)2, 2643997u, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("cvdPort", (XmlManagedMsg.PrimitiveType)2, 786034u, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("clients", (XmlManagedMsg.PrimitiveType)13, 4949512u, true, false));
+			allFields.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("evmgrcPort", XmlManagedMsg.PrimitiveType.UInt, 2643997u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("cvdPort", XmlManagedMsg.PrimitiveType.UInt, 786034u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Message, 4949512u, true, false));
 			return allFields;
 		}
 

@@ -2078,226 +2078,226 @@ namespace FDCMsg {
                         // Every XDate-marked ulong field uses primitive code 4, and every int
                         // field uses code 1. Fields of the same C# type share a code throughout
                         // this class.
-                        return new XmlManagedMsg.Fdef(@"cIndexTime", ((XmlManagedMsg.PrimitiveType)(4)), 11998620, false, false);
+                        return new XmlManagedMsg.Fdef(@"cIndexTime", XmlManagedMsg.PrimitiveType.ULong, 11998620, false, false);
                     }
 
                     if (fieldId == 1099880) {
-                        return new XmlManagedMsg.Fdef(@"totalWriteTime", ((XmlManagedMsg.PrimitiveType)(1)), 1099880, false, false);
+                        return new XmlManagedMsg.Fdef(@"totalWriteTime", XmlManagedMsg.PrimitiveType.Int, 1099880, false, false);
                     }
 
                     break;
                 case 1:
                     if (fieldId == 10165911) {
-                        return new XmlManagedMsg.Fdef(@"openChain", ((XmlManagedMsg.PrimitiveType)(1)), 10165911, false, false);
+                        return new XmlManagedMsg.Fdef(@"openChain", XmlManagedMsg.PrimitiveType.Int, 10165911, false, false);
                     }
 
                     if (fieldId == 5281481) {
                         // The three storage policy fields use code 13 and are serialized as XML
                         // elements, not attributes.
-                        return new XmlManagedMsg.Fdef(@"logstoragePolicy", ((XmlManagedMsg.PrimitiveType)(13)), 5281481, false, false);
+                        return new XmlManagedMsg.Fdef(@"logstoragePolicy", XmlManagedMsg.PrimitiveType.Message, 5281481, false, false);
                     }
 
                     if (fieldId == 8667221) {
-                        return new XmlManagedMsg.Fdef(@"totalUncompBytesToXfer", ((XmlManagedMsg.PrimitiveType)(5)), 8667221, false, false);
+                        return new XmlManagedMsg.Fdef(@"totalUncompBytesToXfer", XmlManagedMsg.PrimitiveType.Long, 8667221, false, false);
                     }
 
                     if (fieldId == 15350041) {
-                        return new XmlManagedMsg.Fdef(@"backupFolderFailures", ((XmlManagedMsg.PrimitiveType)(1)), 15350041, false, false);
+                        return new XmlManagedMsg.Fdef(@"backupFolderFailures", XmlManagedMsg.PrimitiveType.Int, 15350041, false, false);
                     }
 
                     break;
                 case 2:
                     if (fieldId == 1713812) {
-                        return new XmlManagedMsg.Fdef(@"scanFolderFailures", ((XmlManagedMsg.PrimitiveType)(1)), 1713812, false, false);
+                        return new XmlManagedMsg.Fdef(@"scanFolderFailures", XmlManagedMsg.PrimitiveType.Int, 1713812, false, false);
                     }
 
                     if (fieldId == 1426492) {
                         // The last argument is true only for the five enum-typed fields:
                         // dataStatus, initFrom, backUpLevel, scanType, displayStatus and
                         // backupOptions, each with code 17. All other fields pass false.
-                        return new XmlManagedMsg.Fdef(@"dataStatus", ((XmlManagedMsg.PrimitiveType)(17)), 1426492, false, true);
+                        return new XmlManagedMsg.Fdef(@"dataStatus", XmlManagedMsg.PrimitiveType.Enum, 1426492, false, true);
                     }
 
                     if (fieldId == 7227102) {
-                        return new XmlManagedMsg.Fdef(@"totalNumOfFiles", ((XmlManagedMsg.PrimitiveType)(5)), 7227102, false, false);
+                        return new XmlManagedMsg.Fdef(@"totalNumOfFiles", XmlManagedMsg.PrimitiveType.Long, 7227102, false, false);
                     }
 
                     if (fieldId == 6369192) {
-                        return new XmlManagedMsg.Fdef(@"diffstoragePolicy", ((XmlManagedMsg.PrimitiveType)(13)), 6369192, false, false);
+                        return new XmlManagedMsg.Fdef(@"diffstoragePolicy", XmlManagedMsg.PrimitiveType.Message, 6369192, false, false);
                     }
 
                     break;
                 case 3:
                     if (fieldId == 8672423) {
-                        return new XmlManagedMsg.Fdef(@"backupFileFailures", ((XmlManagedMsg.PrimitiveType)(1)), 8672423, false, false);
+                        return new XmlManagedMsg.Fdef(@"backupFileFailures", XmlManagedMsg.PrimitiveType.Int, 8672423, false, false);
                     }
 
                     if (fieldId == 8113473) {
-                        return new XmlManagedMsg.Fdef(@"operationType", ((XmlManagedMsg.PrimitiveType)(1)), 8113473, false, false);
+                        return new XmlManagedMsg.Fdef(@"operationType", XmlManagedMsg.PrimitiveType.Int, 8113473, false, false);
                     }
 
                     if (fieldId == 14834443) {
-                        return new XmlManagedMsg.Fdef(@"scanTypeChangeReason", ((XmlManagedMsg.PrimitiveType)(8)), 14834443, false, false);
+                        return new XmlManagedMsg.Fdef(@"scanTypeChangeReason", XmlManagedMsg.PrimitiveType.String, 14834443, false, false);
                     }
 
                     break;
                 case 4:
                     if (fieldId == 4239184) {
-                        return new XmlManagedMsg.Fdef(@"copyID", ((XmlManagedMsg.PrimitiveType)(1)), 4239184, false, false);
+                        return new XmlManagedMsg.Fdef(@"copyID", XmlManagedMsg.PrimitiveType.Int, 4239184, false, false);
                     }
 
                     if (fieldId == 2122754) {
-                        return new XmlManagedMsg.Fdef(@"mediaDeletedTime", ((XmlManagedMsg.PrimitiveType)(4)), 2122754, false, false);
+                        return new XmlManagedMsg.Fdef(@"mediaDeletedTime", XmlManagedMsg.PrimitiveType.ULong, 2122754, false, false);
                     }
 
                     if (fieldId == 16378074) {
-                        return new XmlManagedMsg.Fdef(@"initFrom", ((XmlManagedMsg.PrimitiveType)(17)), 16378074, false, true);
+                        return new XmlManagedMsg.Fdef(@"initFrom", XmlManagedMsg.PrimitiveType.Enum, 16378074, false, true);
                     }
 
                     if (fieldId == 14948034) {
-                        return new XmlManagedMsg.Fdef(@"backUpLevel", ((XmlManagedMsg.PrimitiveType)(17)), 14948034, false, true);
+                        return new XmlManagedMsg.Fdef(@"backUpLevel", XmlManagedMsg.PrimitiveType.Enum, 14948034, false, true);
                     }
 
                     if (fieldId == 13488114) {
-                        return new XmlManagedMsg.Fdef(@"status", ((XmlManagedMsg.PrimitiveType)(1)), 13488114, false, false);
+                        return new XmlManagedMsg.Fdef(@"status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false);
                     }
 
                     if (fieldId == 16638904) {
-                        return new XmlManagedMsg.Fdef(@"totalCompBytes", ((XmlManagedMsg.PrimitiveType)(5)), 16638904, false, false);
+                        return new XmlManagedMsg.Fdef(@"totalCompBytes", XmlManagedMsg.PrimitiveType.Long, 16638904, false, false);
                     }
 
                     break;
                 case 5:
                     if (fieldId == 5910215) {
-                        return new XmlManagedMsg.Fdef(@"cycleSequence", ((XmlManagedMsg.PrimitiveType)(1)), 5910215, false, false);
+                        return new XmlManagedMsg.Fdef(@"cycleSequence", XmlManagedMsg.PrimitiveType.Int, 5910215, false, false);
                     }
 
                     if (fieldId == 15483735) {
-                        return new XmlManagedMsg.Fdef(@"scanType", ((XmlManagedMsg.PrimitiveType)(17)), 15483735, false, true);
+                        return new XmlManagedMsg.Fdef(@"scanType", XmlManagedMsg.PrimitiveType.Enum, 15483735, false, true);
                     }
 
                     if (fieldId == 9484715) {
-                        return new XmlManagedMsg.Fdef(@"failureErrorCode", ((XmlManagedMsg.PrimitiveType)(1)), 9484715, false, false);
+                        return new XmlManagedMsg.Fdef(@"failureErrorCode", XmlManagedMsg.PrimitiveType.Int, 9484715, false, false);
                     }
 
                     if (fieldId == 12757645) {
-                        return new XmlManagedMsg.Fdef(@"numStreams", ((XmlManagedMsg.PrimitiveType)(1)), 12757645, false, false);
+                        return new XmlManagedMsg.Fdef(@"numStreams", XmlManagedMsg.PrimitiveType.Int, 12757645, false, false);
                     }
 
                     break;
                 case 6:
                     if (fieldId == 10496546) {
-                        return new XmlManagedMsg.Fdef(@"oraSubLevel", ((XmlManagedMsg.PrimitiveType)(1)), 10496546, false, false);
+                        return new XmlManagedMsg.Fdef(@"oraSubLevel", XmlManagedMsg.PrimitiveType.Int, 10496546, false, false);
                     }
 
                     if (fieldId == 10956336) {
-                        return new XmlManagedMsg.Fdef(@"cloudId", ((XmlManagedMsg.PrimitiveType)(1)), 10956336, false, false);
+                        return new XmlManagedMsg.Fdef(@"cloudId", XmlManagedMsg.PrimitiveType.Int, 10956336, false, false);
                     }
 
                     if (fieldId == 10685956) {
-                        return new XmlManagedMsg.Fdef(@"dataType", ((XmlManagedMsg.PrimitiveType)(1)), 10685956, false, false);
+                        return new XmlManagedMsg.Fdef(@"dataType", XmlManagedMsg.PrimitiveType.Int, 10685956, false, false);
                     }
 
                     if (fieldId == 8944036) {
-                        return new XmlManagedMsg.Fdef(@"priority", ((XmlManagedMsg.PrimitiveType)(1)), 8944036, false, false);
+                        return new XmlManagedMsg.Fdef(@"priority", XmlManagedMsg.PrimitiveType.Int, 8944036, false, false);
                     }
 
                     if (fieldId == 927536) {
-                        return new XmlManagedMsg.Fdef(@"startDate", ((XmlManagedMsg.PrimitiveType)(4)), 927536, false, false);
+                        return new XmlManagedMsg.Fdef(@"startDate", XmlManagedMsg.PrimitiveType.ULong, 927536, false, false);
                     }
 
                     if (fieldId == 2928876) {
-                        return new XmlManagedMsg.Fdef(@"numAttempts", ((XmlManagedMsg.PrimitiveType)(1)), 2928876, false, false);
+                        return new XmlManagedMsg.Fdef(@"numAttempts", XmlManagedMsg.PrimitiveType.Int, 2928876, false, false);
                     }
 
                     if (fieldId == 16139186) {
-                        return new XmlManagedMsg.Fdef(@"agedTime", ((XmlManagedMsg.PrimitiveType)(4)), 16139186, false, false);
+                        return new XmlManagedMsg.Fdef(@"agedTime", XmlManagedMsg.PrimitiveType.ULong, 16139186, false, false);
                     }
 
                     if (fieldId == 2014036) {
-                        return new XmlManagedMsg.Fdef(@"displayStatus", ((XmlManagedMsg.PrimitiveType)(17)), 2014036, false, true);
+                        return new XmlManagedMsg.Fdef(@"displayStatus", XmlManagedMsg.PrimitiveType.Enum, 2014036, false, true);
                     }
 
                     if (fieldId == 3630306) {
-                        return new XmlManagedMsg.Fdef(@"scanFileFailures", ((XmlManagedMsg.PrimitiveType)(1)), 3630306, false, false);
+                        return new XmlManagedMsg.Fdef(@"scanFileFailures", XmlManagedMsg.PrimitiveType.Int, 3630306, false, false);
                     }
 
                     if (fieldId == 2427516) {
-                        return new XmlManagedMsg.Fdef(@"backupOptions", ((XmlManagedMsg.PrimitiveType)(17)), 2427516, false, true);
+                        return new XmlManagedMsg.Fdef(@"backupOptions", XmlManagedMsg.PrimitiveType.Enum, 2427516, false, true);
                     }
 
                     if (fieldId == 11710416) {
-                        return new XmlManagedMsg.Fdef(@"logsBackedUp", ((XmlManagedMsg.PrimitiveType)(11)), 11710416, false, false);
+                        return new XmlManagedMsg.Fdef(@"logsBackedUp", XmlManagedMsg.PrimitiveType.Bool, 11710416, false, false);
                     }
 
                     if (fieldId == 2722006) {
-                        return new XmlManagedMsg.Fdef(@"username", ((XmlManagedMsg.PrimitiveType)(8)), 2722006, false, false);
+                        return new XmlManagedMsg.Fdef(@"username", XmlManagedMsg.PrimitiveType.String, 2722006, false, false);
                     }
 
                     break;
                 case 7:
                     if (fieldId == 15358527) {
-                        return new XmlManagedMsg.Fdef(@"totalUncompBytes", ((XmlManagedMsg.PrimitiveType)(5)), 15358527, false, false);
+                        return new XmlManagedMsg.Fdef(@"totalUncompBytes", XmlManagedMsg.PrimitiveType.Long, 15358527, false, false);
                     }
 
                     if (fieldId == 8200227) {
-                        return new XmlManagedMsg.Fdef(@"datastoragePolicy", ((XmlManagedMsg.PrimitiveType)(13)), 8200227, false, false);
+                        return new XmlManagedMsg.Fdef(@"datastoragePolicy", XmlManagedMsg.PrimitiveType.Message, 8200227, false, false);
                     }
 
                     break;
                 case 8:
                     if (fieldId == 12008758) {
-                        return new XmlManagedMsg.Fdef(@"modifiedTime", ((XmlManagedMsg.PrimitiveType)(4)), 12008758, false, false);
+                        return new XmlManagedMsg.Fdef(@"modifiedTime", XmlManagedMsg.PrimitiveType.ULong, 12008758, false, false);
                     }
 
                     if (fieldId == 5890158) {
-                        return new XmlManagedMsg.Fdef(@"failureReason", ((XmlManagedMsg.PrimitiveType)(8)), 5890158, false, false);
+                        return new XmlManagedMsg.Fdef(@"failureReason", XmlManagedMsg.PrimitiveType.String, 5890158, false, false);
                     }
 
                     if (fieldId == 16475328) {
-                        return new XmlManagedMsg.Fdef(@"lastIncrJobTime", ((XmlManagedMsg.PrimitiveType)(1)), 16475328, false, false);
+                        return new XmlManagedMsg.Fdef(@"lastIncrJobTime", XmlManagedMsg.PrimitiveType.Int, 16475328, false, false);
                     }
 
                     if (fieldId == 4476308) {
-                        return new XmlManagedMsg.Fdef(@"duration", ((XmlManagedMsg.PrimitiveType)(1)), 4476308, false, false);
+                        return new XmlManagedMsg.Fdef(@"duration", XmlManagedMsg.PrimitiveType.Int, 4476308, false, false);
                     }
 
                     if (fieldId == 3440748) {
-                        return new XmlManagedMsg.Fdef(@"totalNumOfFolders", ((XmlManagedMsg.PrimitiveType)(5)), 3440748, false, false);
+                        return new XmlManagedMsg.Fdef(@"totalNumOfFolders", XmlManagedMsg.PrimitiveType.Long, 3440748, false, false);
                     }
 
                     if (fieldId == 15185598) {
-                        return new XmlManagedMsg.Fdef(@"indexOverride", ((XmlManagedMsg.PrimitiveType)(11)), 15185598, false, false);
+                        return new XmlManagedMsg.Fdef(@"indexOverride", XmlManagedMsg.PrimitiveType.Bool, 15185598, false, false);
                     }
 
                     if (fieldId == 10240448) {
-                        return new XmlManagedMsg.Fdef(@"fullCycleNumber", ((XmlManagedMsg.PrimitiveType)(1)), 10240448, false, false);
+                        return new XmlManagedMsg.Fdef(@"fullCycleNumber", XmlManagedMsg.PrimitiveType.Int, 10240448, false, false);
                     }
 
                     if (fieldId == 792298) {
-                        return new XmlManagedMsg.Fdef(@"percentageChange", ((XmlManagedMsg.PrimitiveType)(1)), 792298, false, false);
+                        return new XmlManagedMsg.Fdef(@"percentageChange", XmlManagedMsg.PrimitiveType.Int, 792298, false, false);
                     }
 
                     break;
                 case 9:
                     if (fieldId == 15043399) {
-                        return new XmlManagedMsg.Fdef(@"totalBackupSize", ((XmlManagedMsg.PrimitiveType)(5)), 15043399, false, false);
+                        return new XmlManagedMsg.Fdef(@"totalBackupSize", XmlManagedMsg.PrimitiveType.Long, 15043399, false, false);
                     }
 
                     if (fieldId == 14588769) {
-                        return new XmlManagedMsg.Fdef(@"numStreamsRequested", ((XmlManagedMsg.PrimitiveType)(1)), 14588769, false, false);
+                        return new XmlManagedMsg.Fdef(@"numStreamsRequested", XmlManagedMsg.PrimitiveType.Int, 14588769, false, false);
                     }
 
                     if (fieldId == 9350859) {
-                        return new XmlManagedMsg.Fdef(@"dataBackedUp", ((XmlManagedMsg.PrimitiveType)(11)), 9350859, false, false);
+                        return new XmlManagedMsg.Fdef(@"dataBackedUp", XmlManagedMsg.PrimitiveType.Bool, 9350859, false, false);
                     }
 
                     if (fieldId == 9209049) {
-                        return new XmlManagedMsg.Fdef(@"backUpAttributes", ((XmlManagedMsg.PrimitiveType)(5)), 9209049, false, false);
+                        return new XmlManagedMsg.Fdef(@"backUpAttributes", XmlManagedMsg.PrimitiveType.Long, 9209049, false, false);
                     }
 
                     if (fieldId == 16619149) {
-                        return new XmlManagedMsg.Fdef(@"filesToXfer", ((XmlManagedMsg.PrimitiveType)(5)), 16619149, false, false);
+                        return new XmlManagedMsg.Fdef(@"filesToXfer", XmlManagedMsg.PrimitiveType.Long, 16619149, false, false);
                     }
 
                     break;
@@ -2314,58 +2314,58 @@ namespace FDCMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // The list returned by the base class is modified in place and returned.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = base.getAllFields();
-            fdefs.Add(new XmlManagedMsg.Fdef(@"modifiedTime", ((XmlManagedMsg.PrimitiveType)(4)), 12008758, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"oraSubLevel", ((XmlManagedMsg.PrimitiveType)(1)), 10496546, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"openChain", ((XmlManagedMsg.PrimitiveType)(1)), 10165911, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"scanFolderFailures", ((XmlManagedMsg.PrimitiveType)(1)), 1713812, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"copyID", ((XmlManagedMsg.PrimitiveType)(1)), 4239184, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"cloudId", ((XmlManagedMsg.PrimitiveType)(1)), 10956336, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"cycleSequence", ((XmlManagedMsg.PrimitiveType)(1)), 5910215, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"totalBackupSize", ((XmlManagedMsg.PrimitiveType)(5)), 15043399, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"mediaDeletedTime", ((XmlManagedMsg.PrimitiveType)(4)), 2122754, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"initFrom", ((XmlManagedMsg.PrimitiveType)(17)), 16378074, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"backupFileFailures", ((XmlManagedMsg.PrimitiveType)(1)), 8672423, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"backUpLevel", ((XmlManagedMsg.PrimitiveType)(17)), 14948034, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"dataType", ((XmlManagedMsg.PrimitiveType)(1)), 10685956, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"dataStatus", ((XmlManagedMsg.PrimitiveType)(17)), 1426492, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"cIndexTime", ((XmlManagedMsg.PrimitiveType)(4)), 11998620, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"priority", ((XmlManagedMsg.PrimitiveType)(1)), 8944036, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"totalNumOfFiles", ((XmlManagedMsg.PrimitiveType)(5)), 7227102, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"failureReason", ((XmlManagedMsg.PrimitiveType)(8)), 5890158, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"operationType", ((XmlManagedMsg.PrimitiveType)(1)), 8113473, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"lastIncrJobTime", ((XmlManagedMsg.PrimitiveType)(1)), 16475328, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"scanType", ((XmlManagedMsg.PrimitiveType)(17)), 15483735, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"failureErrorCode", ((XmlManagedMsg.PrimitiveType)(1)), 9484715, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"startDate", ((XmlManagedMsg.PrimitiveType)(4)), 927536, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"status", ((XmlManagedMsg.PrimitiveType)(1)), 13488114, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"numStreamsRequested", ((XmlManagedMsg.PrimitiveType)(1)), 14588769, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"numAttempts", ((XmlManagedMsg.PrimitiveType)(1)), 2928876, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"agedTime", ((XmlManagedMsg.PrimitiveType)(4)), 16139186, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"dataBackedUp", ((XmlManagedMsg.PrimitiveType)(11)), 9350859, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"totalCompBytes", ((XmlManagedMsg.PrimitiveType)(5)), 16638904, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"displayStatus", ((XmlManagedMsg.PrimitiveType)(17)), 2014036, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"numStreams", ((XmlManagedMsg.PrimitiveType)(1)), 12757645, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"duration", ((XmlManagedMsg.PrimitiveType)(1)), 4476308, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"totalUncompBytesToXfer", ((XmlManagedMsg.PrimitiveType)(5)), 8667221, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"backUpAttributes", ((XmlManagedMsg.PrimitiveType)(5)), 9209049, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"totalUncompBytes", ((XmlManagedMsg.PrimitiveType)(5)), 15358527, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"scanFileFailures", ((XmlManagedMsg.PrimitiveType)(1)), 3630306, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"totalNumOfFolders", ((XmlManagedMsg.PrimitiveType)(5)), 3440748, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"backupOptions", ((XmlManagedMsg.PrimitiveType)(17)), 2427516, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"indexOverride", ((XmlManagedMsg.PrimitiveType)(11)), 15185598, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"fullCycleNumber", ((XmlManagedMsg.PrimitiveType)(1)), 10240448, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"logsBackedUp", ((XmlManagedMsg.PrimitiveType)(11)), 11710416, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"percentageChange", ((XmlManagedMsg.PrimitiveType)(1)), 792298, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"scanTypeChangeReason", ((XmlManagedMsg.PrimitiveType)(8)), 14834443, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"filesToXfer", ((XmlManagedMsg.PrimitiveType)(5)), 16619149, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"backupFolderFailures", ((XmlManagedMsg.PrimitiveType)(1)), 15350041, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"totalWriteTime", ((XmlManagedMsg.PrimitiveType)(1)), 1099880, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"username", ((XmlManagedMsg.PrimitiveType)(8)), 2722006, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"modifiedTime", XmlManagedMsg.PrimitiveType.ULong, 12008758, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"oraSubLevel", XmlManagedMsg.PrimitiveType.Int, 10496546, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"openChain", XmlManagedMsg.PrimitiveType.Int, 10165911, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"scanFolderFailures", XmlManagedMsg.PrimitiveType.Int, 1713812, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"copyID", XmlManagedMsg.PrimitiveType.Int, 4239184, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"cloudId", XmlManagedMsg.PrimitiveType.Int, 10956336, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"cycleSequence", XmlManagedMsg.PrimitiveType.Int, 5910215, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"totalBackupSize", XmlManagedMsg.PrimitiveType.Long, 15043399, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"mediaDeletedTime", XmlManagedMsg.PrimitiveType.ULong, 2122754, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"initFrom", XmlManagedMsg.PrimitiveType.Enum, 16378074, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"backupFileFailures", XmlManagedMsg.PrimitiveType.Int, 8672423, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"backUpLevel", XmlManagedMsg.PrimitiveType.Enum, 14948034, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"dataType", XmlManagedMsg.PrimitiveType.Int, 10685956, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"dataStatus", XmlManagedMsg.PrimitiveType.Enum, 1426492, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"cIndexTime", XmlManagedMsg.PrimitiveType.ULong, 11998620, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"priority", XmlManagedMsg.PrimitiveType.Int, 8944036, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"totalNumOfFiles", XmlManagedMsg.PrimitiveType.Long, 7227102, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"failureReason", XmlManagedMsg.PrimitiveType.String, 5890158, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"operationType", XmlManagedMsg.PrimitiveType.Int, 8113473, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"lastIncrJobTime", XmlManagedMsg.PrimitiveType.Int, 16475328, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"scanType", XmlManagedMsg.PrimitiveType.Enum, 15483735, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"failureErrorCode", XmlManagedMsg.PrimitiveType.Int, 9484715, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"startDate", XmlManagedMsg.PrimitiveType.ULong, 927536, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"numStreamsRequested", XmlManagedMsg.PrimitiveType.Int, 14588769, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"numAttempts", XmlManagedMsg.PrimitiveType.Int, 2928876, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"agedTime", XmlManagedMsg.PrimitiveType.ULong, 16139186, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"dataBackedUp", XmlManagedMsg.PrimitiveType.Bool, 9350859, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"totalCompBytes", XmlManagedMsg.PrimitiveType.Long, 16638904, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"displayStatus", XmlManagedMsg.PrimitiveType.Enum, 2014036, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"numStreams", XmlManagedMsg.PrimitiveType.Int, 12757645, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"duration", XmlManagedMsg.PrimitiveType.Int, 4476308, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"totalUncompBytesToXfer", XmlManagedMsg.PrimitiveType.Long, 8667221, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"backUpAttributes", XmlManagedMsg.PrimitiveType.Long, 9209049, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"totalUncompBytes", XmlManagedMsg.PrimitiveType.Long, 15358527, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"scanFileFailures", XmlManagedMsg.PrimitiveType.Int, 3630306, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"totalNumOfFolders", XmlManagedMsg.PrimitiveType.Long, 3440748, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"backupOptions", XmlManagedMsg.PrimitiveType.Enum, 2427516, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"indexOverride", XmlManagedMsg.PrimitiveType.Bool, 15185598, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"fullCycleNumber", XmlManagedMsg.PrimitiveType.Int, 10240448, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"logsBackedUp", XmlManagedMsg.PrimitiveType.Bool, 11710416, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"percentageChange", XmlManagedMsg.PrimitiveType.Int, 792298, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"scanTypeChangeReason", XmlManagedMsg.PrimitiveType.String, 14834443, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"filesToXfer", XmlManagedMsg.PrimitiveType.Long, 16619149, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"backupFolderFailures", XmlManagedMsg.PrimitiveType.Int, 15350041, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"totalWriteTime", XmlManagedMsg.PrimitiveType.Int, 1099880, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"username", XmlManagedMsg.PrimitiveType.String, 2722006, false, false));
             // The storage policy descriptors are appended after all scalar fields, not in
             // declaration order. Code that depends on list position sees them last.
-            fdefs.Add(new XmlManagedMsg.Fdef(@"logstoragePolicy", ((XmlManagedMsg.PrimitiveType)(13)), 5281481, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"diffstoragePolicy", ((XmlManagedMsg.PrimitiveType)(13)), 6369192, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef(@"datastoragePolicy", ((XmlManagedMsg.PrimitiveType)(13)), 8200227, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"logstoragePolicy", XmlManagedMsg.PrimitiveType.Message, 5281481, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"diffstoragePolicy", XmlManagedMsg.PrimitiveType.Message, 6369192, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef(@"datastoragePolicy", XmlManagedMsg.PrimitiveType.Message, 8200227, false, false));
             return fdefs;
         }
         

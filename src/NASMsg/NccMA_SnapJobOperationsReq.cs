@@ -521,51 +521,51 @@ namespace NASMsg
                 if (fieldId == 11047470) {
                     // snapJobOpType is the only field whose final flag is true. Keep this flag
                     // identical to the one in getAllFields.
-                    return new Fdef("snapJobOpType",(PrimitiveType)17, 11047470, false, true);  
+                    return new Fdef("snapJobOpType",PrimitiveType.Enum, 11047470, false, true);  
                 }
                 break;  
             case 1:  // 1|11|21|31|41|51|61|71|81|91
                 if (fieldId == 2740691) {
-                    return new Fdef("subdirectoy",(PrimitiveType)8, 2740691, false, false);  
+                    return new Fdef("subdirectoy",PrimitiveType.String, 2740691, false, false);  
                 }
                 break;  
             case 2:  // 2|12|22|32|42|52|62|72|82|92
                 if (fieldId == 327082) {
-                    return new Fdef("svsVolume",(PrimitiveType)8, 327082, false, false);  
+                    return new Fdef("svsVolume",PrimitiveType.String, 327082, false, false);  
                 }
                 break;  
             case 3:  // 3|13|23|33|43|53|63|73|83|93
                 if (fieldId == 5393383) {
-                    return new Fdef("svpVolume",(PrimitiveType)8, 5393383, false, false);  
+                    return new Fdef("svpVolume",PrimitiveType.String, 5393383, false, false);  
                 }
                 break;  
             case 4:  // 4|14|24|34|44|54|64|74|84|94
                 if (fieldId == 5499094) {
-                    return new Fdef("svsClientId",(PrimitiveType)4, 5499094, false, false);  
+                    return new Fdef("svsClientId",PrimitiveType.ULong, 5499094, false, false);  
                 }
                 break;  
             case 5:  // 5|15|25|35|45|55|65|75|85|95
                 if (fieldId == 1665085) {
-                    return new Fdef("copyMgrType",(PrimitiveType)2, 1665085, false, false);  
+                    return new Fdef("copyMgrType",PrimitiveType.UInt, 1665085, false, false);  
                 }
                 if (fieldId == 8821715) {
-                    return new Fdef("svpClientId",(PrimitiveType)4, 8821715, false, false);  
+                    return new Fdef("svpClientId",PrimitiveType.ULong, 8821715, false, false);  
                 }
                 if (fieldId == 11368755) {
-                    return new Fdef("svpUniqueIdType",(PrimitiveType)2, 11368755, false, false);  
+                    return new Fdef("svpUniqueIdType",PrimitiveType.UInt, 11368755, false, false);  
                 }
                 break;  
             case 6:  // 6|16|26|36|46|56|66|76|86|96
                 if (fieldId == 2438726) {
-                    return new Fdef("clientId",(PrimitiveType)4, 2438726, false, false);  
+                    return new Fdef("clientId",PrimitiveType.ULong, 2438726, false, false);  
                 }
                 break;  
             case 8:  // 8|18|28|38|48|58|68|78|88|98
                 if (fieldId == 3400448) {
-                    return new Fdef("restartString",(PrimitiveType)8, 3400448, false, false);  
+                    return new Fdef("restartString",PrimitiveType.String, 3400448, false, false);  
                 }
                 if (fieldId == 15660898) {
-                    return new Fdef("svpVolumeId",(PrimitiveType)4, 15660898, false, false);  
+                    return new Fdef("svpVolumeId",PrimitiveType.ULong, 15660898, false, false);  
                 }
                 break;  
             }
@@ -578,17 +578,17 @@ namespace NASMsg
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = base.getAllFields();
-            l.Add (new Fdef("clientId",(PrimitiveType)4, 2438726, false, false));
-            l.Add (new Fdef("restartString",(PrimitiveType)8, 3400448, false, false));
-            l.Add (new Fdef("copyMgrType",(PrimitiveType)2, 1665085, false, false));
-            l.Add (new Fdef("svsClientId",(PrimitiveType)4, 5499094, false, false));
-            l.Add (new Fdef("svpClientId",(PrimitiveType)4, 8821715, false, false));
-            l.Add (new Fdef("svpVolume",(PrimitiveType)8, 5393383, false, false));
-            l.Add (new Fdef("snapJobOpType",(PrimitiveType)17, 11047470, false, true));
-            l.Add (new Fdef("subdirectoy",(PrimitiveType)8, 2740691, false, false));
-            l.Add (new Fdef("svpVolumeId",(PrimitiveType)4, 15660898, false, false));
-            l.Add (new Fdef("svsVolume",(PrimitiveType)8, 327082, false, false));
-            l.Add (new Fdef("svpUniqueIdType",(PrimitiveType)2, 11368755, false, false));
+            l.Add (new Fdef("clientId",PrimitiveType.ULong, 2438726, false, false));
+            l.Add (new Fdef("restartString",PrimitiveType.String, 3400448, false, false));
+            l.Add (new Fdef("copyMgrType",PrimitiveType.UInt, 1665085, false, false));
+            l.Add (new Fdef("svsClientId",PrimitiveType.ULong, 5499094, false, false));
+            l.Add (new Fdef("svpClientId",PrimitiveType.ULong, 8821715, false, false));
+            l.Add (new Fdef("svpVolume",PrimitiveType.String, 5393383, false, false));
+            l.Add (new Fdef("snapJobOpType",PrimitiveType.Enum, 11047470, false, true));
+            l.Add (new Fdef("subdirectoy",PrimitiveType.String, 2740691, false, false));
+            l.Add (new Fdef("svpVolumeId",PrimitiveType.ULong, 15660898, false, false));
+            l.Add (new Fdef("svsVolume",PrimitiveType.String, 327082, false, false));
+            l.Add (new Fdef("svpUniqueIdType",PrimitiveType.UInt, 11368755, false, false));
             return l;
         }
 

@@ -174,10 +174,10 @@ namespace NASMsg
             switch(lastDigit) {
             case 0:  // 0|10|20|30|40|50|60|70|80|90
                 if (fieldId == 1325090) {
-                    return new Fdef("sErrorText",(PrimitiveType)8, 1325090, false, false);  
+                    return new Fdef("sErrorText",PrimitiveType.String, 1325090, false, false);  
                 }
                 if (fieldId == 9452350) {
-                    return new Fdef("ulErrorCode",(PrimitiveType)4, 9452350, false, false);  
+                    return new Fdef("ulErrorCode",PrimitiveType.ULong, 9452350, false, false);  
                 }
                 break;  
             }
@@ -189,8 +189,8 @@ namespace NASMsg
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = base.getAllFields();
-            l.Add (new Fdef("sErrorText",(PrimitiveType)8, 1325090, false, false));
-            l.Add (new Fdef("ulErrorCode",(PrimitiveType)4, 9452350, false, false));
+            l.Add (new Fdef("sErrorText",PrimitiveType.String, 1325090, false, false));
+            l.Add (new Fdef("ulErrorCode",PrimitiveType.ULong, 9452350, false, false));
             return l;
         }
 

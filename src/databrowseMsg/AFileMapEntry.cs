@@ -294,17 +294,17 @@ namespace databrowseMsg
 				case 0:
 					switch(fieldId){
 						case 542350:/*	commCell */
-							return new Fdef("commCell", (PrimitiveType)2, 542350, false, false);
+							return new Fdef("commCell", PrimitiveType.UInt, 542350, false, false);
 						
 						case 11102640:/*	ctime */
-							return new Fdef("ctime", (PrimitiveType)2, 11102640, false, false);
+							return new Fdef("ctime", PrimitiveType.UInt, 11102640, false, false);
 						
 						} // switch
 					break;
 				case 1:
 					switch(fieldId){
 						case 7885181:/*	aFile */
-							return new Fdef("aFile", (PrimitiveType)2, 7885181, false, false);
+							return new Fdef("aFile", PrimitiveType.UInt, 7885181, false, false);
 						
 						} // switch
 					break;
@@ -319,9 +319,9 @@ namespace databrowseMsg
 		public override List<Fdef> getAllFields(){
 			// Base fields come first, then aFile, commCell and ctime in declaration order.
 			List<Fdef> fdefs = base.getAllFields();
-			fdefs.Add(new Fdef("aFile", (PrimitiveType)2, 7885181, false, false));
-			fdefs.Add(new Fdef("commCell", (PrimitiveType)2, 542350, false, false));
-			fdefs.Add(new Fdef("ctime", (PrimitiveType)2, 11102640, false, false));
+			fdefs.Add(new Fdef("aFile", PrimitiveType.UInt, 7885181, false, false));
+			fdefs.Add(new Fdef("commCell", PrimitiveType.UInt, 542350, false, false));
+			fdefs.Add(new Fdef("ctime", PrimitiveType.UInt, 11102640, false, false));
 			return fdefs;
 		} // End getAllFields method
 

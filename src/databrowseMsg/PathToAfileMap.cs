@@ -409,31 +409,31 @@ namespace databrowseMsg
 						case 9333510:/*	afileNumber */
 							// Type code 2 marks every unsigned field in this class, and 8 marks
 							// the string path.
-							return new Fdef("afileNumber", (PrimitiveType)2, 9333510, false, false);
+							return new Fdef("afileNumber", PrimitiveType.UInt, 9333510, false, false);
 						
 						} // switch
 					break;
 				case 1:
 					switch(fieldId){
 						case 13589791:/*	agroupNo */
-							return new Fdef("agroupNo", (PrimitiveType)2, 13589791, false, false);
+							return new Fdef("agroupNo", PrimitiveType.UInt, 13589791, false, false);
 						
 						} // switch
 					break;
 				case 3:
 					switch(fieldId){
 						case 3226763:/*	afCtime */
-							return new Fdef("afCtime", (PrimitiveType)2, 3226763, false, false);
+							return new Fdef("afCtime", PrimitiveType.UInt, 3226763, false, false);
 						
 						} // switch
 					break;
 				case 9:
 					switch(fieldId){
 						case 3433509:/*	path */
-							return new Fdef("path", (PrimitiveType)8, 3433509, false, false);
+							return new Fdef("path", PrimitiveType.String, 3433509, false, false);
 						
 						case 680009:/*	afcFlags */
-							return new Fdef("afcFlags", (PrimitiveType)2, 680009, false, false);
+							return new Fdef("afcFlags", PrimitiveType.UInt, 680009, false, false);
 						
 						} // switch
 					break;
@@ -449,11 +449,11 @@ namespace databrowseMsg
 			// Base fields come first, then these five in declaration order, which differs from the
 			// digit-bucket order used by the lookups.
 			List<Fdef> fdefs = base.getAllFields();
-			fdefs.Add(new Fdef("agroupNo", (PrimitiveType)2, 13589791, false, false));
-			fdefs.Add(new Fdef("path", (PrimitiveType)8, 3433509, false, false));
-			fdefs.Add(new Fdef("afcFlags", (PrimitiveType)2, 680009, false, false));
-			fdefs.Add(new Fdef("afileNumber", (PrimitiveType)2, 9333510, false, false));
-			fdefs.Add(new Fdef("afCtime", (PrimitiveType)2, 3226763, false, false));
+			fdefs.Add(new Fdef("agroupNo", PrimitiveType.UInt, 13589791, false, false));
+			fdefs.Add(new Fdef("path", PrimitiveType.String, 3433509, false, false));
+			fdefs.Add(new Fdef("afcFlags", PrimitiveType.UInt, 680009, false, false));
+			fdefs.Add(new Fdef("afileNumber", PrimitiveType.UInt, 9333510, false, false));
+			fdefs.Add(new Fdef("afCtime", PrimitiveType.UInt, 3226763, false, false));
 			return fdefs;
 		} // End getAllFields method
 

@@ -334,21 +334,21 @@ namespace databrowseMsg
 							// The second argument is the primitive type code shared with the other
 							// string field; the list field below uses 13 and its true flag marks
 							// it as a list.
-							return new Fdef("viewId", (PrimitiveType)8, 5451424, false, false);
+							return new Fdef("viewId", PrimitiveType.String, 5451424, false, false);
 						
 						} // switch
 					break;
 				case 0:
 					switch(fieldId){
 						case 3922680:/*	componentId */
-							return new Fdef("componentId", (PrimitiveType)8, 3922680, false, false);
+							return new Fdef("componentId", PrimitiveType.String, 3922680, false, false);
 						
 						} // switch
 					break;
 				case 5:
 					switch(fieldId){
 						case 1070175:/*	pathToAfileMap */
-							return new Fdef("pathToAfileMap", (PrimitiveType)13, 1070175, true, false);
+							return new Fdef("pathToAfileMap", PrimitiveType.Message, 1070175, true, false);
 						
 						} // switch
 					break;
@@ -363,9 +363,9 @@ namespace databrowseMsg
 		public override List<Fdef> getAllFields(){
 			// Base fields come first, then this class's fields in declaration order.
 			List<Fdef> fdefs = base.getAllFields();
-			fdefs.Add(new Fdef("viewId", (PrimitiveType)8, 5451424, false, false));
-			fdefs.Add(new Fdef("componentId", (PrimitiveType)8, 3922680, false, false));
-			fdefs.Add(new Fdef("pathToAfileMap", (PrimitiveType)13, 1070175, true, false));
+			fdefs.Add(new Fdef("viewId", PrimitiveType.String, 5451424, false, false));
+			fdefs.Add(new Fdef("componentId", PrimitiveType.String, 3922680, false, false));
+			fdefs.Add(new Fdef("pathToAfileMap", PrimitiveType.Message, 1070175, true, false));
 			return fdefs;
 		} // End getAllFields method
 
