@@ -172,15 +172,15 @@ namespace ActiveDirectoryMsg
     //--------------------------------------------------
     public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
     {
-      // This class has no map fields, so every map entry goes to the base class; fvHash is
+      // This class has no map fields, so every map entry goes to the base class; lastDigit is
       // computed but not used.
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
     }
     //--------------------------------------------------
     public override object getElementInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       // No field of this class holds a list or map, so there is no element type to instantiate and
       // null is returned for every id.
       return null;
@@ -188,13 +188,13 @@ namespace ActiveDirectoryMsg
     //--------------------------------------------------
     public override object getMapKeyInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       return null;
     }
     //--------------------------------------------------
     public override object getMapValueInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       return null;
     }
     //--------------------------------------------------
@@ -390,25 +390,25 @@ namespace ActiveDirectoryMsg
     //--------------------------------------------------
     public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
     }
     //--------------------------------------------------
     public override object getElementInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       return null;
     }
     //--------------------------------------------------
     public override object getMapKeyInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       return null;
     }
     //--------------------------------------------------
     public override object getMapValueInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       return null;
     }
     //--------------------------------------------------
@@ -688,25 +688,25 @@ namespace ActiveDirectoryMsg
     //--------------------------------------------------
     public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
     }
     //--------------------------------------------------
     public override object getElementInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       return null;
     }
     //--------------------------------------------------
     public override object getMapKeyInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       return null;
     }
     //--------------------------------------------------
     public override object getMapValueInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       return null;
     }
     //--------------------------------------------------
@@ -927,16 +927,16 @@ namespace ActiveDirectoryMsg
     //--------------------------------------------------
     public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
     }
     //--------------------------------------------------
     public override object getElementInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       // findings is the only list field here, so this is the only id for which an element is
       // created; each call returns a new, empty RunbookValidationFinding.
-      switch (fvHash)
+      switch (lastDigit)
       {
       case 0:
           if (fieldId == 9295370)
@@ -948,13 +948,13 @@ namespace ActiveDirectoryMsg
     //--------------------------------------------------
     public override object getMapKeyInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       return null;
     }
     //--------------------------------------------------
     public override object getMapValueInstance(int fieldId)
     {
-      var fvHash = fieldId % 10;
+      var lastDigit = fieldId % 10;
       return null;
     }
     //--------------------------------------------------

@@ -259,9 +259,9 @@ namespace ActiveDirectoryMsg {
         /// 1803233 share the branch for 3. To add a field, put it in the branch for its id % 10.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int remainder_46;
-            remainder_46 = (fieldId % 10);
-            if ((remainder_46 == 0)) {
+            int remainder;
+            remainder = (fieldId % 10);
+            if ((remainder == 0)) {
                 if ((fieldId == 6955430)) {
                     if ((this.restAPI == null)) {
                         fieldValue = new RunbookActionRestAPI();
@@ -272,7 +272,7 @@ namespace ActiveDirectoryMsg {
                 }
             }
             else {
-                if ((remainder_46 == 1)) {
+                if ((remainder == 1)) {
                     if ((fieldId == 14167521)) {
                         if ((this.virtualizeMe == null)) {
                             fieldValue = new RunbookActionVirtualizeMe();
@@ -283,7 +283,7 @@ namespace ActiveDirectoryMsg {
                     }
                 }
                 else {
-                    if ((remainder_46 == 3)) {
+                    if ((remainder == 3)) {
                         if ((fieldId == 6074443)) {
                             if ((this.powershell == null)) {
                                 fieldValue = new RunbookActionPowershell();
@@ -304,7 +304,7 @@ namespace ActiveDirectoryMsg {
                         }
                     }
                     else {
-                        if ((remainder_46 == 4)) {
+                        if ((remainder == 4)) {
                             if ((fieldId == 8402324)) {
                                 // When userInputs is null, an empty list is returned along with
                                 // false. The empty list is new and is not stored, so adding to it
@@ -340,7 +340,7 @@ namespace ActiveDirectoryMsg {
                             }
                         }
                         else {
-                            if ((remainder_46 == 6)) {
+                            if ((remainder == 6)) {
                                 if ((fieldId == 5751766)) {
                                     if ((this.executeBinary == null)) {
                                         fieldValue = new RunbookActionExecuteBinary();
@@ -351,7 +351,7 @@ namespace ActiveDirectoryMsg {
                                 }
                             }
                             else {
-                                if ((remainder_46 == 8)) {
+                                if ((remainder == 8)) {
                                     if ((fieldId == 9613538)) {
                                         if ((this.registryKey == null)) {
                                             fieldValue = new RunbookActionRegKey();
@@ -362,7 +362,7 @@ namespace ActiveDirectoryMsg {
                                     }
                                 }
                                 else {
-                                    if ((remainder_46 == 9)) {
+                                    if ((remainder == 9)) {
                                         if ((fieldId == 13082279)) {
                                             if ((this.emailNotification == null)) {
                                                 fieldValue = new RunbookActionEmailNotification();
@@ -387,23 +387,23 @@ namespace ActiveDirectoryMsg {
         /// fieldValue is null. A value of the wrong type throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int remainder_55;
-            remainder_55 = (fieldId % 10);
-            if ((remainder_55 == 0)) {
+            int remainder;
+            remainder = (fieldId % 10);
+            if ((remainder == 0)) {
                 if ((fieldId == 6955430)) {
                     this.restAPI = ((RunbookActionRestAPI)(fieldValue));
                     return;
                 }
             }
             else {
-                if ((remainder_55 == 1)) {
+                if ((remainder == 1)) {
                     if ((fieldId == 14167521)) {
                         this.virtualizeMe = ((RunbookActionVirtualizeMe)(fieldValue));
                         return;
                     }
                 }
                 else {
-                    if ((remainder_55 == 3)) {
+                    if ((remainder == 3)) {
                         if ((fieldId == 6074443)) {
                             this.powershell = ((RunbookActionPowershell)(fieldValue));
                             return;
@@ -416,7 +416,7 @@ namespace ActiveDirectoryMsg {
                         }
                     }
                     else {
-                        if ((remainder_55 == 4)) {
+                        if ((remainder == 4)) {
                             if ((fieldId == 8402324)) {
                                 // The list reference is stored as-is, so the caller and this
                                 // object share the same instance.
@@ -437,21 +437,21 @@ namespace ActiveDirectoryMsg {
                             }
                         }
                         else {
-                            if ((remainder_55 == 6)) {
+                            if ((remainder == 6)) {
                                 if ((fieldId == 5751766)) {
                                     this.executeBinary = ((RunbookActionExecuteBinary)(fieldValue));
                                     return;
                                 }
                             }
                             else {
-                                if ((remainder_55 == 8)) {
+                                if ((remainder == 8)) {
                                     if ((fieldId == 9613538)) {
                                         this.registryKey = ((RunbookActionRegKey)(fieldValue));
                                         return;
                                     }
                                 }
                                 else {
-                                    if ((remainder_55 == 9)) {
+                                    if ((remainder == 9)) {
                                         if ((fieldId == 13082279)) {
                                             this.emailNotification = ((RunbookActionEmailNotification)(fieldValue));
                                             return;
@@ -471,8 +471,8 @@ namespace ActiveDirectoryMsg {
         /// remainder is not used.
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int remainder_62;
-            remainder_62 = (fieldId % 10);
+            int remainder;
+            remainder = (fieldId % 10);
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         
@@ -481,9 +481,9 @@ namespace ActiveDirectoryMsg {
         /// returns null, because this class has no other list fields.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int remainder_64;
-            remainder_64 = (fieldId % 10);
-            if ((remainder_64 == 4)) {
+            int remainder;
+            remainder = (fieldId % 10);
+            if ((remainder == 4)) {
                 if ((fieldId == 8402324)) {
                     return new RunbookActionKeyValues();
                 }
@@ -493,14 +493,14 @@ namespace ActiveDirectoryMsg {
         }
         
         public override System.Object getMapKeyInstance(int fieldId) {
-            int remainder_65;
-            remainder_65 = (fieldId % 10);
+            int remainder;
+            remainder = (fieldId % 10);
             return null;
         }
         
         public override System.Object getMapValueInstance(int fieldId) {
-            int remainder_67;
-            remainder_67 = (fieldId % 10);
+            int remainder;
+            remainder = (fieldId % 10);
             return null;
         }
         
@@ -547,21 +547,21 @@ namespace ActiveDirectoryMsg {
         /// true. This must stay consistent with getAllFields and with getElementInstance.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int remainder_79;
-            remainder_79 = (fieldId % 10);
-            if ((remainder_79 == 0)) {
+            int remainder;
+            remainder = (fieldId % 10);
+            if ((remainder == 0)) {
                 if ((fieldId == 6955430)) {
                     return new Fdef("restAPI", PrimitiveType.AGGREGATE_TYPE, 6955430, false, false);
                 }
             }
             else {
-                if ((remainder_79 == 1)) {
+                if ((remainder == 1)) {
                     if ((fieldId == 14167521)) {
                         return new Fdef("virtualizeMe", PrimitiveType.AGGREGATE_TYPE, 14167521, false, false);
                     }
                 }
                 else {
-                    if ((remainder_79 == 3)) {
+                    if ((remainder == 3)) {
                         if ((fieldId == 6074443)) {
                             return new Fdef("powershell", PrimitiveType.AGGREGATE_TYPE, 6074443, false, false);
                         }
@@ -572,7 +572,7 @@ namespace ActiveDirectoryMsg {
                         }
                     }
                     else {
-                        if ((remainder_79 == 4)) {
+                        if ((remainder == 4)) {
                             if ((fieldId == 8402324)) {
                                 return new Fdef("userInputs", PrimitiveType.AGGREGATE_TYPE, 8402324, true, false);
                             }
@@ -588,19 +588,19 @@ namespace ActiveDirectoryMsg {
                             }
                         }
                         else {
-                            if ((remainder_79 == 6)) {
+                            if ((remainder == 6)) {
                                 if ((fieldId == 5751766)) {
                                     return new Fdef("executeBinary", PrimitiveType.AGGREGATE_TYPE, 5751766, false, false);
                                 }
                             }
                             else {
-                                if ((remainder_79 == 8)) {
+                                if ((remainder == 8)) {
                                     if ((fieldId == 9613538)) {
                                         return new Fdef("registryKey", PrimitiveType.AGGREGATE_TYPE, 9613538, false, false);
                                     }
                                 }
                                 else {
-                                    if ((remainder_79 == 9)) {
+                                    if ((remainder == 9)) {
                                         if ((fieldId == 13082279)) {
                                             return new Fdef("emailNotification", PrimitiveType.AGGREGATE_TYPE, 13082279, false, false);
                                         }
@@ -615,21 +615,21 @@ namespace ActiveDirectoryMsg {
         }
         
         public override List<Fdef> getAllFields() {
-            List<Fdef> allFields_81;
+            List<Fdef> allFields;
             // The base class fields come first, then this class's fields in declaration order. The
             // definitions must match getFieldDef exactly.
-            allFields_81 = base.getAllFields();
-            allFields_81.Add(new Fdef("registryKey", PrimitiveType.AGGREGATE_TYPE, 9613538, false, false));
-            allFields_81.Add(new Fdef("emailNotification", PrimitiveType.AGGREGATE_TYPE, 13082279, false, false));
-            allFields_81.Add(new Fdef("executeBinary", PrimitiveType.AGGREGATE_TYPE, 5751766, false, false));
-            allFields_81.Add(new Fdef("userInputs", PrimitiveType.AGGREGATE_TYPE, 8402324, true, false));
-            allFields_81.Add(new Fdef("inPlaceRestore", PrimitiveType.AGGREGATE_TYPE, 556364, false, false));
-            allFields_81.Add(new Fdef("powershell", PrimitiveType.AGGREGATE_TYPE, 6074443, false, false));
-            allFields_81.Add(new Fdef("redistributeFSMORules", PrimitiveType.AGGREGATE_TYPE, 14924084, false, false));
-            allFields_81.Add(new Fdef("virtualizeMe", PrimitiveType.AGGREGATE_TYPE, 14167521, false, false));
-            allFields_81.Add(new Fdef("cleanOSRestore", PrimitiveType.AGGREGATE_TYPE, 1803233, false, false));
-            allFields_81.Add(new Fdef("restAPI", PrimitiveType.AGGREGATE_TYPE, 6955430, false, false));
-            return allFields_81;
+            allFields = base.getAllFields();
+            allFields.Add(new Fdef("registryKey", PrimitiveType.AGGREGATE_TYPE, 9613538, false, false));
+            allFields.Add(new Fdef("emailNotification", PrimitiveType.AGGREGATE_TYPE, 13082279, false, false));
+            allFields.Add(new Fdef("executeBinary", PrimitiveType.AGGREGATE_TYPE, 5751766, false, false));
+            allFields.Add(new Fdef("userInputs", PrimitiveType.AGGREGATE_TYPE, 8402324, true, false));
+            allFields.Add(new Fdef("inPlaceRestore", PrimitiveType.AGGREGATE_TYPE, 556364, false, false));
+            allFields.Add(new Fdef("powershell", PrimitiveType.AGGREGATE_TYPE, 6074443, false, false));
+            allFields.Add(new Fdef("redistributeFSMORules", PrimitiveType.AGGREGATE_TYPE, 14924084, false, false));
+            allFields.Add(new Fdef("virtualizeMe", PrimitiveType.AGGREGATE_TYPE, 14167521, false, false));
+            allFields.Add(new Fdef("cleanOSRestore", PrimitiveType.AGGREGATE_TYPE, 1803233, false, false));
+            allFields.Add(new Fdef("restAPI", PrimitiveType.AGGREGATE_TYPE, 6955430, false, false));
+            return allFields;
         }
         
         /// <summary>
@@ -638,9 +638,9 @@ namespace ActiveDirectoryMsg {
         /// XmlElement carries the explicit name "userInputs".
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int remainder_86;
-            remainder_86 = (fieldId % 10);
-            if ((remainder_86 == 0)) {
+            int remainder;
+            remainder = (fieldId % 10);
+            if ((remainder == 0)) {
                 if ((fieldId == 6955430)) {
                     if ((attributeName == AttributeEnum.proto_member)) {
                         return new ProtoMember(6955430);
@@ -652,7 +652,7 @@ namespace ActiveDirectoryMsg {
                 }
             }
             else {
-                if ((remainder_86 == 1)) {
+                if ((remainder == 1)) {
                     if ((fieldId == 14167521)) {
                         if ((attributeName == AttributeEnum.proto_member)) {
                             return new ProtoMember(14167521);
@@ -664,7 +664,7 @@ namespace ActiveDirectoryMsg {
                     }
                 }
                 else {
-                    if ((remainder_86 == 3)) {
+                    if ((remainder == 3)) {
                         if ((fieldId == 6074443)) {
                             if ((attributeName == AttributeEnum.proto_member)) {
                                 return new ProtoMember(6074443);
@@ -687,7 +687,7 @@ namespace ActiveDirectoryMsg {
                         }
                     }
                     else {
-                        if ((remainder_86 == 4)) {
+                        if ((remainder == 4)) {
                             if ((fieldId == 8402324)) {
                                 if ((attributeName == AttributeEnum.list_attribute)) {
                                     return new ListAttribute("ActiveDirectoryMsg.RunbookActionKeyValues");
@@ -724,7 +724,7 @@ namespace ActiveDirectoryMsg {
                             }
                         }
                         else {
-                            if ((remainder_86 == 6)) {
+                            if ((remainder == 6)) {
                                 if ((fieldId == 5751766)) {
                                     if ((attributeName == AttributeEnum.proto_member)) {
                                         return new ProtoMember(5751766);
@@ -736,7 +736,7 @@ namespace ActiveDirectoryMsg {
                                 }
                             }
                             else {
-                                if ((remainder_86 == 8)) {
+                                if ((remainder == 8)) {
                                     if ((fieldId == 9613538)) {
                                         if ((attributeName == AttributeEnum.proto_member)) {
                                             return new ProtoMember(9613538);
@@ -748,7 +748,7 @@ namespace ActiveDirectoryMsg {
                                     }
                                 }
                                 else {
-                                    if ((remainder_86 == 9)) {
+                                    if ((remainder == 9)) {
                                         if ((fieldId == 13082279)) {
                                             if ((attributeName == AttributeEnum.proto_member)) {
                                                 return new ProtoMember(13082279);

@@ -128,9 +128,9 @@ namespace ActiveDirectoryMsg {
         /// 4772337 % 10 = 7. A new field id must be added under the branch for its last digit.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int remainder_1;
-            remainder_1 = (fieldId % 10);
-            if ((remainder_1 == 2)) {
+            int remainder;
+            remainder = (fieldId % 10);
+            if ((remainder == 2)) {
                 if ((fieldId == 3112502)) {
                     // When a field is null, a fresh empty instance is handed back with false.
                     // Callers therefore never receive null for these fields, and the return value
@@ -146,7 +146,7 @@ namespace ActiveDirectoryMsg {
                 }
             }
             else {
-                if ((remainder_1 == 3)) {
+                if ((remainder == 3)) {
                     if ((fieldId == 14988113)) {
                         if ((this.commonParams == null)) {
                             fieldValue = new RunbookActionLinkCommonParams();
@@ -167,7 +167,7 @@ namespace ActiveDirectoryMsg {
                     }
                 }
                 else {
-                    if ((remainder_1 == 7)) {
+                    if ((remainder == 7)) {
                         if ((fieldId == 4772337)) {
                             // actionId is a value type, so it is always returned boxed. Whether it
                             // was assigned is reported only through the return value.
@@ -187,16 +187,16 @@ namespace ActiveDirectoryMsg {
         /// and unboxing a null into actionId throws NullReferenceException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int remainder_8;
-            remainder_8 = (fieldId % 10);
-            if ((remainder_8 == 2)) {
+            int remainder;
+            remainder = (fieldId % 10);
+            if ((remainder == 2)) {
                 if ((fieldId == 3112502)) {
                     this.action = ((RunbookAction)(fieldValue));
                     return;
                 }
             }
             else {
-                if ((remainder_8 == 3)) {
+                if ((remainder == 3)) {
                     if ((fieldId == 14988113)) {
                         this.commonParams = ((RunbookActionLinkCommonParams)(fieldValue));
                         return;
@@ -209,7 +209,7 @@ namespace ActiveDirectoryMsg {
                     }
                 }
                 else {
-                    if ((remainder_8 == 7)) {
+                    if ((remainder == 7)) {
                         if ((fieldId == 4772337)) {
                             this.actionId = ((int)(fieldValue));
                             return;
@@ -225,8 +225,8 @@ namespace ActiveDirectoryMsg {
         /// is computed but not used.
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int remainder_15;
-            remainder_15 = (fieldId % 10);
+            int remainder;
+            remainder = (fieldId % 10);
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         
@@ -234,20 +234,20 @@ namespace ActiveDirectoryMsg {
         /// Returns null for every id because this class has no list fields.
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
-            int remainder_17;
-            remainder_17 = (fieldId % 10);
+            int remainder;
+            remainder = (fieldId % 10);
             return null;
         }
         
         public override System.Object getMapKeyInstance(int fieldId) {
-            int remainder_19;
-            remainder_19 = (fieldId % 10);
+            int remainder;
+            remainder = (fieldId % 10);
             return null;
         }
         
         public override System.Object getMapValueInstance(int fieldId) {
-            int remainder_21;
-            remainder_21 = (fieldId % 10);
+            int remainder;
+            remainder = (fieldId % 10);
             return null;
         }
         
@@ -276,15 +276,15 @@ namespace ActiveDirectoryMsg {
         /// are non-list, which is shown by the fourth argument being false.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int remainder_26;
-            remainder_26 = (fieldId % 10);
-            if ((remainder_26 == 2)) {
+            int remainder;
+            remainder = (fieldId % 10);
+            if ((remainder == 2)) {
                 if ((fieldId == 3112502)) {
                     return new Fdef("action", PrimitiveType.AGGREGATE_TYPE, 3112502, false, false);
                 }
             }
             else {
-                if ((remainder_26 == 3)) {
+                if ((remainder == 3)) {
                     if ((fieldId == 14988113)) {
                         return new Fdef("commonParams", PrimitiveType.AGGREGATE_TYPE, 14988113, false, false);
                     }
@@ -295,7 +295,7 @@ namespace ActiveDirectoryMsg {
                     }
                 }
                 else {
-                    if ((remainder_26 == 7)) {
+                    if ((remainder == 7)) {
                         if ((fieldId == 4772337)) {
                             return new Fdef("actionId", PrimitiveType.INT, 4772337, false, false);
                         }
@@ -306,15 +306,15 @@ namespace ActiveDirectoryMsg {
         }
         
         public override List<Fdef> getAllFields() {
-            List<Fdef> allFields_28;
+            List<Fdef> allFields;
             // The base class fields come first, followed by this class's fields in declaration
             // order.
-            allFields_28 = base.getAllFields();
-            allFields_28.Add(new Fdef("actionId", PrimitiveType.INT, 4772337, false, false));
-            allFields_28.Add(new Fdef("commonParams", PrimitiveType.AGGREGATE_TYPE, 14988113, false, false));
-            allFields_28.Add(new Fdef("action", PrimitiveType.AGGREGATE_TYPE, 3112502, false, false));
-            allFields_28.Add(new Fdef("where", PrimitiveType.AGGREGATE_TYPE, 12434663, false, false));
-            return allFields_28;
+            allFields = base.getAllFields();
+            allFields.Add(new Fdef("actionId", PrimitiveType.INT, 4772337, false, false));
+            allFields.Add(new Fdef("commonParams", PrimitiveType.AGGREGATE_TYPE, 14988113, false, false));
+            allFields.Add(new Fdef("action", PrimitiveType.AGGREGATE_TYPE, 3112502, false, false));
+            allFields.Add(new Fdef("where", PrimitiveType.AGGREGATE_TYPE, 12434663, false, false));
+            return allFields;
         }
         
         /// <summary>
@@ -323,9 +323,9 @@ namespace ActiveDirectoryMsg {
         /// answer xml_element.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int remainder_33;
-            remainder_33 = (fieldId % 10);
-            if ((remainder_33 == 2)) {
+            int remainder;
+            remainder = (fieldId % 10);
+            if ((remainder == 2)) {
                 if ((fieldId == 3112502)) {
                     if ((attributeName == AttributeEnum.proto_member)) {
                         return new ProtoMember(3112502);
@@ -337,7 +337,7 @@ namespace ActiveDirectoryMsg {
                 }
             }
             else {
-                if ((remainder_33 == 3)) {
+                if ((remainder == 3)) {
                     if ((fieldId == 14988113)) {
                         if ((attributeName == AttributeEnum.proto_member)) {
                             return new ProtoMember(14988113);
@@ -360,7 +360,7 @@ namespace ActiveDirectoryMsg {
                     }
                 }
                 else {
-                    if ((remainder_33 == 7)) {
+                    if ((remainder == 7)) {
                         if ((fieldId == 4772337)) {
                             if ((attributeName == AttributeEnum.proto_member)) {
                                 return new ProtoMember(4772337);

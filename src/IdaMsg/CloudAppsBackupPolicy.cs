@@ -355,8 +355,8 @@ namespace IdaMsg {
             // and 14325902 % 10 = 2. A new field id must be added under the case for its own last
             // digit here and in setFieldValue, getFieldDef, getFieldAttribute and, for list
             // fields, getElementInstance. Otherwise it silently falls through to the base class.
-            int fieldNo24 = fieldId % 10;
-            switch(fieldNo24) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
                 case 0:
                     if ((fieldId == 6662700)) {
                         // A null class-typed field yields a fresh empty instance with false, so
@@ -476,8 +476,8 @@ namespace IdaMsg {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // This uses the same last-digit dispatch as getFieldValue, so both methods must list
             // the same ids under the same cases.
-            int fieldNo24 = fieldId % 10;
-            switch(fieldNo24) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
                 case 0:
                     if ((fieldId == 6662700)) {
                         // Assigning through the property also sets the specified flag. Passing
@@ -563,8 +563,8 @@ namespace IdaMsg {
         /// base class.
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int fieldNo23 = fieldId % 10;
-            switch(fieldNo23) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
@@ -574,8 +574,8 @@ namespace IdaMsg {
         /// ruleDetails is a list here, so its id yields a new AppRuleDetails.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNo24 = fieldId % 10;
-            switch(fieldNo24) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
                 case 8:
                     if ((fieldId == 3104678)) {
                         return new AppRuleDetails();
@@ -592,15 +592,15 @@ namespace IdaMsg {
         /// the base class.
         /// </summary>
         public override object getMapKeyInstance(int fieldId) {
-            int fieldNo24 = fieldId % 10;
-            switch(fieldNo24) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             }
             return null;
         }
 
         public override object getMapValueInstance(int fieldId) {
-            int fieldNo24 = fieldId % 10;
-            switch(fieldNo24) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
             }
             return null;
         }
@@ -645,8 +645,8 @@ namespace IdaMsg {
         /// argument is true only for ruleDetails, the one list field.
         /// </summary>
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int fieldNo24 = fieldId % 10;
-            switch(fieldNo24) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
                 case 0:
                     if ((fieldId == 6662700)) {
                         return new global::XmlManagedMsg.Fdef("powerplatformBackupPolicy", global::XmlManagedMsg.PrimitiveType.CLASS, 6662700, false, false);
@@ -733,8 +733,8 @@ namespace IdaMsg {
         /// removed.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
-            int fieldNo24 = fieldId % 10;
-            switch(fieldNo24) {
+            int lastDigit = fieldId % 10;
+            switch(lastDigit) {
                 case 0:
                     if ((fieldId == 6662700)) {
                         switch(attributeName) {
