@@ -241,10 +241,10 @@ namespace ActiveDirectoryMsg {
         /// base then derived.
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpI = base.getAllFields();
-            tmpI.Add(new XmlManagedMsg.Fdef("cleanOSRestoreTaskRequest", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, (uint)565929, false, false));
-            tmpI.Add(new XmlManagedMsg.Fdef("vmOptions", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Message, (uint)2778087, false, false));
-            return tmpI;
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
+            fields.Add(new XmlManagedMsg.Fdef("cleanOSRestoreTaskRequest", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, (uint)565929, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmOptions", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Message, (uint)2778087, false, false));
+            return fields;
         }
  
         /// <summary>
@@ -458,9 +458,9 @@ namespace ActiveDirectoryMsg {
         /// The single derived field is appended after the base fields.
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpI = base.getAllFields();
-            tmpI.Add(new XmlManagedMsg.Fdef("inPlaceRestoreTaskRequest", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, (uint)11937886, false, false));
-            return tmpI;
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
+            fields.Add(new XmlManagedMsg.Fdef("inPlaceRestoreTaskRequest", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, (uint)11937886, false, false));
+            return fields;
         }
  
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -769,11 +769,11 @@ namespace ActiveDirectoryMsg {
         /// declaration order; callers should not assume either order.
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpI = base.getAllFields();
-            tmpI.Add(new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.WString, (uint)12053727, false, false));
-            tmpI.Add(new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)10268693, false, false));
-            tmpI.Add(new XmlManagedMsg.Fdef("output", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Message, (uint)1120513, true, false));
-            return tmpI;
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
+            fields.Add(new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.WString, (uint)12053727, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)10268693, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("output", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Message, (uint)1120513, true, false));
+            return fields;
         }
  
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -1208,13 +1208,13 @@ namespace ActiveDirectoryMsg {
         /// Fields are appended in declaration order after the base fields.
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpI = base.getAllFields();
-            tmpI.Add(new XmlManagedMsg.Fdef("recoveryMethodNameId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)13498748, false, false));
-            tmpI.Add(new XmlManagedMsg.Fdef("runbookId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)14390319, false, false));
-            tmpI.Add(new XmlManagedMsg.Fdef("targetPhaseNumber", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)5622355, false, false));
-            tmpI.Add(new XmlManagedMsg.Fdef("forestClientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)8653187, false, false));
-            tmpI.Add(new XmlManagedMsg.Fdef("domainControllerId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)15079611, false, false));
-            return tmpI;
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
+            fields.Add(new XmlManagedMsg.Fdef("recoveryMethodNameId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)13498748, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("runbookId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)14390319, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetPhaseNumber", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)5622355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("forestClientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)8653187, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("domainControllerId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)15079611, false, false));
+            return fields;
         }
  
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -449,10 +449,10 @@ namespace IdaMsg
                 case AttributeEnum.Serializable:
                     return new SerializableAttribute();
                 case AttributeEnum.XmlRoot:
-                    XmlRootAttribute xmlRootAttribute45 = new XmlRootAttribute("Ida_ExchangeAdvanceRetentionOption");
-                    xmlRootAttribute45.Namespace = "";
-                    xmlRootAttribute45.IsNullable = false;
-                    return xmlRootAttribute45;
+                    XmlRootAttribute xmlRoot = new XmlRootAttribute("Ida_ExchangeAdvanceRetentionOption");
+                    xmlRoot.Namespace = "";
+                    xmlRoot.IsNullable = false;
+                    return xmlRoot;
             }
             // Class attributes unknown to this type return null rather than being looked up in the
             // base class.

@@ -297,10 +297,10 @@ namespace IdaMsg
                 case AttributeEnum.Serializable:
                     return new SerializableAttribute();
                 case AttributeEnum.XmlRoot:
-                    XmlRootAttribute xmlRootAttribute5 = new XmlRootAttribute("Ida_FolderRetention");
-                    xmlRootAttribute5.Namespace = "";
-                    xmlRootAttribute5.IsNullable = false;
-                    return xmlRootAttribute5;
+                    XmlRootAttribute xmlRoot = new XmlRootAttribute("Ida_FolderRetention");
+                    xmlRoot.Namespace = "";
+                    xmlRoot.IsNullable = false;
+                    return xmlRoot;
             }
             // Any other attribute kind yields null; the base class is not asked.
             return null;
