@@ -140,7 +140,7 @@ using XmlManagedMsg;
                     switch (fieldId) { 
                     // Must stay in step with the entry in getAllFields and with the attributes on
                     // the property.
-                    case 15918065: return new XmlManagedMsg.Fdef("OffsetList", (PrimitiveType)13, 15918065, /* isField: */ true, /* isMap: */ false);                    }
+                    case 15918065: return new XmlManagedMsg.Fdef("OffsetList", (PrimitiveType)13, 15918065, /* isList: */ true, /* isEnum: */ false);                    }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -149,7 +149,7 @@ using XmlManagedMsg;
         override public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefArray = base.getAllFields();
             // This field is added after the base class fields.
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("OffsetList", (PrimitiveType)13, 15918065, /* isField: */ true, /* isMap: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("OffsetList", (PrimitiveType)13, 15918065, /* isList: */ true, /* isEnum: */ false));
             return fieldDefArray;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){

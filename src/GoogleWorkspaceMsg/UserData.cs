@@ -369,27 +369,27 @@ using XmlManagedMsg;
             switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) { 
-                    case 7807581: return new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isField: */ false, /* isMap: */ false);                    }
+                    case 7807581: return new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 2:
                     switch (fieldId) { 
                     // Uses the same type code as OffsetList, which is used for nested message
                     // types.
-                    case 3861852: return new XmlManagedMsg.Fdef("OriginalUser", (PrimitiveType)13, 3861852, /* isField: */ false, /* isMap: */ false);                    }
+                    case 3861852: return new XmlManagedMsg.Fdef("OriginalUser", (PrimitiveType)13, 3861852, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 7:
                     switch (fieldId) { 
-                    case 11542757: return new XmlManagedMsg.Fdef("ThreadId", (PrimitiveType)5, 11542757, /* isField: */ false, /* isMap: */ false); 
-                    case 2199177: return new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isField: */ false, /* isMap: */ false); 
-                    case 9797197: return new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isField: */ false, /* isMap: */ false);                    }
+                    case 11542757: return new XmlManagedMsg.Fdef("ThreadId", (PrimitiveType)5, 11542757, /* isList: */ false, /* isEnum: */ false); 
+                    case 2199177: return new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isList: */ false, /* isEnum: */ false); 
+                    case 9797197: return new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 8:
                     switch (fieldId) { 
-                    case 14655678: return new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isField: */ false, /* isMap: */ false);                    }
+                    case 14655678: return new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 9:
                     switch (fieldId) { 
-                    case 6037669: return new XmlManagedMsg.Fdef("IsHardThrottled", (PrimitiveType)11, 6037669, /* isField: */ false, /* isMap: */ false);                    }
+                    case 6037669: return new XmlManagedMsg.Fdef("IsHardThrottled", (PrimitiveType)11, 6037669, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -399,13 +399,13 @@ using XmlManagedMsg;
             // OriginalUser is added last, which is not the order the properties are declared. Code
             // that depends on position must follow this list.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefArray = base.getAllFields();
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isField: */ false, /* isMap: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("ThreadId", (PrimitiveType)5, 11542757, /* isField: */ false, /* isMap: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isField: */ false, /* isMap: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isField: */ false, /* isMap: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("IsHardThrottled", (PrimitiveType)11, 6037669, /* isField: */ false, /* isMap: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isField: */ false, /* isMap: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("OriginalUser", (PrimitiveType)13, 3861852, /* isField: */ false, /* isMap: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("ThreadId", (PrimitiveType)5, 11542757, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("IsHardThrottled", (PrimitiveType)11, 6037669, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("OriginalUser", (PrimitiveType)13, 3861852, /* isList: */ false, /* isEnum: */ false));
             return fieldDefArray;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){

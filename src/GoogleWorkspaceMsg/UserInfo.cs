@@ -238,18 +238,18 @@ using XmlManagedMsg;
             switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) { 
-                    // All four fields share the same PrimitiveType cast, and all are marked
-                    // isField false, unlike OffsetList.
-                    case 7807581: return new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isField: */ false, /* isMap: */ false);                    }
+                    // All four fields share the same PrimitiveType, and all are marked
+                    // isList false, unlike OffsetList.
+                    case 7807581: return new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 7:
                     switch (fieldId) { 
-                    case 2199177: return new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isField: */ false, /* isMap: */ false); 
-                    case 9797197: return new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isField: */ false, /* isMap: */ false);                    }
+                    case 2199177: return new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isList: */ false, /* isEnum: */ false); 
+                    case 9797197: return new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 8:
                     switch (fieldId) { 
-                    case 14655678: return new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isField: */ false, /* isMap: */ false);                    }
+                    case 14655678: return new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -259,10 +259,10 @@ using XmlManagedMsg;
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefArray = base.getAllFields();
             // Fields are added after the base class fields, in the order the properties are
             // declared.
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isField: */ false, /* isMap: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isField: */ false, /* isMap: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isField: */ false, /* isMap: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isField: */ false, /* isMap: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isList: */ false, /* isEnum: */ false));
             return fieldDefArray;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
