@@ -330,30 +330,30 @@ namespace ActiveDirectoryMsg {
             switch (fieldId%10) {
                 case 3:
                     if ((fieldId == 4548063)) {
-                        return new XmlManagedMsg.Fdef("auditPlanId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(4548063)), false, false);
+                        return new XmlManagedMsg.Fdef("auditPlanId", XmlManagedMsg.PrimitiveType.INT32, 4548063, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 15174374)) {
-                        return new XmlManagedMsg.Fdef("auditEnabled", XmlManagedMsg.PrimitiveType.BOOL, ((uint)(15174374)), false, false);
+                        return new XmlManagedMsg.Fdef("auditEnabled", XmlManagedMsg.PrimitiveType.BOOL, 15174374, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 9457605)) {
-                        return new XmlManagedMsg.Fdef("auditScaleClientGroup", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(9457605)), false, false);
+                        return new XmlManagedMsg.Fdef("auditScaleClientGroup", XmlManagedMsg.PrimitiveType.MESSAGE, 9457605, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 2438726)) {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(2438726)), false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT32, 2438726, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 13245048)) {
-                        return new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(13245048)), false, false);
+                        return new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.INT32, 13245048, false, false);
                     }
                     if ((fieldId == 7783998)) {
-                        return new XmlManagedMsg.Fdef("auditAllowGPOConfiguration", XmlManagedMsg.PrimitiveType.BOOL, ((uint)(7783998)), false, false);
+                        return new XmlManagedMsg.Fdef("auditAllowGPOConfiguration", XmlManagedMsg.PrimitiveType.BOOL, 7783998, false, false);
                     }
                     break;
             }
@@ -366,12 +366,12 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> baseList = base.getAllFields();
-            baseList.Add(new XmlManagedMsg.Fdef("auditEnabled", XmlManagedMsg.PrimitiveType.BOOL, ((uint)(15174374)), false, false));
-            baseList.Add(new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(13245048)), false, false));
-            baseList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(2438726)), false, false));
-            baseList.Add(new XmlManagedMsg.Fdef("auditAllowGPOConfiguration", XmlManagedMsg.PrimitiveType.BOOL, ((uint)(7783998)), false, false));
-            baseList.Add(new XmlManagedMsg.Fdef("auditPlanId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(4548063)), false, false));
-            baseList.Add(new XmlManagedMsg.Fdef("auditScaleClientGroup", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(9457605)), false, false));
+            baseList.Add(new XmlManagedMsg.Fdef("auditEnabled", XmlManagedMsg.PrimitiveType.BOOL, 15174374, false, false));
+            baseList.Add(new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.INT32, 13245048, false, false));
+            baseList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT32, 2438726, false, false));
+            baseList.Add(new XmlManagedMsg.Fdef("auditAllowGPOConfiguration", XmlManagedMsg.PrimitiveType.BOOL, 7783998, false, false));
+            baseList.Add(new XmlManagedMsg.Fdef("auditPlanId", XmlManagedMsg.PrimitiveType.INT32, 4548063, false, false));
+            baseList.Add(new XmlManagedMsg.Fdef("auditScaleClientGroup", XmlManagedMsg.PrimitiveType.MESSAGE, 9457605, false, false));
             return baseList;
         }
         
@@ -390,10 +390,10 @@ namespace ActiveDirectoryMsg {
                             case XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.defaultValue:
-                                // The cast keeps the boxed default an int, matching the type of
+                                // The boxed default is an int, matching the type of
                                 // auditPlanId.
                                 return new XmlManagedMsg.DefaultValueAttribute() {
-                                    defaultValue = ((int)(0)),
+                                    defaultValue = 0,
                                 };
                         }
                         return null;
@@ -639,12 +639,12 @@ namespace ActiveDirectoryMsg {
             switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 9925192)) {
-                        return new XmlManagedMsg.Fdef("forestClient", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(9925192)), false, false);
+                        return new XmlManagedMsg.Fdef("forestClient", XmlManagedMsg.PrimitiveType.MESSAGE, 9925192, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 4728564)) {
-                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(4728564)), false, false);
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.MESSAGE, 4728564, false, false);
                     }
                     break;
             }
@@ -656,8 +656,8 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> baseList = base.getAllFields();
-            baseList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(4728564)), false, false));
-            baseList.Add(new XmlManagedMsg.Fdef("forestClient", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(9925192)), false, false));
+            baseList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.MESSAGE, 4728564, false, false));
+            baseList.Add(new XmlManagedMsg.Fdef("forestClient", XmlManagedMsg.PrimitiveType.MESSAGE, 9925192, false, false));
             return baseList;
         }
         
@@ -846,7 +846,7 @@ namespace ActiveDirectoryMsg {
             switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 4949512)) {
-                        return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(4949512)), true, false);
+                        return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.MESSAGE, 4949512, true, false);
                     }
                     break;
             }
@@ -855,7 +855,7 @@ namespace ActiveDirectoryMsg {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> baseList = base.getAllFields();
-            baseList.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(4949512)), true, false));
+            baseList.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.MESSAGE, 4949512, true, false));
             return baseList;
         }
         

@@ -242,8 +242,8 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("cleanOSRestoreTaskRequest", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, (uint)565929, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmOptions", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Message, (uint)2778087, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cleanOSRestoreTaskRequest", XmlManagedMsg.PrimitiveType.String, 565929, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmOptions", XmlManagedMsg.PrimitiveType.Message, 2778087, false, false));
             return fields;
         }
  
@@ -459,7 +459,7 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("inPlaceRestoreTaskRequest", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.String, (uint)11937886, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("inPlaceRestoreTaskRequest", XmlManagedMsg.PrimitiveType.String, 11937886, false, false));
             return fields;
         }
  
@@ -770,9 +770,9 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.WString, (uint)12053727, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)10268693, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("output", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Message, (uint)1120513, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WString, 12053727, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("output", XmlManagedMsg.PrimitiveType.Message, 1120513, true, false));
             return fields;
         }
  
@@ -1209,11 +1209,11 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("recoveryMethodNameId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)13498748, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("runbookId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)14390319, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetPhaseNumber", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)5622355, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("forestClientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)8653187, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("domainControllerId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.Int32, (uint)15079611, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryMethodNameId", XmlManagedMsg.PrimitiveType.Int32, 13498748, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("runbookId", XmlManagedMsg.PrimitiveType.Int32, 14390319, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetPhaseNumber", XmlManagedMsg.PrimitiveType.Int32, 5622355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("forestClientId", XmlManagedMsg.PrimitiveType.Int32, 8653187, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("domainControllerId", XmlManagedMsg.PrimitiveType.Int32, 15079611, false, false));
             return fields;
         }
  

@@ -106,7 +106,7 @@ namespace ActiveDirectoryMsg {
         
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ADDistributedAgentStartup", "ActiveDirectoryMsg", (int)(2062384728));
+            return new XmlManagedMsg.Cdef("ADDistributedAgentStartup", "ActiveDirectoryMsg", 2062384728);
         }
         
         
@@ -120,7 +120,7 @@ namespace ActiveDirectoryMsg {
             // A negative fieldId gives a negative remainder in C#, so it matches no case here and
             // goes straight to the base class.
             switch (fieldId % 10) {
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 6642893)) {
                         fieldValue = this.ipAddress;
                         // The return value is the Specified flag, not whether the id was
@@ -129,19 +129,19 @@ namespace ActiveDirectoryMsg {
                         return this.ipAddressFieldSpecified;
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 14205295)) {
                         fieldValue = this.domainName;
                         return this.domainNameFieldSpecified;
                     }
                     break;
-                case ((int)(8)):
+                case 8:
                     if ((fieldId == 3920498)) {
                         fieldValue = this.siteName;
                         return this.siteNameFieldSpecified;
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 1232979)) {
                         fieldValue = this.hostName;
                         return this.hostNameFieldSpecified;
@@ -159,7 +159,7 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 6642893)) {
                         // A string cast accepts null, so a null fieldValue stores null and still
                         // marks ipAddress as specified. A non-string value throws
@@ -168,19 +168,19 @@ namespace ActiveDirectoryMsg {
                         return;
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 14205295)) {
                         this.domainName = ((string)(fieldValue));
                         return;
                     }
                     break;
-                case ((int)(8)):
+                case 8:
                     if ((fieldId == 3920498)) {
                         this.siteName = ((string)(fieldValue));
                         return;
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 1232979)) {
                         this.hostName = ((string)(fieldValue));
                         return;
@@ -247,24 +247,24 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 6642893)) {
-                        return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.StringType, ((uint)(6642893)), false, false);
+                        return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.StringType, 6642893, false, false);
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 14205295)) {
-                        return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.StringType, ((uint)(14205295)), false, false);
+                        return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.StringType, 14205295, false, false);
                     }
                     break;
-                case ((int)(8)):
+                case 8:
                     if ((fieldId == 3920498)) {
-                        return new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.StringType, ((uint)(3920498)), false, false);
+                        return new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.StringType, 3920498, false, false);
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 1232979)) {
-                        return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, ((uint)(1232979)), false, false);
+                        return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979, false, false);
                     }
                     break;
             }
@@ -278,10 +278,10 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, ((uint)(1232979)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.StringType, ((uint)(14205295)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.StringType, ((uint)(6642893)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.StringType, ((uint)(3920498)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.StringType, 14205295, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.StringType, 6642893, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.StringType, 3920498, false, false));
             return fields;
         }
         
@@ -293,7 +293,7 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 6642893)) {
                     switch (attributeName) {
                         case AttributeEnum.ProtoMember:
@@ -305,7 +305,7 @@ namespace ActiveDirectoryMsg {
                     }
                     break;
 
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 14205295)) {
                         switch (attributeName) {
                         case AttributeEnum.ProtoMember:
@@ -317,7 +317,7 @@ namespace ActiveDirectoryMsg {
                     }
                     break;
 
-                case ((int)(8)):
+                case 8:
                     if ((fieldId == 3920498)) {
                         switch (attributeName) {
                         case AttributeEnum.ProtoMember:
@@ -329,7 +329,7 @@ namespace ActiveDirectoryMsg {
                     }
                     break;
 
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 1232979)) {
                         switch (attributeName) {
                         case AttributeEnum.ProtoMember:
@@ -448,7 +448,7 @@ namespace ActiveDirectoryMsg {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ADDistributedAgentShutdown", "ActiveDirectoryMsg", (int)(2049787355));
+            return new XmlManagedMsg.Cdef("ADDistributedAgentShutdown", "ActiveDirectoryMsg", 2049787355);
         }
         
         
@@ -458,7 +458,7 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 1238150)) {
                         // The int is boxed into fieldValue. While the field is unset, the value is
                         // 0 and the method returns false.
@@ -470,7 +470,7 @@ namespace ActiveDirectoryMsg {
                         return this.failEntireJobFieldSpecified;
                     }
                     break;
-                case ((int)(2)):
+                case 2:
                     if ((fieldId == 6946952)) {
                         fieldValue = this.nodeLevelFailure;
                         return this.nodeLevelFailureFieldSpecified;
@@ -489,7 +489,7 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 1238150)) {
                         // The count is stored exactly as given. No range check is made here, so
                         // negative values are kept.
@@ -501,7 +501,7 @@ namespace ActiveDirectoryMsg {
                         return;
                     }
                     break;
-                case ((int)(2)):
+                case 2:
                     if ((fieldId == 6946952)) {
                         this.nodeLevelFailure = ((bool)(fieldValue));
                         return;
@@ -557,17 +557,17 @@ namespace ActiveDirectoryMsg {
             switch (fieldId % 10) {
                 // The PrimitiveType given here must agree with the property's C# type:
                 // SignedInt32Type for int and BooleanType for bool.
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 1238150)) {
-                        return new XmlManagedMsg.Fdef("numTasksProcessed", XmlManagedMsg.PrimitiveType.SignedInt32Type, ((uint)(1238150)), false, false);
+                        return new XmlManagedMsg.Fdef("numTasksProcessed", XmlManagedMsg.PrimitiveType.SignedInt32Type, 1238150, false, false);
                     }
                     if ((fieldId == 7714030)) {
-                        return new XmlManagedMsg.Fdef("failEntireJob", XmlManagedMsg.PrimitiveType.BooleanType, ((uint)(7714030)), false, false);
+                        return new XmlManagedMsg.Fdef("failEntireJob", XmlManagedMsg.PrimitiveType.BooleanType, 7714030, false, false);
                     }
                     break;
-                case ((int)(2)):
+                case 2:
                     if ((fieldId == 6946952)) {
-                        return new XmlManagedMsg.Fdef("nodeLevelFailure", XmlManagedMsg.PrimitiveType.BooleanType, ((uint)(6946952)), false, false);
+                        return new XmlManagedMsg.Fdef("nodeLevelFailure", XmlManagedMsg.PrimitiveType.BooleanType, 6946952, false, false);
                     }
                     break;
             }
@@ -581,9 +581,9 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("nodeLevelFailure", XmlManagedMsg.PrimitiveType.BooleanType, ((uint)(6946952)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numTasksProcessed", XmlManagedMsg.PrimitiveType.SignedInt32Type, ((uint)(1238150)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("failEntireJob", XmlManagedMsg.PrimitiveType.BooleanType, ((uint)(7714030)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nodeLevelFailure", XmlManagedMsg.PrimitiveType.BooleanType, 6946952, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numTasksProcessed", XmlManagedMsg.PrimitiveType.SignedInt32Type, 1238150, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("failEntireJob", XmlManagedMsg.PrimitiveType.BooleanType, 7714030, false, false));
             return fields;
         }
         
@@ -594,7 +594,7 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 1238150)) {
                         switch (attributeName) {
                         case AttributeEnum.ProtoMember:
@@ -615,7 +615,7 @@ namespace ActiveDirectoryMsg {
                     }
                     break;
 
-                case ((int)(2)):
+                case 2:
                     if ((fieldId == 6946952)) {
                         switch (attributeName) {
                         case AttributeEnum.ProtoMember:
@@ -679,7 +679,7 @@ namespace ActiveDirectoryMsg {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ADDistributedAgentQuit", "ActiveDirectoryMsg", (int)(2049502292));
+            return new XmlManagedMsg.Cdef("ADDistributedAgentQuit", "ActiveDirectoryMsg", 2049502292);
         }
         
         
@@ -689,7 +689,7 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 1225690)) {
                         fieldValue = this.forceQuit;
                         return this.forceQuitFieldSpecified;
@@ -707,7 +707,7 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 1225690)) {
                         this.forceQuit = ((bool)(fieldValue));
                         return;
@@ -757,9 +757,9 @@ namespace ActiveDirectoryMsg {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 1225690)) {
-                        return new XmlManagedMsg.Fdef("forceQuit", XmlManagedMsg.PrimitiveType.BooleanType, ((uint)(1225690)), false, false);
+                        return new XmlManagedMsg.Fdef("forceQuit", XmlManagedMsg.PrimitiveType.BooleanType, 1225690, false, false);
                     }
                     break;
             }
@@ -769,14 +769,14 @@ namespace ActiveDirectoryMsg {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("forceQuit", XmlManagedMsg.PrimitiveType.BooleanType, ((uint)(1225690)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("forceQuit", XmlManagedMsg.PrimitiveType.BooleanType, 1225690, false, false));
             return fields;
         }
         
         
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 1225690)) {
                         switch (attributeName) {
                         case AttributeEnum.ProtoMember:
@@ -910,7 +910,7 @@ namespace ActiveDirectoryMsg {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ADDistributedTaskResult", "ActiveDirectoryMsg", (int)(2055176354));
+            return new XmlManagedMsg.Cdef("ADDistributedTaskResult", "ActiveDirectoryMsg", 2055176354);
         }
         
         
@@ -920,13 +920,13 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 8319360)) {
                         fieldValue = this.taskId;
                         return this.taskIdFieldSpecified;
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 13236695)) {
                         // The enum is boxed as ADDistributedTaskStatus, not as int, so callers
                         // that unbox it must use the enum type.
@@ -934,13 +934,13 @@ namespace ActiveDirectoryMsg {
                         return this.taskStatusFieldSpecified;
                     }
                     break;
-                case ((int)(7)):
+                case 7:
                     if ((fieldId == 16238257)) {
                         fieldValue = this.resultPayload;
                         return this.resultPayloadFieldSpecified;
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 14091539)) {
                         fieldValue = this.taskProgressPercent;
                         return this.taskProgressPercentFieldSpecified;
@@ -954,13 +954,13 @@ namespace ActiveDirectoryMsg {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 8319360)) {
                         this.taskId = ((int)(fieldValue));
                         return;
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 13236695)) {
                         // The unboxing cast accepts a boxed ADDistributedTaskStatus or a boxed
                         // int. A null value or any other boxed type throws.
@@ -968,13 +968,13 @@ namespace ActiveDirectoryMsg {
                         return;
                     }
                     break;
-                case ((int)(7)):
+                case 7:
                     if ((fieldId == 16238257)) {
                         this.resultPayload = ((string)(fieldValue));
                         return;
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 14091539)) {
                         // Progress arrives as a boxed int and is not clamped, so the caller owns
                         // the range.
@@ -1032,27 +1032,27 @@ namespace ActiveDirectoryMsg {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 8319360)) {
-                        return new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.SignedInt32Type, ((uint)(8319360)), false, false);
+                        return new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.SignedInt32Type, 8319360, false, false);
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 13236695)) {
                         // taskStatus is the only field described as CustomType, and it is the only
                         // field created with true as the last Fdef argument. All primitive fields
                         // pass false there.
-                        return new XmlManagedMsg.Fdef("taskStatus", XmlManagedMsg.PrimitiveType.CustomType, ((uint)(13236695)), false, true);
+                        return new XmlManagedMsg.Fdef("taskStatus", XmlManagedMsg.PrimitiveType.CustomType, 13236695, false, true);
                     }
                     break;
-                case ((int)(7)):
+                case 7:
                     if ((fieldId == 16238257)) {
-                        return new XmlManagedMsg.Fdef("resultPayload", XmlManagedMsg.PrimitiveType.StringType, ((uint)(16238257)), false, false);
+                        return new XmlManagedMsg.Fdef("resultPayload", XmlManagedMsg.PrimitiveType.StringType, 16238257, false, false);
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 14091539)) {
-                        return new XmlManagedMsg.Fdef("taskProgressPercent", XmlManagedMsg.PrimitiveType.SignedInt32Type, ((uint)(14091539)), false, false);
+                        return new XmlManagedMsg.Fdef("taskProgressPercent", XmlManagedMsg.PrimitiveType.SignedInt32Type, 14091539, false, false);
                     }
                     break;
             }
@@ -1066,12 +1066,12 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("taskProgressPercent", XmlManagedMsg.PrimitiveType.SignedInt32Type, ((uint)(14091539)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("resultPayload", XmlManagedMsg.PrimitiveType.StringType, ((uint)(16238257)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.SignedInt32Type, ((uint)(8319360)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("taskProgressPercent", XmlManagedMsg.PrimitiveType.SignedInt32Type, 14091539, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("resultPayload", XmlManagedMsg.PrimitiveType.StringType, 16238257, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.SignedInt32Type, 8319360, false, false));
             // These Fdef arguments must match those in getFieldDef for the same id, or per-field
             // and bulk lookups will disagree.
-            fields.Add(new XmlManagedMsg.Fdef("taskStatus", XmlManagedMsg.PrimitiveType.CustomType, ((uint)(13236695)), false, true));
+            fields.Add(new XmlManagedMsg.Fdef("taskStatus", XmlManagedMsg.PrimitiveType.CustomType, 13236695, false, true));
             return fields;
         }
         
@@ -1082,7 +1082,7 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 8319360)) {
                         switch (attributeName) {
                         case AttributeEnum.ProtoMember:
@@ -1093,7 +1093,7 @@ namespace ActiveDirectoryMsg {
                         return null;
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 13236695)) {
                         switch (attributeName) {
                         case AttributeEnum.ProtoMember:
@@ -1104,7 +1104,7 @@ namespace ActiveDirectoryMsg {
                         return null;
                     }
                     break;
-                case ((int)(7)):
+                case 7:
                     if ((fieldId == 16238257)) {
                         switch (attributeName) {
                         case AttributeEnum.ProtoMember:
@@ -1115,7 +1115,7 @@ namespace ActiveDirectoryMsg {
                         return null;
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 14091539)) {
                         switch (attributeName) {
                         case AttributeEnum.ProtoMember:

@@ -5,14 +5,14 @@ namespace ActiveDirectoryMsg {
 	#pragma warning disable 1591
     [System.Serializable]
     [ProtoContract()]
-    [ProtoClass((Int32)2054619265)]
+    [ProtoClass(2054619265)]
     [System.Xml.Serialization.XmlRoot("ActiveDirectory_ForestDCReadinessWarningsCheckList", Namespace = "", IsNullable = false)]
     public class ForestDCReadinessWarningsCheckList : ProcessingInfoBase {
         private bool isDomainControllerOnInstance001Field;
         private bool isDomainControllerOnInstance001FieldSpecified;
     
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)13567347)]
+        [ProtoMember(13567347)]
         public bool isDomainControllerOnInstance001 {
             get { return this.isDomainControllerOnInstance001Field; }
             // Every assignment marks the field as specified, even when the assigned value is
@@ -124,7 +124,7 @@ namespace ActiveDirectoryMsg {
                         // The id in the Fdef must stay equal to the ProtoMember id on the property
                         // and to the id used in the switch statements. They are repeated by hand
                         // in several places, and none of them is derived from the others.
-                        return new Fdef("isDomainControllerOnInstance001", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)13567347, false, false);
+                        return new Fdef("isDomainControllerOnInstance001", XmlManagedMsg.PrimitiveType.BOOLEAN, 13567347, false, false);
                     }
                 }
                 break;
@@ -134,7 +134,7 @@ namespace ActiveDirectoryMsg {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             // Base-class fields come first, followed by this class's own fields.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> parentList = base.getAllFields();
-            parentList.Add(new Fdef("isDomainControllerOnInstance001", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)13567347, false, false));
+            parentList.Add(new Fdef("isDomainControllerOnInstance001", XmlManagedMsg.PrimitiveType.BOOLEAN, 13567347, false, false));
             return parentList;
         }
 
@@ -152,7 +152,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)13567347);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(13567347);
                         }
                         default:
                         return null;
@@ -169,7 +169,7 @@ namespace ActiveDirectoryMsg {
                 }
                 case AttributeEnum.CVProtoClass:
                 {
-                	return (System.Attribute)new XmlManagedMsg.ProtoClass((UInt32)2054619265);
+                	return (System.Attribute)new XmlManagedMsg.ProtoClass(2054619265);
                 }
                 case AttributeEnum.CVSerializable:
                 {
@@ -191,7 +191,7 @@ namespace ActiveDirectoryMsg {
     }
     [System.Serializable]
     [ProtoContract()]
-    [ProtoClass((Int32)2056693016)]
+    [ProtoClass(2056693016)]
     [System.Xml.Serialization.XmlRoot("ActiveDirectory_ForestDCReadinessCheckList", Namespace = "", IsNullable = false)]
     public class ForestDCReadinessCheckList : ProcessingInfoBase {
         private AppMsg.AdminConsoleADClient fsClientInfoField;
@@ -226,7 +226,7 @@ namespace ActiveDirectoryMsg {
         private bool isMediaAgentPackageInstalledFieldSpecified;
     
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMember((UInt32)457670)]
+        [ProtoMember(457670)]
         public AppMsg.AdminConsoleADClient fsClientInfo {
             get { return this.fsClientInfoField; }
             set { this.fsClientInfoField = value;
@@ -238,7 +238,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)15962577)]
+        [ProtoMember(15962577)]
         public bool isVSSProviderPackageInstalled {
             get { return this.isVSSProviderPackageInstalledField; }
             set { this.isVSSProviderPackageInstalledField = value;
@@ -250,7 +250,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)13657076)]
+        [ProtoMember(13657076)]
         public bool isDefaultSubclientConentIsAllContents {
             get { return this.isDefaultSubclientConentIsAllContentsField; }
             set { this.isDefaultSubclientConentIsAllContentsField = value;
@@ -262,7 +262,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)203851)]
+        [ProtoMember(203851)]
         public bool isSystemRebootedAfterBlockLevelEnabled {
             get { return this.isSystemRebootedAfterBlockLevelEnabledField; }
             set { this.isSystemRebootedAfterBlockLevelEnabledField = value;
@@ -274,7 +274,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)13987038)]
+        [ProtoMember(13987038)]
         public bool isBlockLevelBackupEnabled {
             get { return this.isBlockLevelBackupEnabledField; }
             set { this.isBlockLevelBackupEnabledField = value;
@@ -287,7 +287,7 @@ namespace ActiveDirectoryMsg {
         }
         [System.Xml.Serialization.XmlElementAttribute("domainControllerWarnings",Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("ActiveDirectoryMsg.ForestDCReadinessWarningsCheckList")]
-        [ProtoMember((UInt32)8853495)]
+        [ProtoMember(8853495)]
         public System.Collections.Generic.List<ActiveDirectoryMsg.ForestDCReadinessWarningsCheckList> domainControllerWarnings {
             get { return this.domainControllerWarningsField; }
             // Assigning null still marks the list as specified. getFieldValue, however, treats a
@@ -301,7 +301,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)13635265)]
+        [ProtoMember(13635265)]
         public bool isADPackageInstalled {
             get { return this.isADPackageInstalledField; }
             set { this.isADPackageInstalledField = value;
@@ -313,7 +313,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)5480935)]
+        [ProtoMember(5480935)]
         public bool isSystemStateBackupEnabled {
             get { return this.isSystemStateBackupEnabledField; }
             set { this.isSystemStateBackupEnabledField = value;
@@ -325,7 +325,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMember((UInt32)2639772)]
+        [ProtoMember(2639772)]
         public AppMsg.AdminConsoleADClient adClientInfo {
             get { return this.adClientInfoField; }
             set { this.adClientInfoField = value;
@@ -337,7 +337,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)10320747)]
+        [ProtoMember(10320747)]
         public bool isFSPackageInstalled {
             get { return this.isFSPackageInstalledField; }
             set { this.isFSPackageInstalledField = value;
@@ -349,7 +349,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)15079611)]
+        [ProtoMember(15079611)]
         public int domainControllerId {
             get { return this.domainControllerIdField; }
             set { this.domainControllerIdField = value;
@@ -361,7 +361,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)6597369)]
+        [ProtoMember(6597369)]
         public bool isDomainControllerReady {
             get { return this.isDomainControllerReadyField; }
             set { this.isDomainControllerReadyField = value;
@@ -373,7 +373,7 @@ namespace ActiveDirectoryMsg {
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMember((UInt32)12717631)]
+        [ProtoMember(12717631)]
         public bool isMediaAgentPackageInstalled {
             get { return this.isMediaAgentPackageInstalledField; }
             set { this.isMediaAgentPackageInstalledField = value;
@@ -675,27 +675,27 @@ namespace ActiveDirectoryMsg {
                 case 0:
                 {
                     if (fieldId == 457670) {
-                        return new Fdef("fsClientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, (UInt32)457670, false, false);
+                        return new Fdef("fsClientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 457670, false, false);
                     }
                 }
                 break;
                 case 1:
                 {
                     if (fieldId == 203851) {
-                        return new Fdef("isSystemRebootedAfterBlockLevelEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)203851, false, false);
+                        return new Fdef("isSystemRebootedAfterBlockLevelEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 203851, false, false);
                     }
                     if (fieldId == 15079611) {
-                        return new Fdef("domainControllerId", XmlManagedMsg.PrimitiveType.INT, (UInt32)15079611, false, false);
+                        return new Fdef("domainControllerId", XmlManagedMsg.PrimitiveType.INT, 15079611, false, false);
                     }
                     if (fieldId == 12717631) {
-                        return new Fdef("isMediaAgentPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)12717631, false, false);
+                        return new Fdef("isMediaAgentPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 12717631, false, false);
                     }
                 }
                 break;
                 case 2:
                 {
                     if (fieldId == 2639772) {
-                        return new Fdef("adClientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, (UInt32)2639772, false, false);
+                        return new Fdef("adClientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 2639772, false, false);
                     }
                 }
                 break;
@@ -704,44 +704,44 @@ namespace ActiveDirectoryMsg {
                     if (fieldId == 8853495) {
                         // The fourth argument, true, appears only on the list field, which marks
                         // it as repeated. Every other field passes false.
-                        return new Fdef("domainControllerWarnings", XmlManagedMsg.PrimitiveType.MESSAGE, (UInt32)8853495, true, false);
+                        return new Fdef("domainControllerWarnings", XmlManagedMsg.PrimitiveType.MESSAGE, 8853495, true, false);
                     }
                     if (fieldId == 13635265) {
-                        return new Fdef("isADPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)13635265, false, false);
+                        return new Fdef("isADPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 13635265, false, false);
                     }
                     if (fieldId == 5480935) {
-                        return new Fdef("isSystemStateBackupEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)5480935, false, false);
+                        return new Fdef("isSystemStateBackupEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 5480935, false, false);
                     }
                 }
                 break;
                 case 6:
                 {
                     if (fieldId == 13657076) {
-                        return new Fdef("isDefaultSubclientConentIsAllContents", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)13657076, false, false);
+                        return new Fdef("isDefaultSubclientConentIsAllContents", XmlManagedMsg.PrimitiveType.BOOLEAN, 13657076, false, false);
                     }
                 }
                 break;
                 case 7:
                 {
                     if (fieldId == 15962577) {
-                        return new Fdef("isVSSProviderPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)15962577, false, false);
+                        return new Fdef("isVSSProviderPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 15962577, false, false);
                     }
                     if (fieldId == 10320747) {
-                        return new Fdef("isFSPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)10320747, false, false);
+                        return new Fdef("isFSPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 10320747, false, false);
                     }
                 }
                 break;
                 case 8:
                 {
                     if (fieldId == 13987038) {
-                        return new Fdef("isBlockLevelBackupEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)13987038, false, false);
+                        return new Fdef("isBlockLevelBackupEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 13987038, false, false);
                     }
                 }
                 break;
                 case 9:
                 {
                     if (fieldId == 6597369) {
-                        return new Fdef("isDomainControllerReady", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)6597369, false, false);
+                        return new Fdef("isDomainControllerReady", XmlManagedMsg.PrimitiveType.BOOLEAN, 6597369, false, false);
                     }
                 }
                 break;
@@ -754,19 +754,19 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> parentList = base.getAllFields();
-            parentList.Add(new Fdef("isVSSProviderPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)15962577, false, false));
-            parentList.Add(new Fdef("isDefaultSubclientConentIsAllContents", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)13657076, false, false));
-            parentList.Add(new Fdef("isSystemRebootedAfterBlockLevelEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)203851, false, false));
-            parentList.Add(new Fdef("isBlockLevelBackupEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)13987038, false, false));
-            parentList.Add(new Fdef("isADPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)13635265, false, false));
-            parentList.Add(new Fdef("isSystemStateBackupEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)5480935, false, false));
-            parentList.Add(new Fdef("isFSPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)10320747, false, false));
-            parentList.Add(new Fdef("domainControllerId", XmlManagedMsg.PrimitiveType.INT, (UInt32)15079611, false, false));
-            parentList.Add(new Fdef("isDomainControllerReady", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)6597369, false, false));
-            parentList.Add(new Fdef("isMediaAgentPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)12717631, false, false));
-            parentList.Add(new Fdef("fsClientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, (UInt32)457670, false, false));
-            parentList.Add(new Fdef("domainControllerWarnings", XmlManagedMsg.PrimitiveType.MESSAGE, (UInt32)8853495, true, false));
-            parentList.Add(new Fdef("adClientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, (UInt32)2639772, false, false));
+            parentList.Add(new Fdef("isVSSProviderPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 15962577, false, false));
+            parentList.Add(new Fdef("isDefaultSubclientConentIsAllContents", XmlManagedMsg.PrimitiveType.BOOLEAN, 13657076, false, false));
+            parentList.Add(new Fdef("isSystemRebootedAfterBlockLevelEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 203851, false, false));
+            parentList.Add(new Fdef("isBlockLevelBackupEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 13987038, false, false));
+            parentList.Add(new Fdef("isADPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 13635265, false, false));
+            parentList.Add(new Fdef("isSystemStateBackupEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 5480935, false, false));
+            parentList.Add(new Fdef("isFSPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 10320747, false, false));
+            parentList.Add(new Fdef("domainControllerId", XmlManagedMsg.PrimitiveType.INT, 15079611, false, false));
+            parentList.Add(new Fdef("isDomainControllerReady", XmlManagedMsg.PrimitiveType.BOOLEAN, 6597369, false, false));
+            parentList.Add(new Fdef("isMediaAgentPackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 12717631, false, false));
+            parentList.Add(new Fdef("fsClientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 457670, false, false));
+            parentList.Add(new Fdef("domainControllerWarnings", XmlManagedMsg.PrimitiveType.MESSAGE, 8853495, true, false));
+            parentList.Add(new Fdef("adClientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 2639772, false, false));
             return parentList;
         }
 
@@ -778,7 +778,7 @@ namespace ActiveDirectoryMsg {
                     switch(attributeName) {
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)457670);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(457670);
                         }
                         case AttributeEnum.xmlElement:
                         {
@@ -796,7 +796,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)203851);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(203851);
                         }
                         default:
                         return null;
@@ -809,7 +809,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)15079611);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(15079611);
                         }
                         default:
                         return null;
@@ -822,7 +822,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)12717631);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(12717631);
                         }
                         default:
                         return null;
@@ -831,7 +831,7 @@ namespace ActiveDirectoryMsg {
                     switch(attributeName) {
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)2639772);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(2639772);
                         }
                         case AttributeEnum.xmlElement:
                         {
@@ -851,7 +851,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)8853495);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(8853495);
                         }
                         case AttributeEnum.xmlElement:
                         {
@@ -869,7 +869,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)13635265);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(13635265);
                         }
                         default:
                         return null;
@@ -882,7 +882,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)5480935);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(5480935);
                         }
                         default:
                         return null;
@@ -895,7 +895,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)13657076);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(13657076);
                         }
                         default:
                         return null;
@@ -908,7 +908,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)15962577);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(15962577);
                         }
                         default:
                         return null;
@@ -921,7 +921,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)10320747);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(10320747);
                         }
                         default:
                         return null;
@@ -934,7 +934,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)13987038);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(13987038);
                         }
                         default:
                         return null;
@@ -947,7 +947,7 @@ namespace ActiveDirectoryMsg {
                         }
                         case AttributeEnum.CVProtoMember:
                         {
-                        	return (System.Attribute)new XmlManagedMsg.ProtoMember((UInt32)6597369);
+                        	return (System.Attribute)new XmlManagedMsg.ProtoMember(6597369);
                         }
                         default:
                         return null;
@@ -964,7 +964,7 @@ namespace ActiveDirectoryMsg {
                 }
                 case AttributeEnum.CVProtoClass:
                 {
-                	return (System.Attribute)new XmlManagedMsg.ProtoClass((UInt32)2056693016);
+                	return (System.Attribute)new XmlManagedMsg.ProtoClass(2056693016);
                 }
                 case AttributeEnum.CVSerializable:
                 {

@@ -178,12 +178,12 @@ namespace ActiveDirectoryMsg {
             switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 7289422)) {
-                        return new XmlManagedMsg.Fdef("hasADSubclient", XmlManagedMsg.PrimitiveType.BOOL, ((uint)(7289422)), false, false);
+                        return new XmlManagedMsg.Fdef("hasADSubclient", XmlManagedMsg.PrimitiveType.BOOL, 7289422, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 11595545)) {
-                        return new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(11595545)), false, false);
+                        return new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 11595545, false, false);
                     }
                     break;
             }
@@ -195,8 +195,8 @@ namespace ActiveDirectoryMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> baseList = base.getAllFields();
-            baseList.Add(new XmlManagedMsg.Fdef("hasADSubclient", XmlManagedMsg.PrimitiveType.BOOL, ((uint)(7289422)), false, false));
-            baseList.Add(new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(11595545)), false, false));
+            baseList.Add(new XmlManagedMsg.Fdef("hasADSubclient", XmlManagedMsg.PrimitiveType.BOOL, 7289422, false, false));
+            baseList.Add(new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 11595545, false, false));
             return baseList;
         }
         

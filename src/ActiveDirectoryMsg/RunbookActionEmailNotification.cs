@@ -320,7 +320,7 @@ namespace ActiveDirectoryMsg {
 			case 0:
 				switch (fieldId) {
 				case 3029410:
-					return new Fdef("body", PrimitiveType.STRING, ((uint)(3029410)), false, false);
+					return new Fdef("body", PrimitiveType.STRING, 3029410, false, false);
 				default:
 					break;
 				}
@@ -328,7 +328,7 @@ namespace ActiveDirectoryMsg {
 			case 4:
 				switch (fieldId) {
 				case 11162924:
-					return new Fdef("subject", PrimitiveType.STRING, ((uint)(11162924)), false, false);
+					return new Fdef("subject", PrimitiveType.STRING, 11162924, false, false);
 				default:
 					break;
 				}
@@ -336,7 +336,7 @@ namespace ActiveDirectoryMsg {
 			case 6:
 				switch (fieldId) {
 				case 97346:
-					return new Fdef("bcc", PrimitiveType.STRING, ((uint)(97346)), false, false);
+					return new Fdef("bcc", PrimitiveType.STRING, 97346, false, false);
 				default:
 					break;
 				}
@@ -344,7 +344,7 @@ namespace ActiveDirectoryMsg {
 			case 7:
 				switch (fieldId) {
 				case 3707:
-					return new Fdef("to", PrimitiveType.STRING, ((uint)(3707)), false, false);
+					return new Fdef("to", PrimitiveType.STRING, 3707, false, false);
 				default:
 					break;
 				}
@@ -352,7 +352,7 @@ namespace ActiveDirectoryMsg {
 			case 8:
 				switch (fieldId) {
 				case 3168:
-					return new Fdef("cc", PrimitiveType.STRING, ((uint)(3168)), false, false);
+					return new Fdef("cc", PrimitiveType.STRING, 3168, false, false);
 				default:
 					break;
 				}
@@ -368,11 +368,11 @@ namespace ActiveDirectoryMsg {
 			fdefs = base.getAllFields();
 			// Own fields are appended after the base fields in declaration order: cc, bcc,
 			// subject, to, body.
-			fdefs.Add(new Fdef("cc", PrimitiveType.STRING, ((uint)(3168)), false, false));
-			fdefs.Add(new Fdef("bcc", PrimitiveType.STRING, ((uint)(97346)), false, false));
-			fdefs.Add(new Fdef("subject", PrimitiveType.STRING, ((uint)(11162924)), false, false));
-			fdefs.Add(new Fdef("to", PrimitiveType.STRING, ((uint)(3707)), false, false));
-			fdefs.Add(new Fdef("body", PrimitiveType.STRING, ((uint)(3029410)), false, false));
+			fdefs.Add(new Fdef("cc", PrimitiveType.STRING, 3168, false, false));
+			fdefs.Add(new Fdef("bcc", PrimitiveType.STRING, 97346, false, false));
+			fdefs.Add(new Fdef("subject", PrimitiveType.STRING, 11162924, false, false));
+			fdefs.Add(new Fdef("to", PrimitiveType.STRING, 3707, false, false));
+			fdefs.Add(new Fdef("body", PrimitiveType.STRING, 3029410, false, false));
 			return fdefs;
 		}
 		

@@ -274,7 +274,7 @@ namespace ActiveDirectoryMsg {
 			case 2:
 				switch (fieldId) {
 				case 10049892:
-					return new Fdef("prompt", PrimitiveType.STRING, ((uint)(10049892)), false, false);
+					return new Fdef("prompt", PrimitiveType.STRING, 10049892, false, false);
 				default:
 					break;
 				}
@@ -282,7 +282,7 @@ namespace ActiveDirectoryMsg {
 			case 5:
 				switch (fieldId) {
 				case 11309425:
-					return new Fdef("value", PrimitiveType.STRING, ((uint)(11309425)), false, false);
+					return new Fdef("value", PrimitiveType.STRING, 11309425, false, false);
 				default:
 					break;
 				}
@@ -292,7 +292,7 @@ namespace ActiveDirectoryMsg {
 				case 10685956:
 					// This is the only field declared with ENUM_LAITEM and a final argument of
 					// true. The other fields here pass false.
-					return new Fdef("dataType", PrimitiveType.ENUM_LAITEM, ((uint)(10685956)), false, true);
+					return new Fdef("dataType", PrimitiveType.ENUM_LAITEM, 10685956, false, true);
 				default:
 					break;
 				}
@@ -300,7 +300,7 @@ namespace ActiveDirectoryMsg {
 			case 7:
 				switch (fieldId) {
 				case 3373707:
-					return new Fdef("name", PrimitiveType.STRING, ((uint)(3373707)), false, false);
+					return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
 				default:
 					break;
 				}
@@ -316,10 +316,10 @@ namespace ActiveDirectoryMsg {
 			fdefs = base.getAllFields();
 			// Order after the base fields follows declaration order: dataType, name, value,
 			// prompt. Callers that index this list depend on it.
-			fdefs.Add(new Fdef("dataType", PrimitiveType.ENUM_LAITEM, ((uint)(10685956)), false, true));
-			fdefs.Add(new Fdef("name", PrimitiveType.STRING, ((uint)(3373707)), false, false));
-			fdefs.Add(new Fdef("value", PrimitiveType.STRING, ((uint)(11309425)), false, false));
-			fdefs.Add(new Fdef("prompt", PrimitiveType.STRING, ((uint)(10049892)), false, false));
+			fdefs.Add(new Fdef("dataType", PrimitiveType.ENUM_LAITEM, 10685956, false, true));
+			fdefs.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+			fdefs.Add(new Fdef("value", PrimitiveType.STRING, 11309425, false, false));
+			fdefs.Add(new Fdef("prompt", PrimitiveType.STRING, 10049892, false, false));
 			return fdefs;
 		}
 		

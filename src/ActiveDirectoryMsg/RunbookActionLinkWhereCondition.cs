@@ -227,7 +227,7 @@ namespace ActiveDirectoryMsg {
 			case 3:
 				switch (fieldId) {
 				case 6642893:
-					return new Fdef("ipAddress", PrimitiveType.STRING, ((uint)(6642893)), false, false);
+					return new Fdef("ipAddress", PrimitiveType.STRING, 6642893, false, false);
 				default:
 					break;
 				}
@@ -237,7 +237,7 @@ namespace ActiveDirectoryMsg {
 				case 16773236:
 					// This is the only INT field in this class. Its Fdef type must stay INT to
 					// match the Int32 unboxing in setFieldValue.
-					return new Fdef("destinationClientId", PrimitiveType.INT, ((uint)(16773236)), false, false);
+					return new Fdef("destinationClientId", PrimitiveType.INT, 16773236, false, false);
 				default:
 					break;
 				}
@@ -245,7 +245,7 @@ namespace ActiveDirectoryMsg {
 			case 9:
 				switch (fieldId) {
 				case 1232979:
-					return new Fdef("hostName", PrimitiveType.STRING, ((uint)(1232979)), false, false);
+					return new Fdef("hostName", PrimitiveType.STRING, 1232979, false, false);
 				default:
 					break;
 				}
@@ -259,11 +259,11 @@ namespace ActiveDirectoryMsg {
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fdefs;
 			fdefs = base.getAllFields();
-			fdefs.Add(new Fdef("hostName", PrimitiveType.STRING, ((uint)(1232979)), false, false));
-			fdefs.Add(new Fdef("ipAddress", PrimitiveType.STRING, ((uint)(6642893)), false, false));
+			fdefs.Add(new Fdef("hostName", PrimitiveType.STRING, 1232979, false, false));
+			fdefs.Add(new Fdef("ipAddress", PrimitiveType.STRING, 6642893, false, false));
 			// Own fields follow the base fields in declaration order: hostName, ipAddress,
 			// destinationClientId.
-			fdefs.Add(new Fdef("destinationClientId", PrimitiveType.INT, ((uint)(16773236)), false, false));
+			fdefs.Add(new Fdef("destinationClientId", PrimitiveType.INT, 16773236, false, false));
 			return fdefs;
 		}
 		

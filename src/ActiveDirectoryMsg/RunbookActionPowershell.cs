@@ -139,10 +139,10 @@ namespace ActiveDirectoryMsg {
 			case 5:
 				switch (fieldId) {
 				case 15061195:
-					// The id is cast to uint. The Fdef must keep the same id, name and type as
+					// The Fdef must keep the same id, name and type as
 					// ProtoMember, getNameToFieldId and getFieldAttribute, or generic readers and
 					// writers will disagree.
-					return new Fdef("script", PrimitiveType.STRING, ((uint)(15061195)), false, false);
+					return new Fdef("script", PrimitiveType.STRING, 15061195, false, false);
 				default:
 					break;
 				}
@@ -157,7 +157,7 @@ namespace ActiveDirectoryMsg {
 			List<Fdef> fdefs;
 			fdefs = base.getAllFields();
 			// Base fields are listed first, then this class's own fields.
-			fdefs.Add(new Fdef("script", PrimitiveType.STRING, ((uint)(15061195)), false, false));
+			fdefs.Add(new Fdef("script", PrimitiveType.STRING, 15061195, false, false));
 			return fdefs;
 		}
 		

@@ -181,12 +181,12 @@ public class RunbookDCRecoveryConfig : ProcessingInfoBase
     switch (fieldId % 10){
 	case 1:
 		if(fieldId == 15079611){
-		  return new XmlManagedMsg.Fdef("domainControllerId", (XmlManagedMsg.PrimitiveType) PrimitiveType.Int, 15079611, false, false);
+		  return new XmlManagedMsg.Fdef("domainControllerId", PrimitiveType.Int, 15079611, false, false);
 		}	 
 		break; //DomainControllerId
 	case 5:
 		if(fieldId == 7295915){
-		  return new XmlManagedMsg.Fdef("runbookDCOptions", (XmlManagedMsg.PrimitiveType) PrimitiveType.Message, 7295915, false, false);
+		  return new XmlManagedMsg.Fdef("runbookDCOptions", PrimitiveType.Message, 7295915, false, false);
 		}	 
 		break; //RunbookDCOptions
 	}
@@ -198,8 +198,8 @@ public class RunbookDCRecoveryConfig : ProcessingInfoBase
   public override List<XmlManagedMsg.Fdef> getAllFields()
   {
     List<XmlManagedMsg.Fdef> vect = base.getAllFields();
-    vect.Add(new XmlManagedMsg.Fdef("domainControllerId", (XmlManagedMsg.PrimitiveType) PrimitiveType.Int, 15079611, false, false));
-    vect.Add(new XmlManagedMsg.Fdef("runbookDCOptions", (XmlManagedMsg.PrimitiveType) PrimitiveType.Message, 7295915, false, false));
+    vect.Add(new XmlManagedMsg.Fdef("domainControllerId", PrimitiveType.Int, 15079611, false, false));
+    vect.Add(new XmlManagedMsg.Fdef("runbookDCOptions", PrimitiveType.Message, 7295915, false, false));
     return vect;
   }
   

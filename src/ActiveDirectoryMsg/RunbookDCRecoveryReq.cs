@@ -239,17 +239,17 @@ public class RunbookDCRecoveryReq : ProcessingInfoBase
     switch (fieldId % 10){
 	case 3:
 		if(fieldId == 7567773){
-		  return new XmlManagedMsg.Fdef("dcRecoveryConfigs", (XmlManagedMsg.PrimitiveType) PrimitiveType.Message, 7567773, true, false);
+		  return new XmlManagedMsg.Fdef("dcRecoveryConfigs", PrimitiveType.Message, 7567773, true, false);
 		}	 
 		break; //DcRecoveryConfigs
 	case 8:
 		if(fieldId == 4683458){
-		  return new XmlManagedMsg.Fdef("runbookInfo", (XmlManagedMsg.PrimitiveType) PrimitiveType.Message, 4683458, false, false);
+		  return new XmlManagedMsg.Fdef("runbookInfo", PrimitiveType.Message, 4683458, false, false);
 		}	 
 		break; //RunbookInfo
 	case 9:
 		if(fieldId == 8652339){
-		  return new XmlManagedMsg.Fdef("commonOptions", (XmlManagedMsg.PrimitiveType) PrimitiveType.Message, 8652339, false, false);
+		  return new XmlManagedMsg.Fdef("commonOptions", PrimitiveType.Message, 8652339, false, false);
 		}	 
 		break; //CommonOptions
 	}
@@ -261,9 +261,9 @@ public class RunbookDCRecoveryReq : ProcessingInfoBase
   public override List<XmlManagedMsg.Fdef> getAllFields()
   {
     List<XmlManagedMsg.Fdef> vect = base.getAllFields();
-    vect.Add(new XmlManagedMsg.Fdef("runbookInfo", (XmlManagedMsg.PrimitiveType) PrimitiveType.Message, 4683458, false, false));
-    vect.Add(new XmlManagedMsg.Fdef("commonOptions", (XmlManagedMsg.PrimitiveType) PrimitiveType.Message, 8652339, false, false));
-    vect.Add(new XmlManagedMsg.Fdef("dcRecoveryConfigs", (XmlManagedMsg.PrimitiveType) PrimitiveType.Message, 7567773, true, false));
+    vect.Add(new XmlManagedMsg.Fdef("runbookInfo", PrimitiveType.Message, 4683458, false, false));
+    vect.Add(new XmlManagedMsg.Fdef("commonOptions", PrimitiveType.Message, 8652339, false, false));
+    vect.Add(new XmlManagedMsg.Fdef("dcRecoveryConfigs", PrimitiveType.Message, 7567773, true, false));
     return vect;
   }
   

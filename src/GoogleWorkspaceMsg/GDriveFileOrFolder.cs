@@ -11,7 +11,7 @@ namespace GoogleWorkspaceMsg {
     /// </summary>
     [Serializable()]
     [ProtoContract()]
-    [ProtoClass((uint)2039866096)]
+    [ProtoClass(2039866096)]
     [XmlRootAttribute("GoogleWorkspace_GDriveFileOrFolder", Namespace="", IsNullable=false)]
     public class GDriveFileOrFolder : ProcessingInfoBase {
         /// <summary>
@@ -47,7 +47,7 @@ namespace GoogleWorkspaceMsg {
         /// </summary>
         [XmlAttributeAttribute()]
         [DefaultValueAttribute (defaultValue = 0)]
-        [ProtoMember((uint)12008758)]
+        [ProtoMember(12008758)]
         public ulong modifiedTime {
             get {
                 return this.modifiedTimeField;
@@ -68,7 +68,7 @@ namespace GoogleWorkspaceMsg {
             }
         }
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)12535998)]
+        [ProtoMember(12535998)]
         public string labelData {
             get {
                 return this.labelDataField;
@@ -86,7 +86,7 @@ namespace GoogleWorkspaceMsg {
             }
         }
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)9047275)]
+        [ProtoMember(9047275)]
         public string fileMetaData {
             get {
                 return this.fileMetaDataField;
@@ -104,7 +104,7 @@ namespace GoogleWorkspaceMsg {
             }
         }
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)8367899)]
+        [ProtoMember(8367899)]
         public string cvObjectGUID {
             get {
                 return this.cvObjectGUIDField;
@@ -122,7 +122,7 @@ namespace GoogleWorkspaceMsg {
             }
         }
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)2872941)]
+        [ProtoMember(2872941)]
         public string displayName {
             get {
                 return this.displayNameField;
@@ -144,7 +144,7 @@ namespace GoogleWorkspaceMsg {
         /// % 10 = 5, so it shares case 5 with fileMetaData and parentId.
         /// </summary>
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)3355)]
+        [ProtoMember(3355)]
         public string id {
             get {
                 return this.idField;
@@ -162,7 +162,7 @@ namespace GoogleWorkspaceMsg {
             }
         }
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)388494)]
+        [ProtoMember(388494)]
         public string mimeType {
             get {
                 return this.mimeTypeField;
@@ -180,7 +180,7 @@ namespace GoogleWorkspaceMsg {
             }
         }
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)11674174)]
+        [ProtoMember(11674174)]
         public string PermissionMetadata {
             get {
                 return this.PermissionMetadataField;
@@ -198,7 +198,7 @@ namespace GoogleWorkspaceMsg {
             }
         }
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)9299680)]
+        [ProtoMember(9299680)]
         public string stagingpath {
             get {
                 return this.stagingpathField;
@@ -216,7 +216,7 @@ namespace GoogleWorkspaceMsg {
             }
         }
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)757605)]
+        [ProtoMember(757605)]
         public string parentId {
             get {
                 return this.parentIdField;
@@ -239,7 +239,7 @@ namespace GoogleWorkspaceMsg {
         /// </summary>
         [XmlAttributeAttribute()]
         [DefaultValueAttribute (defaultValue = false)]
-        [ProtoMember((uint)2960019)]
+        [ProtoMember(2960019)]
         public bool isUpdate {
             get {
                 return this.isUpdateField;
@@ -265,7 +265,7 @@ namespace GoogleWorkspaceMsg {
         /// on the class and getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {
-            return new Cdef("GDriveFileOrFolder", "GoogleWorkspaceMsg", (uint)2039866096);
+            return new Cdef("GDriveFileOrFolder", "GoogleWorkspaceMsg", 2039866096);
         }
         /// <summary>
         /// Selects a case by fieldId % 10, then by exact ID. For example, 9299680 ends in 0,
@@ -558,7 +558,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 9299680) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)9299680);
+                                return (Attribute)new ProtoMember(9299680);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -572,7 +572,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 2872941) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)2872941);
+                                return (Attribute)new ProtoMember(2872941);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -586,7 +586,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 388494) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)388494);
+                                return (Attribute)new ProtoMember(388494);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -597,7 +597,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 11674174) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)11674174);
+                                return (Attribute)new ProtoMember(11674174);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -611,7 +611,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 9047275) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)9047275);
+                                return (Attribute)new ProtoMember(9047275);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -622,7 +622,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 3355) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)3355);
+                                return (Attribute)new ProtoMember(3355);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -633,7 +633,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 757605) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)757605);
+                                return (Attribute)new ProtoMember(757605);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -652,7 +652,7 @@ namespace GoogleWorkspaceMsg {
                                 return (Attribute)new DefaultValueAttribute(){defaultValue = 0};
                             }
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)12008758);
+                                return (Attribute)new ProtoMember(12008758);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -663,7 +663,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 12535998) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)12535998);
+                                return (Attribute)new ProtoMember(12535998);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -677,7 +677,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 8367899) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)8367899);
+                                return (Attribute)new ProtoMember(8367899);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -692,7 +692,7 @@ namespace GoogleWorkspaceMsg {
                                 return (Attribute)new DefaultValueAttribute(){defaultValue = false};
                             }
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)2960019);
+                                return (Attribute)new ProtoMember(2960019);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -715,7 +715,7 @@ namespace GoogleWorkspaceMsg {
                     return new ProtoContract();
                 }
                 case AttributeEnum.attProtoClass:{
-                    return new ProtoClass((uint)2039866096);
+                    return new ProtoClass(2039866096);
                 }
                 case AttributeEnum.attSerializable:{
                     return new SerializableAttribute();

@@ -14,7 +14,7 @@ namespace GoogleWorkspaceMsg {
     /// </summary>
     [Serializable()]
     [ProtoContract()]
-    [ProtoClass((uint)2035943059)]
+    [ProtoClass(2035943059)]
     [XmlRootAttribute("GoogleWorkspace_RestoreBatchStats", Namespace="", IsNullable=false)]
     public class RestoreBatchStats : ProcessingInfoBase {
         /// <summary>
@@ -32,7 +32,7 @@ namespace GoogleWorkspaceMsg {
         private bool MailboxGUIDFieldSpecified;
         [XmlElement(Form=XmlSchemaForm.Unqualified)]
         [ListAttribute("ExchangeVirtualAgentMsg.EVCNameValue")]
-        [ProtoMember((uint)12298235)]
+        [ProtoMember(12298235)]
         public List<EVCNameValue> AdditionalDetails {
             get {
                 return this.AdditionalDetailsField;
@@ -58,7 +58,7 @@ namespace GoogleWorkspaceMsg {
         }
         [XmlElement(Form=XmlSchemaForm.Unqualified)]
         [ListAttribute("GoogleWorkspaceMsg.RestoreObject")]
-        [ProtoMember((uint)11753778)]
+        [ProtoMember(11753778)]
         public List<RestoreObject> ProcessedItems {
             get {
                 return this.ProcessedItemsField;
@@ -76,7 +76,7 @@ namespace GoogleWorkspaceMsg {
             }
         }
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)16642522)]
+        [ProtoMember(16642522)]
         public double TimeTaken {
             get {
                 return this.TimeTakenField;
@@ -96,7 +96,7 @@ namespace GoogleWorkspaceMsg {
             }
         }
         [XmlAttributeAttribute()]
-        [ProtoMember((uint)16205085)]
+        [ProtoMember(16205085)]
         public string MailboxGUID {
             get {
                 return this.MailboxGUIDField;
@@ -118,7 +118,7 @@ namespace GoogleWorkspaceMsg {
         /// class, and getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {
-            return new Cdef("RestoreBatchStats", "GoogleWorkspaceMsg", (uint)2035943059);
+            return new Cdef("RestoreBatchStats", "GoogleWorkspaceMsg", 2035943059);
         }
         /// <summary>
         /// Dispatches on the last decimal digit of the ID, then compares the exact ID. For example,
@@ -312,7 +312,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 16642522) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)16642522);
+                                return (Attribute)new ProtoMember(16642522);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -329,7 +329,7 @@ namespace GoogleWorkspaceMsg {
                                 return (Attribute)new ListAttribute("ExchangeVirtualAgentMsg.EVCNameValue");
                             }
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)12298235);
+                                return (Attribute)new ProtoMember(12298235);
                             }
                             case AttributeEnum.attCPPElementType: {
                                 return (Attribute)new XmlElementAttribute("AdditionalDetails"){Form = XmlSchemaForm.Unqualified};
@@ -340,7 +340,7 @@ namespace GoogleWorkspaceMsg {
                     if (fieldId == 16205085) {
                         switch(attributeName) {
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)16205085);
+                                return (Attribute)new ProtoMember(16205085);
                             }
                             case AttributeEnum.attCPPXmlType: {
                                 return (Attribute)new XmlAttributeAttribute();
@@ -357,7 +357,7 @@ namespace GoogleWorkspaceMsg {
                                 return (Attribute)new ListAttribute("GoogleWorkspaceMsg.RestoreObject");
                             }
                             case AttributeEnum.attName: {
-                                return (Attribute)new ProtoMember((uint)11753778);
+                                return (Attribute)new ProtoMember(11753778);
                             }
                             case AttributeEnum.attCPPElementType: {
                                 return (Attribute)new XmlElementAttribute("ProcessedItems"){Form = XmlSchemaForm.Unqualified};
@@ -380,7 +380,7 @@ namespace GoogleWorkspaceMsg {
                     return new ProtoContract();
                 }
                 case AttributeEnum.attProtoClass:{
-                    return new ProtoClass((uint)2035943059);
+                    return new ProtoClass(2035943059);
                 }
                 case AttributeEnum.attSerializable:{
                     return new SerializableAttribute();

@@ -149,7 +149,7 @@ public class ErrorReason: ProcessingInfoBase
 		// Dispatch on the last decimal digit of the field id, then match the exact id. For
 		// example, 16401142 % 10 is 2 and 10268693 % 10 is 3. A new field must go under the case
 		// for its own last digit, or it falls through to the base class.
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 2: // String
 				if (fieldId == 16401142) //jprParameters
@@ -207,7 +207,7 @@ public class ErrorReason: ProcessingInfoBase
 	{
 		// Same last-digit dispatch as getFieldValue. The case branches here must stay in step with
 		// it.
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 2: // String
 				if (fieldId == 16401142) // jprParameters
@@ -253,7 +253,7 @@ public class ErrorReason: ProcessingInfoBase
 	public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 	{
 		// This class has no map fields, so every call goes straight to the base class.
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -266,7 +266,7 @@ public class ErrorReason: ProcessingInfoBase
 	public override Object getElementInstance(int fieldId)
 	{
 		// This class has no element-typed fields, so this always returns null.
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		return null;
@@ -278,7 +278,7 @@ public class ErrorReason: ProcessingInfoBase
 	*/
 	public override Object getMapKeyInstance(int fieldId)
 	{
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		return null;
@@ -290,7 +290,7 @@ public class ErrorReason: ProcessingInfoBase
 	*/
 	public override Object getMapValueInstance(int fieldId)
 	{
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		return null;
@@ -326,7 +326,7 @@ public class ErrorReason: ProcessingInfoBase
 	*/
 	public override Fdef getFieldDef(int fieldId)
 	{
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 2: // String
 				if (fieldId == 16401142) // jprParameters
@@ -386,7 +386,7 @@ public class ErrorReason: ProcessingInfoBase
 	*/
 	public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 	{
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 2: // String
 				if (fieldId == 16401142) // jprParameters
@@ -638,7 +638,7 @@ public class GmailBackupJobStats: ProcessingInfoBase
 	{
 		// Several fields can share a last digit. Case 1 holds both 6368371 and 8126901, so they
 		// are told apart by exact id inside the case.
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 1: // Int64
 				if (fieldId == 6368371) //messageSuccessCount
@@ -687,7 +687,7 @@ public class GmailBackupJobStats: ProcessingInfoBase
 	*/
 	public override void setFieldValue(int fieldId, object fieldValue)
 	{
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 1: // Int64
 				if (fieldId == 6368371) // messageSuccessCount
@@ -734,7 +734,7 @@ public class GmailBackupJobStats: ProcessingInfoBase
 	*/
 	public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 	{
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -746,7 +746,7 @@ public class GmailBackupJobStats: ProcessingInfoBase
 	*/
 	public override Object getElementInstance(int fieldId)
 	{
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		return null;
@@ -758,7 +758,7 @@ public class GmailBackupJobStats: ProcessingInfoBase
 	*/
 	public override Object getMapKeyInstance(int fieldId)
 	{
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		return null;
@@ -770,7 +770,7 @@ public class GmailBackupJobStats: ProcessingInfoBase
 	*/
 	public override Object getMapValueInstance(int fieldId)
 	{
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		return null;
@@ -805,7 +805,7 @@ public class GmailBackupJobStats: ProcessingInfoBase
 	*/
 	public override Fdef getFieldDef(int fieldId)
 	{
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 1: // Int64
 				if (fieldId == 6368371) // messageSuccessCount
@@ -868,7 +868,7 @@ public class GmailBackupJobStats: ProcessingInfoBase
 	*/
 	public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 	{
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 1: // Int64
 				if (fieldId == 6368371) // messageSuccessCount
@@ -1074,7 +1074,7 @@ public class AttachmentOffsetInfo: ProcessingInfoBase
 	{
 		// Name (2420395) and Offset (10244275) both end in 5, so case 5 holds a string field and
 		// an Int64 field. The exact id check decides which cast and which value are used.
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 0: // Int64
 				if (fieldId == 12495150) //EndOffset
@@ -1111,7 +1111,7 @@ public class AttachmentOffsetInfo: ProcessingInfoBase
 	*/
 	public override void setFieldValue(int fieldId, object fieldValue)
 	{
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 0: // Int64
 				if (fieldId == 12495150) // EndOffset
@@ -1145,7 +1145,7 @@ public class AttachmentOffsetInfo: ProcessingInfoBase
 	*/
 	public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 	{
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -1157,7 +1157,7 @@ public class AttachmentOffsetInfo: ProcessingInfoBase
 	*/
 	public override Object getElementInstance(int fieldId)
 	{
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		return null;
@@ -1169,7 +1169,7 @@ public class AttachmentOffsetInfo: ProcessingInfoBase
 	*/
 	public override Object getMapKeyInstance(int fieldId)
 	{
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		return null;
@@ -1181,7 +1181,7 @@ public class AttachmentOffsetInfo: ProcessingInfoBase
 	*/
 	public override Object getMapValueInstance(int fieldId)
 	{
-		switch (fieldId % (int)10)
+		switch (fieldId % 10)
 		{
 		} // switch
 		return null;
@@ -1216,7 +1216,7 @@ public class AttachmentOffsetInfo: ProcessingInfoBase
 	*/
 	public override Fdef getFieldDef(int fieldId)
 	{
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 0: // Int64
 				if (fieldId == 12495150) // EndOffset
@@ -1263,7 +1263,7 @@ public class AttachmentOffsetInfo: ProcessingInfoBase
 	*/
 	public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 	{
-		switch ((fieldId % (int)10))
+		switch ((fieldId % 10))
 		{
 			case 0: // Int64
 				if (fieldId == 12495150) // EndOffset

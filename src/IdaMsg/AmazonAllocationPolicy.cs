@@ -1027,7 +1027,7 @@ switch(f) {
 				case AttributeEnum.defaultValue : 
 					// This mirrors the DefaultValueAttribute on allInstanceTypesSelected. It has
 					// to be changed together with that attribute.
-					return new DefaultValueAttribute() {defaultValue = (Object) false}; 
+					return new DefaultValueAttribute() {defaultValue = false}; 
 				 case AttributeEnum.protoMember: 
 					return new ProtoMember(12284030); 
 				 case AttributeEnum.xmlAttribute: 
@@ -1151,7 +1151,7 @@ switch(f) {
 		if (fieldId == 10712816 ) { 
 			switch (attributeName) { 
 				 case AttributeEnum.defaultValue : 
-					return new DefaultValueAttribute() {defaultValue = (Object) false}; 
+					return new DefaultValueAttribute() {defaultValue = false}; 
 				 case AttributeEnum.protoMember: 
 					return new ProtoMember(10712816); 
 				 case AttributeEnum.xmlAttribute: 
@@ -1175,7 +1175,7 @@ switch(f) {
 				 case AttributeEnum.defaultValue : 
 					// This is the only default of true in the class. It matches the true
 					// initialiser of testFailoverRetainSourceVMNetworkTagsField.
-					return new DefaultValueAttribute() {defaultValue = (Object) true}; 
+					return new DefaultValueAttribute() {defaultValue = true}; 
 				 case AttributeEnum.protoMember: 
 					return new ProtoMember(3917676); 
 				 case AttributeEnum.xmlAttribute: 
@@ -1227,7 +1227,7 @@ switch(f) {
 		if (fieldId == 5936609 ) { 
 			switch (attributeName) { 
 				 case AttributeEnum.defaultValue : 
-					return new DefaultValueAttribute() {defaultValue = (Object) false}; 
+					return new DefaultValueAttribute() {defaultValue = false}; 
 				 case AttributeEnum.protoMember: 
 					return new ProtoMember(5936609); 
 				 case AttributeEnum.xmlAttribute: 

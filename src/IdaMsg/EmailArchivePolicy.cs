@@ -626,55 +626,55 @@ switch(fieldId % 10) {
 case 0:
 // Value-type fields are boxed, so the caller gets a copy. Changing the returned object does not
 // change this instance.
-if (fieldId==1481810) { fieldValue = (object)this.includeMsgsLargerThan; return this.includeMsgsLargerThanFieldSpecified; }
-if (fieldId==5782840) { fieldValue = (object)this.selfServiceEnabled; return this.selfServiceEnabledFieldSpecified; }
-if (fieldId==12530970) { fieldValue = (object)this.archiveUsingOnlyCreationTime; return this.archiveUsingOnlyCreationTimeFieldSpecified; }
-if (fieldId==7364380) { fieldValue = (object)this.archiveUsingOnlyReceivedTime; return this.archiveUsingOnlyReceivedTimeFieldSpecified; }
+if (fieldId==1481810) { fieldValue = this.includeMsgsLargerThan; return this.includeMsgsLargerThanFieldSpecified; }
+if (fieldId==5782840) { fieldValue = this.selfServiceEnabled; return this.selfServiceEnabledFieldSpecified; }
+if (fieldId==12530970) { fieldValue = this.archiveUsingOnlyCreationTime; return this.archiveUsingOnlyCreationTimeFieldSpecified; }
+if (fieldId==7364380) { fieldValue = this.archiveUsingOnlyReceivedTime; return this.archiveUsingOnlyReceivedTimeFieldSpecified; }
 // A null filter is never handed out. The caller gets a new empty EmailFolderFilter and false,
 // whatever the set flag says. The new instance is not stored on this object.
 if (fieldId==11502720) { if(this.excludeFolderFilter==null) { fieldValue = new EmailFolderFilter(); return false; } else { fieldValue = this.excludeFolderFilter; return this.excludeFolderFilterFieldSpecified; } }
 break;
 case 2:
-if (fieldId==11754622) { fieldValue = (object)this.includePurgesFolder; return this.includePurgesFolderFieldSpecified; }
-if (fieldId==1467032) { fieldValue = (object)this.disabledMailbox; return this.disabledMailboxFieldSpecified; }
-if (fieldId==9056802) { fieldValue = (object)this.skipMailBoxesExceededQuota; return this.skipMailBoxesExceededQuotaFieldSpecified; }
-if (fieldId==6736792) { fieldValue = (object)this.includeOnlyMsgsWithAttachemts; return this.includeOnlyMsgsWithAttachemtsFieldSpecified; }
+if (fieldId==11754622) { fieldValue = this.includePurgesFolder; return this.includePurgesFolderFieldSpecified; }
+if (fieldId==1467032) { fieldValue = this.disabledMailbox; return this.disabledMailboxFieldSpecified; }
+if (fieldId==9056802) { fieldValue = this.skipMailBoxesExceededQuota; return this.skipMailBoxesExceededQuotaFieldSpecified; }
+if (fieldId==6736792) { fieldValue = this.includeOnlyMsgsWithAttachemts; return this.includeOnlyMsgsWithAttachemtsFieldSpecified; }
 break;
 case 3:
-if (fieldId==7980903) { fieldValue = (object)this.enableMailBoxQuota; return this.enableMailBoxQuotaFieldSpecified; }
+if (fieldId==7980903) { fieldValue = this.enableMailBoxQuota; return this.enableMailBoxQuotaFieldSpecified; }
 break;
 case 4:
-if (fieldId==1682514) { fieldValue = (object)this.primaryMailbox; return this.primaryMailboxFieldSpecified; }
-if (fieldId==11601434) { fieldValue = (object)this.includeDiscoveryHoldsFolder; return this.includeDiscoveryHoldsFolderFieldSpecified; }
-if (fieldId==4145554) { fieldValue = (object)this.archiveMailbox; return this.archiveMailboxFieldSpecified; }
+if (fieldId==1682514) { fieldValue = this.primaryMailbox; return this.primaryMailboxFieldSpecified; }
+if (fieldId==11601434) { fieldValue = this.includeDiscoveryHoldsFolder; return this.includeDiscoveryHoldsFolderFieldSpecified; }
+if (fieldId==4145554) { fieldValue = this.archiveMailbox; return this.archiveMailboxFieldSpecified; }
 break;
 case 5:
-if (fieldId==11190705) { fieldValue = (object)this.includeVersionsFolder; return this.includeVersionsFolderFieldSpecified; }
-if (fieldId==8947185) { fieldValue = (object)this.startDateEnabled; return this.startDateEnabledFieldSpecified; }
+if (fieldId==11190705) { fieldValue = this.includeVersionsFolder; return this.includeVersionsFolderFieldSpecified; }
+if (fieldId==8947185) { fieldValue = this.startDateEnabled; return this.startDateEnabledFieldSpecified; }
 break;
 case 6:
-if (fieldId==927536) { fieldValue = (object)this.startDate; return this.startDateFieldSpecified; }
+if (fieldId==927536) { fieldValue = this.startDate; return this.startDateFieldSpecified; }
 break;
 case 7:
-if (fieldId==2885417) { fieldValue = (object)this.endDate; return this.endDateFieldSpecified; }
-if (fieldId==9927707) { fieldValue = (object)this.includeMsgsOlderThan; return this.includeMsgsOlderThanFieldSpecified; }
+if (fieldId==2885417) { fieldValue = this.endDate; return this.endDateFieldSpecified; }
+if (fieldId==9927707) { fieldValue = this.includeMsgsOlderThan; return this.includeMsgsOlderThanFieldSpecified; }
 // Same rule as excludeFolderFilter: a null value yields a new empty filter and false.
 if (fieldId==5581827) { if(this.excludeMessageClassFilter==null) { fieldValue = new EmailFolderFilter(); return false; } else { fieldValue = this.excludeMessageClassFilter; return this.excludeMessageClassFilterFieldSpecified; } }
 // A null contentIndexProps yields a new empty EmailContentIndexingProps and false. The new
 // instance is not kept.
 if (fieldId==15003927) { if(this.contentIndexProps==null) { fieldValue = new EmailContentIndexingProps(); return false; } else { fieldValue = this.contentIndexProps; return this.contentIndexPropsFieldSpecified; } }
-if (fieldId==1372387) { fieldValue = (object)this.backupStubs; return this.backupStubsFieldSpecified; }
+if (fieldId==1372387) { fieldValue = this.backupStubs; return this.backupStubsFieldSpecified; }
 break;
 case 8:
 // A null includeFolderFilter yields a new empty filter and false.
 if (fieldId==10892878) { if(this.includeFolderFilter==null) { fieldValue = new EmailFolderFilter(); return false; } else { fieldValue = this.includeFolderFilter; return this.includeFolderFilterFieldSpecified; } }
-if (fieldId==9107618) { fieldValue = (object)this.useExchangeRestriction; return this.useExchangeRestrictionFieldSpecified; }
-if (fieldId==16658068) { fieldValue = (object)this.backupDeletedItemRetention; return this.backupDeletedItemRetentionFieldSpecified; }
-if (fieldId==6210788) { fieldValue = (object)this.includeCategories; return this.includeCategoriesFieldSpecified; }
-if (fieldId==15100888) { fieldValue = (object)this.endDateEnabled; return this.endDateEnabledFieldSpecified; }
+if (fieldId==9107618) { fieldValue = this.useExchangeRestriction; return this.useExchangeRestrictionFieldSpecified; }
+if (fieldId==16658068) { fieldValue = this.backupDeletedItemRetention; return this.backupDeletedItemRetentionFieldSpecified; }
+if (fieldId==6210788) { fieldValue = this.includeCategories; return this.includeCategoriesFieldSpecified; }
+if (fieldId==15100888) { fieldValue = this.endDateEnabled; return this.endDateEnabledFieldSpecified; }
 break;
 case 9:
-if (fieldId==12603919) { fieldValue = (object)this.saveConversationMetaData; return this.saveConversationMetaDataFieldSpecified; }
+if (fieldId==12603919) { fieldValue = this.saveConversationMetaData; return this.saveConversationMetaDataFieldSpecified; }
 break;}
 // Reached for every id not claimed above, including ids that land in a matching bucket but match
 // no test.
@@ -888,11 +888,10 @@ return base.getFieldDef(fieldId);
 
 /// <summary>
 /// Returns the base class fields first, then this class's 27 fields. Scalar fields come before the
-/// four message-typed fields, which differs from declaration order. The cast assumes the base
-/// returns a List&lt;Fdef&gt; and throws otherwise.
+/// four message-typed fields, which differs from declaration order.
 /// </summary>
 public override List<Fdef> getAllFields() {
-List<Fdef> ret_list = (List<Fdef>)base.getAllFields();
+List<Fdef> ret_list = base.getAllFields();
 // The name, type and id here must agree with getFieldDef and getNameToFieldId for the same field.
 ret_list.Add(new Fdef("includeMsgsLargerThan", PrimitiveType.MTypeInt, 1481810u, false, false));
 ret_list.Add(new Fdef("endDate", PrimitiveType.MTypeULong, 2885417u, false, false));

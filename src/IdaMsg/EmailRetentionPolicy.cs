@@ -11,7 +11,7 @@ namespace IdaMsg
     /// is empty. Renaming the class leaves the XML root name unchanged.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("Ida_EmailRetentionPolicy", Namespace="", IsNullable=false)]
-    [ProtoClass(((long)(384079572)))] 
+    [ProtoClass(384079572)] 
     [ProtoContract()] 
     [Serializable()] 
     public class EmailRetentionPolicy : ProcessingInfoBase
@@ -54,8 +54,8 @@ namespace IdaMsg
 
         [TextAttribute(text="Retain messages for deleted mailbox for")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [LocaleMsgAttribute(messageId=((long)(39977332)))]
-        [ProtoMember(((long)(12531997)))] 
+        [LocaleMsgAttribute(messageId=39977332)]
+        [ProtoMember(12531997)] 
         public int numOfDaysForMediaPruningForDeletedMb
         {
             get
@@ -89,8 +89,8 @@ namespace IdaMsg
         [TextAttribute(text="Retain Message for")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DefaultValue(defaultValue=1825)]
-        [LocaleMsgAttribute(messageId=((long)(39977331)))]
-        [ProtoMember(((long)(11402296)))] 
+        [LocaleMsgAttribute(messageId=39977331)]
+        [ProtoMember(11402296)] 
         public int numOfDaysForMediaPruning
         {
             get
@@ -118,8 +118,8 @@ namespace IdaMsg
         [TextAttribute(text="Retain Backup Version for")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DefaultValue(defaultValue=365)]
-        [LocaleMsgAttribute(messageId=((long)(39977333)))]
-        [ProtoMember(((long)(3167909)))] 
+        [LocaleMsgAttribute(messageId=39977333)]
+        [ProtoMember(3167909)] 
         public int numOfDaysForRetainingBackupVersions
         {
             get
@@ -146,8 +146,8 @@ namespace IdaMsg
 
         [TextAttribute(text="Exchange Advance Retention Option")]
         [System.Xml.Serialization.XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
-        [LocaleMsgAttribute(messageId=((long)(39977330)))]
-        [ProtoMember(((long)(1753169)))] 
+        [LocaleMsgAttribute(messageId=39977330)]
+        [ProtoMember(1753169)] 
         public ExchangeAdvanceRetentionOption advanceRetentionOption
         {
             get
@@ -168,8 +168,8 @@ namespace IdaMsg
         [TextAttribute(text="Exchange Retention Type")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DefaultValue(defaultValue=ExchangeRetentionType.MESSAGE_RECEIVED_TIME)]
-        [LocaleMsgAttribute(messageId=((long)(39977329)))]
-        [ProtoMember(((long)(3575610)))] 
+        [LocaleMsgAttribute(messageId=39977329)]
+        [ProtoMember(3575610)] 
         public ExchangeRetentionType type
         {
             get
@@ -260,11 +260,11 @@ return allFields;}
     /// does not declare returns null, e.g. DefaultValue for numOfDaysForMediaPruningForDeletedMb.
     /// Editing a property's attributes means editing this table too.
     /// </summary>
-    public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) { int caseSelector = fieldId % 10; switch(caseSelector) {case 0: if(fieldId == 3575610) { switch(attributeName) { case AttributeEnum.TextAttribute: return new TextAttribute(){text="Exchange Retention Type"};case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();case AttributeEnum.DefaultValue: return new DefaultValueAttribute(){defaultValue=ExchangeRetentionType.MESSAGE_RECEIVED_TIME};case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=((long)(39977329))};case AttributeEnum.ProtoMember: return new ProtoMember(((long)(3575610)));default: return null;} }else return base.getFieldAttribute(fieldId, attributeName);case 6: if(fieldId == 11402296) { switch(attributeName) { case AttributeEnum.TextAttribute: return new TextAttribute(){text="Retain Message for"};case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();case AttributeEnum.DefaultValue: return new DefaultValueAttribute(){defaultValue=1825};case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=((long)(39977331))};case AttributeEnum.ProtoMember: return new ProtoMember(((long)(11402296)));default: return null;} }else return base.getFieldAttribute(fieldId, attributeName);case 7: if(fieldId == 12531997) { switch(attributeName) { case AttributeEnum.TextAttribute: return new TextAttribute(){text="Retain messages for deleted mailbox for"};case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=((long)(39977332))};case AttributeEnum.ProtoMember: return new ProtoMember(((long)(12531997)));default: return null;} }else return base.getFieldAttribute(fieldId, attributeName);case 9: switch(fieldId) {case 3167909: switch(attributeName) { case AttributeEnum.TextAttribute: return new TextAttribute(){text="Retain Backup Version for"};case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();case AttributeEnum.DefaultValue: return new DefaultValueAttribute(){defaultValue=365};case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=((long)(39977333))};case AttributeEnum.ProtoMember: return new ProtoMember(((long)(3167909)));default: return null;} case 1753169: switch(attributeName) { case AttributeEnum.TextAttribute: return new TextAttribute(){text="Exchange Advance Retention Option"};case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=XmlSchemaForm.Unqualified};case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=((long)(39977330))};case AttributeEnum.ProtoMember: return new ProtoMember(((long)(1753169)));default: return null;} default: return base.getFieldAttribute(fieldId, attributeName);} default: return base.getFieldAttribute(fieldId, attributeName);} }
+    public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) { int caseSelector = fieldId % 10; switch(caseSelector) {case 0: if(fieldId == 3575610) { switch(attributeName) { case AttributeEnum.TextAttribute: return new TextAttribute(){text="Exchange Retention Type"};case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();case AttributeEnum.DefaultValue: return new DefaultValueAttribute(){defaultValue=ExchangeRetentionType.MESSAGE_RECEIVED_TIME};case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=39977329};case AttributeEnum.ProtoMember: return new ProtoMember(3575610);default: return null;} }else return base.getFieldAttribute(fieldId, attributeName);case 6: if(fieldId == 11402296) { switch(attributeName) { case AttributeEnum.TextAttribute: return new TextAttribute(){text="Retain Message for"};case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();case AttributeEnum.DefaultValue: return new DefaultValueAttribute(){defaultValue=1825};case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=39977331};case AttributeEnum.ProtoMember: return new ProtoMember(11402296);default: return null;} }else return base.getFieldAttribute(fieldId, attributeName);case 7: if(fieldId == 12531997) { switch(attributeName) { case AttributeEnum.TextAttribute: return new TextAttribute(){text="Retain messages for deleted mailbox for"};case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=39977332};case AttributeEnum.ProtoMember: return new ProtoMember(12531997);default: return null;} }else return base.getFieldAttribute(fieldId, attributeName);case 9: switch(fieldId) {case 3167909: switch(attributeName) { case AttributeEnum.TextAttribute: return new TextAttribute(){text="Retain Backup Version for"};case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();case AttributeEnum.DefaultValue: return new DefaultValueAttribute(){defaultValue=365};case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=39977333};case AttributeEnum.ProtoMember: return new ProtoMember(3167909);default: return null;} case 1753169: switch(attributeName) { case AttributeEnum.TextAttribute: return new TextAttribute(){text="Exchange Advance Retention Option"};case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=XmlSchemaForm.Unqualified};case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=39977330};case AttributeEnum.ProtoMember: return new ProtoMember(1753169);default: return null;} default: return base.getFieldAttribute(fieldId, attributeName);} default: return base.getFieldAttribute(fieldId, attributeName);} }
     /// <summary>
     /// The ProtoClass ID 384079572 must match the class attribute and the Cdef in getClassDef. An
     /// attribute not listed here returns null instead of deferring to the base.
     /// </summary>
-    public override System.Attribute getClassAttribute(AttributeEnum attributeName) { switch(attributeName) { case AttributeEnum.ProtoContract: return new ProtoContract(); case AttributeEnum.ProtoClass: return new ProtoClass(((long)(384079572)));case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("Ida_EmailRetentionPolicy"){Namespace="", IsNullable=false};} return null;}
+    public override System.Attribute getClassAttribute(AttributeEnum attributeName) { switch(attributeName) { case AttributeEnum.ProtoContract: return new ProtoContract(); case AttributeEnum.ProtoClass: return new ProtoClass(384079572);case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("Ida_EmailRetentionPolicy"){Namespace="", IsNullable=false};} return null;}
 }
 }

@@ -12,14 +12,14 @@ namespace IdaMsg {
 /// </summary>
 [System.Serializable]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass((Int64)379342025L)]
+[XmlManagedMsg.ProtoClass(379342025L)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_CloudAppsRetentionPolicy", Namespace = "", IsNullable = false)]
 public class CloudAppsRetentionPolicy : ProcessingInfoBase {
     
     /// <summary>
     /// Starts at 1825 to match the declared default, but the Specified flag starts false.
     /// </summary>
-    private int numOfDaysForMediaPruningField = (int)1825;
+    private int numOfDaysForMediaPruningField = 1825;
     
     /// <summary>
     /// This flag is public, so it can be cleared or set without going through the property. The
@@ -27,7 +27,7 @@ public class CloudAppsRetentionPolicy : ProcessingInfoBase {
     /// </summary>
     public bool numOfDaysForMediaPruningFieldSpecified;
     
-    private int numOfDaysForRetainingBackupVersionsField = (int)0;
+    private int numOfDaysForRetainingBackupVersionsField = 0;
     
     public bool numOfDaysForRetainingBackupVersionsFieldSpecified;
     
@@ -39,12 +39,12 @@ public class CloudAppsRetentionPolicy : ProcessingInfoBase {
     
     public bool typeFieldSpecified;
     
-    private int numOfDaysForMediaPruningForDeletedEntitiesField = (int)0;
+    private int numOfDaysForMediaPruningForDeletedEntitiesField = 0;
     
     public bool numOfDaysForMediaPruningForDeletedEntitiesFieldSpecified;
     
     [System.Xml.Serialization.XmlAttribute()]
-    [XmlManagedMsg.DefaultValueAttribute(defaultValue=(int)1825)]
+    [XmlManagedMsg.DefaultValueAttribute(defaultValue=1825)]
     [XmlManagedMsg.ProtoMember((Int64)11402296L)]
     public int numOfDaysForMediaPruning {
         get {
@@ -66,7 +66,7 @@ public class CloudAppsRetentionPolicy : ProcessingInfoBase {
     }
 
     [System.Xml.Serialization.XmlAttribute()]
-    [XmlManagedMsg.DefaultValueAttribute(defaultValue=(int)0)]
+    [XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
     [XmlManagedMsg.ProtoMember((Int64)3167909L)]
     public int numOfDaysForRetainingBackupVersions {
         get {
@@ -333,7 +333,7 @@ public class CloudAppsRetentionPolicy : ProcessingInfoBase {
               case XmlManagedMsg.AttributeEnum.defaultValue: {
                 // This value mirrors the 1825 field initializer and the attribute on
                 // numOfDaysForMediaPruning. All three must change together.
-                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (int)1825 };
+                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = 1825 };
               }  
               case XmlManagedMsg.AttributeEnum.ProtoMember: {
                 return new XmlManagedMsg.ProtoMember(11402296);
@@ -352,7 +352,7 @@ public class CloudAppsRetentionPolicy : ProcessingInfoBase {
           if ( fieldId == 3167909 ) {
             switch(attributeName) { 
               case XmlManagedMsg.AttributeEnum.defaultValue: {
-                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (int)0 };
+                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = 0 };
               }  
               case XmlManagedMsg.AttributeEnum.ProtoMember: {
                 return new XmlManagedMsg.ProtoMember(3167909);

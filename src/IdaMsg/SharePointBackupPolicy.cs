@@ -345,7 +345,7 @@ namespace IdaMsg
                            case XmlManagedMsg.AttributeEnum.TextAttribute:
                                return new XmlManagedMsg.TextAttribute() { text = "Skip Teams Content"};
                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                               return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (bool)false};
+                               return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = false};
                            case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 39977544L};
                            case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
@@ -362,7 +362,7 @@ namespace IdaMsg
                        {
                            default: return null;
                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                               return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (bool)false};
+                               return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = false};
                            case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
                                return new XmlManagedMsg.ProtoMember(3749116);
                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -392,10 +392,10 @@ namespace IdaMsg
                        {
                            default: return null;
                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                               // The cast to int keeps the boxed default the same type as the
+                               // The boxed default is an int, the same type as the
                                // field. Any consumer comparing it against the field value with
                                // Equals would fail on a different numeric type.
-                               return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (int)10};
+                               return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = 10};
                            case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
                                return new XmlManagedMsg.ProtoMember(3288518);
                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -410,7 +410,7 @@ namespace IdaMsg
                            case XmlManagedMsg.AttributeEnum.TextAttribute:
                                return new XmlManagedMsg.TextAttribute() { text = "Backup Project Online"};
                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                               return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (bool)false};
+                               return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = false};
                            case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 39977543L};
                            case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:

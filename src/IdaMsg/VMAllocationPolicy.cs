@@ -438,7 +438,7 @@ namespace IdaMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [DefaultValueAttribute(defaultValue=((int)(10)))]
+        [DefaultValueAttribute(defaultValue=10)]
         [ProtoMember(11263984)]
         public int hostMemoryFreeSpacePct {
             get {

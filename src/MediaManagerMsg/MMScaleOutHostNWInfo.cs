@@ -157,7 +157,7 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
                     {
                         // Boxes the int, so the caller gets a copy; changing fieldValue does not
                         // change hostId.
-                        fieldValue = (object)this.hostId;
+                        fieldValue = this.hostId;
                         return this.hostIdFieldSpecified;
                     }
                     break;
@@ -166,7 +166,7 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
                  {
                     if (fieldId == 11899614)
                     {
-                        fieldValue = (object)this.sSDSIPAddress;
+                        fieldValue = this.sSDSIPAddress;
                         return this.sSDSIPAddressFieldSpecified;
                     }
                     break;
@@ -175,7 +175,7 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
                  {
                     if (fieldId == 12711215)
                     {
-                        fieldValue = (object)this.sPublicHostName;
+                        fieldValue = this.sPublicHostName;
                         return this.sPublicHostNameFieldSpecified;
                     }
                     break;
@@ -184,7 +184,7 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
                  {
                     if (fieldId == 9600066)
                     {
-                        fieldValue = (object)this.sSDSHostName;
+                        fieldValue = this.sSDSHostName;
                         return this.sSDSHostNameFieldSpecified;
                     }
                     break;
@@ -193,7 +193,7 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
                  {
                     if (fieldId == 7681937)
                     {
-                        fieldValue = (object)this.sPublicIPAddress;
+                        fieldValue = this.sPublicIPAddress;
                         return this.sPublicIPAddressFieldSpecified;
                     }
                     break;
@@ -341,7 +341,7 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
                 if (fieldId == 13251811)
                 {
                     // hostId is PT_Primitive, while the string fields use PT_PrimitiveString.
-                    return new XmlManagedMsg.Fdef("hostId", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_Primitive), 13251811, false, false); 
+                    return new XmlManagedMsg.Fdef("hostId", PrimitiveType.PT_Primitive, 13251811, false, false); 
                 }
                 break;
             }
@@ -349,7 +349,7 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
             {
                 if (fieldId == 11899614)
                 {
-                    return new XmlManagedMsg.Fdef("sSDSIPAddress", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_PrimitiveString), 11899614, false, false); 
+                    return new XmlManagedMsg.Fdef("sSDSIPAddress", PrimitiveType.PT_PrimitiveString, 11899614, false, false); 
                 }
                 break;
             }
@@ -357,7 +357,7 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
             {
                 if (fieldId == 12711215)
                 {
-                    return new XmlManagedMsg.Fdef("sPublicHostName", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_PrimitiveString), 12711215, false, false); 
+                    return new XmlManagedMsg.Fdef("sPublicHostName", PrimitiveType.PT_PrimitiveString, 12711215, false, false); 
                 }
                 break;
             }
@@ -365,7 +365,7 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
             {
                 if (fieldId == 9600066)
                 {
-                    return new XmlManagedMsg.Fdef("sSDSHostName", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_PrimitiveString), 9600066, false, false); 
+                    return new XmlManagedMsg.Fdef("sSDSHostName", PrimitiveType.PT_PrimitiveString, 9600066, false, false); 
                 }
                 break;
             }
@@ -373,7 +373,7 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
             {
                 if (fieldId == 7681937)
                 {
-                    return new XmlManagedMsg.Fdef("sPublicIPAddress", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_PrimitiveString), 7681937, false, false); 
+                    return new XmlManagedMsg.Fdef("sPublicIPAddress", PrimitiveType.PT_PrimitiveString, 7681937, false, false); 
                 }
                 break;
             }
@@ -384,11 +384,11 @@ public class MMScaleOutHostNWInfo : ProcessingInfoBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         // Order follows property declaration, not id or last digit.
         System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-        allFields.Add(new XmlManagedMsg.Fdef("sSDSHostName", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_PrimitiveString), 9600066, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("sPublicIPAddress", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_PrimitiveString), 7681937, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("hostId", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_Primitive), 13251811, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("sSDSIPAddress", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_PrimitiveString), 11899614, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("sPublicHostName", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_PrimitiveString), 12711215, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("sSDSHostName", PrimitiveType.PT_PrimitiveString, 9600066, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("sPublicIPAddress", PrimitiveType.PT_PrimitiveString, 7681937, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("hostId", PrimitiveType.PT_Primitive, 13251811, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("sSDSIPAddress", PrimitiveType.PT_PrimitiveString, 11899614, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("sPublicHostName", PrimitiveType.PT_PrimitiveString, 12711215, false, false));
         return allFields;
     }
     

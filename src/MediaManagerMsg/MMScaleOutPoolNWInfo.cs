@@ -63,10 +63,10 @@ public class MMScaleOutPoolNWInfo : ProcessingInfoBase {
                         // can iterate without a null check.
                         if (this.nwInfo == null)
                         {
-                            fieldValue = (object)new System.Collections.Generic.List<MMScaleOutHostNWInfo>();
+                            fieldValue = new System.Collections.Generic.List<MMScaleOutHostNWInfo>();
                             return false;
                         }
-                        fieldValue = (object)this.nwInfo;
+                        fieldValue = this.nwInfo;
                         return this.nwInfoFieldSpecified;
                     }
                     break;
@@ -114,7 +114,7 @@ public class MMScaleOutPoolNWInfo : ProcessingInfoBase {
                  {
                     if (fieldId == 6609431)
                     {
-                        return (object)new MMScaleOutHostNWInfo();
+                        return new MMScaleOutHostNWInfo();
                     }
                     break;
                  }
@@ -163,7 +163,7 @@ public class MMScaleOutPoolNWInfo : ProcessingInfoBase {
                 if (fieldId == 6609431)
                 {
                     // true marks a list field, matching healthList in MMScaleOutVolumeHealthInfo.
-                    return new XmlManagedMsg.Fdef("nwInfo", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_List), 6609431, true, false); 
+                    return new XmlManagedMsg.Fdef("nwInfo", PrimitiveType.PT_List, 6609431, true, false); 
                 }
                 break;
             }
@@ -173,7 +173,7 @@ public class MMScaleOutPoolNWInfo : ProcessingInfoBase {
     
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-        allFields.Add(new XmlManagedMsg.Fdef("nwInfo", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_List), 6609431, true, false));
+        allFields.Add(new XmlManagedMsg.Fdef("nwInfo", PrimitiveType.PT_List, 6609431, true, false));
         return allFields;
     }
     

@@ -92,7 +92,7 @@ public class MMScaleOutVolumeHealthInfo : ProcessingInfoBase {
                  {
                     if (fieldId == 6467420)
                     {
-                        fieldValue = (object)this.sScaleOutVolumeName;
+                        fieldValue = this.sScaleOutVolumeName;
                         return this.sScaleOutVolumeNameFieldSpecified;
                     }
                     break;
@@ -105,10 +105,10 @@ public class MMScaleOutVolumeHealthInfo : ProcessingInfoBase {
                         // never receive null for this field.
                         if (this.healthList == null)
                         {
-                            fieldValue = (object)new System.Collections.Generic.List<MMScaleOutBrickHealthInfo>();
+                            fieldValue = new System.Collections.Generic.List<MMScaleOutBrickHealthInfo>();
                             return false;
                         }
-                        fieldValue = (object)this.healthList;
+                        fieldValue = this.healthList;
                         // A non-null list may still report not set, when healthListFieldSpecified
                         // was assigned false directly.
                         return this.healthListFieldSpecified;
@@ -173,7 +173,7 @@ public class MMScaleOutVolumeHealthInfo : ProcessingInfoBase {
                  {
                     if (fieldId == 1612058)
                     {
-                        return (object)new MMScaleOutBrickHealthInfo();
+                        return new MMScaleOutBrickHealthInfo();
                     }
                     break;
                  }
@@ -227,7 +227,7 @@ public class MMScaleOutVolumeHealthInfo : ProcessingInfoBase {
             {
                 if (fieldId == 6467420)
                 {
-                    return new XmlManagedMsg.Fdef("sScaleOutVolumeName", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_PrimitiveString), 6467420, false, false); 
+                    return new XmlManagedMsg.Fdef("sScaleOutVolumeName", PrimitiveType.PT_PrimitiveString, 6467420, false, false); 
                 }
                 break;
             }
@@ -236,7 +236,7 @@ public class MMScaleOutVolumeHealthInfo : ProcessingInfoBase {
                 if (fieldId == 1612058)
                 {
                     // The fourth argument is true only for list fields in these classes.
-                    return new XmlManagedMsg.Fdef("healthList", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_List), 1612058, true, false); 
+                    return new XmlManagedMsg.Fdef("healthList", PrimitiveType.PT_List, 1612058, true, false); 
                 }
                 break;
             }
@@ -247,8 +247,8 @@ public class MMScaleOutVolumeHealthInfo : ProcessingInfoBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         // Base fields come first, followed by this class's fields in declaration order.
         System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-        allFields.Add(new XmlManagedMsg.Fdef("sScaleOutVolumeName", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_PrimitiveString), 6467420, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("healthList", (XmlManagedMsg.PrimitiveType)(PrimitiveType.PT_List), 1612058, true, false));
+        allFields.Add(new XmlManagedMsg.Fdef("sScaleOutVolumeName", PrimitiveType.PT_PrimitiveString, 6467420, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("healthList", PrimitiveType.PT_List, 1612058, true, false));
         return allFields;
     }
     
