@@ -140,7 +140,7 @@ using XmlManagedMsg;
                     switch (fieldId) { 
                     // Must stay in step with the entry in getAllFields and with the attributes on
                     // the property.
-                    case 15918065: return new XmlManagedMsg.Fdef("OffsetList", (PrimitiveType)13, 15918065, /* isList: */ true, /* isEnum: */ false);                    }
+                    case 15918065: return new XmlManagedMsg.Fdef("OffsetList", PrimitiveType.Message, 15918065, /* isList: */ true, /* isEnum: */ false);                    }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -149,7 +149,7 @@ using XmlManagedMsg;
         override public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefArray = base.getAllFields();
             // This field is added after the base class fields.
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("OffsetList", (PrimitiveType)13, 15918065, /* isList: */ true, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("OffsetList", PrimitiveType.Message, 15918065, /* isList: */ true, /* isEnum: */ false));
             return fieldDefArray;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
@@ -160,10 +160,10 @@ using XmlManagedMsg;
                         switch (attributeName) {
                             // Rebuilds the attributes on the property. Keep these in step with the
                             // property attributes when either one changes.
-                            case (AttributeEnum)37: 
+                            case AttributeEnum.XmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute("OffsetList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum)25: return new XmlManagedMsg.ListAttribute("GoogleWorkspaceMsg.AttachmentOffsetInfo");
-                            case (AttributeEnum)13: return new ProtoMember(15918065);
+                            case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("GoogleWorkspaceMsg.AttachmentOffsetInfo");
+                            case AttributeEnum.ProtoMember: return new ProtoMember(15918065);
                         }
                         // A known field with an attribute kind it does not carry gives null, not
                         // the base class answer.

@@ -369,27 +369,27 @@ using XmlManagedMsg;
             switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) { 
-                    case 7807581: return new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isList: */ false, /* isEnum: */ false);                    }
+                    case 7807581: return new XmlManagedMsg.Fdef("UserPrefix", PrimitiveType.String, 7807581, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 2:
                     switch (fieldId) { 
                     // Uses the same type code as OffsetList, which is used for nested message
                     // types.
-                    case 3861852: return new XmlManagedMsg.Fdef("OriginalUser", (PrimitiveType)13, 3861852, /* isList: */ false, /* isEnum: */ false);                    }
+                    case 3861852: return new XmlManagedMsg.Fdef("OriginalUser", PrimitiveType.Message, 3861852, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 7:
                     switch (fieldId) { 
-                    case 11542757: return new XmlManagedMsg.Fdef("ThreadId", (PrimitiveType)5, 11542757, /* isList: */ false, /* isEnum: */ false); 
-                    case 2199177: return new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isList: */ false, /* isEnum: */ false); 
-                    case 9797197: return new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isList: */ false, /* isEnum: */ false);                    }
+                    case 11542757: return new XmlManagedMsg.Fdef("ThreadId", PrimitiveType.Long, 11542757, /* isList: */ false, /* isEnum: */ false); 
+                    case 2199177: return new XmlManagedMsg.Fdef("GUID", PrimitiveType.String, 2199177, /* isList: */ false, /* isEnum: */ false); 
+                    case 9797197: return new XmlManagedMsg.Fdef("DisplayName", PrimitiveType.String, 9797197, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 8:
                     switch (fieldId) { 
-                    case 14655678: return new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isList: */ false, /* isEnum: */ false);                    }
+                    case 14655678: return new XmlManagedMsg.Fdef("SMTPAddress", PrimitiveType.String, 14655678, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 9:
                     switch (fieldId) { 
-                    case 6037669: return new XmlManagedMsg.Fdef("IsHardThrottled", (PrimitiveType)11, 6037669, /* isList: */ false, /* isEnum: */ false);                    }
+                    case 6037669: return new XmlManagedMsg.Fdef("IsHardThrottled", PrimitiveType.Bool, 6037669, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -399,13 +399,13 @@ using XmlManagedMsg;
             // OriginalUser is added last, which is not the order the properties are declared. Code
             // that depends on position must follow this list.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefArray = base.getAllFields();
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isList: */ false, /* isEnum: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("ThreadId", (PrimitiveType)5, 11542757, /* isList: */ false, /* isEnum: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isList: */ false, /* isEnum: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isList: */ false, /* isEnum: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("IsHardThrottled", (PrimitiveType)11, 6037669, /* isList: */ false, /* isEnum: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isList: */ false, /* isEnum: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("OriginalUser", (PrimitiveType)13, 3861852, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("SMTPAddress", PrimitiveType.String, 14655678, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("ThreadId", PrimitiveType.Long, 11542757, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("GUID", PrimitiveType.String, 2199177, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("DisplayName", PrimitiveType.String, 9797197, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("IsHardThrottled", PrimitiveType.Bool, 6037669, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("UserPrefix", PrimitiveType.String, 7807581, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("OriginalUser", PrimitiveType.Message, 3861852, /* isList: */ false, /* isEnum: */ false));
             return fieldDefArray;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
@@ -414,9 +414,9 @@ using XmlManagedMsg;
                     switch (fieldId) { 
                     case 7807581:
                         switch (attributeName) {
-                            case (AttributeEnum)36: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMember(7807581);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(7807581);
                         }
                         return null;
                     }
@@ -427,9 +427,9 @@ using XmlManagedMsg;
                         switch (attributeName) {
                             // Element form with no explicit name, to match the attribute on the
                             // OriginalUser property.
-                            case (AttributeEnum)37: 
+                            case AttributeEnum.XmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case (AttributeEnum)13: return new ProtoMember(3861852);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(3861852);
                         }
                         return null;
                     }
@@ -438,23 +438,23 @@ using XmlManagedMsg;
                     switch (fieldId) { 
                     case 11542757:
                         switch (attributeName) {
-                            case (AttributeEnum)36: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMember(11542757);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(11542757);
                         }
                         return null;
                     case 2199177:
                         switch (attributeName) {
-                            case (AttributeEnum)36: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMember(2199177);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(2199177);
                         }
                         return null;
                     case 9797197:
                         switch (attributeName) {
-                            case (AttributeEnum)36: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMember(9797197);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(9797197);
                         }
                         return null;
                     }
@@ -463,9 +463,9 @@ using XmlManagedMsg;
                     switch (fieldId) { 
                     case 14655678:
                         switch (attributeName) {
-                            case (AttributeEnum)36: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMember(14655678);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(14655678);
                         }
                         return null;
                     }
@@ -474,9 +474,9 @@ using XmlManagedMsg;
                     switch (fieldId) { 
                     case 6037669:
                         switch (attributeName) {
-                            case (AttributeEnum)36: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMember(6037669);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(6037669);
                         }
                         return null;
                     }

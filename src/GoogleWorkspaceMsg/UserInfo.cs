@@ -240,16 +240,16 @@ using XmlManagedMsg;
                     switch (fieldId) { 
                     // All four fields share the same PrimitiveType, and all are marked
                     // isList false, unlike OffsetList.
-                    case 7807581: return new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isList: */ false, /* isEnum: */ false);                    }
+                    case 7807581: return new XmlManagedMsg.Fdef("UserPrefix", PrimitiveType.String, 7807581, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 7:
                     switch (fieldId) { 
-                    case 2199177: return new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isList: */ false, /* isEnum: */ false); 
-                    case 9797197: return new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isList: */ false, /* isEnum: */ false);                    }
+                    case 2199177: return new XmlManagedMsg.Fdef("GUID", PrimitiveType.String, 2199177, /* isList: */ false, /* isEnum: */ false); 
+                    case 9797197: return new XmlManagedMsg.Fdef("DisplayName", PrimitiveType.String, 9797197, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
                 case 8:
                     switch (fieldId) { 
-                    case 14655678: return new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isList: */ false, /* isEnum: */ false);                    }
+                    case 14655678: return new XmlManagedMsg.Fdef("SMTPAddress", PrimitiveType.String, 14655678, /* isList: */ false, /* isEnum: */ false);                    }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -259,10 +259,10 @@ using XmlManagedMsg;
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefArray = base.getAllFields();
             // Fields are added after the base class fields, in the order the properties are
             // declared.
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("SMTPAddress", (PrimitiveType)8, 14655678, /* isList: */ false, /* isEnum: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("GUID", (PrimitiveType)8, 2199177, /* isList: */ false, /* isEnum: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("DisplayName", (PrimitiveType)8, 9797197, /* isList: */ false, /* isEnum: */ false));
-            fieldDefArray.Add(new XmlManagedMsg.Fdef("UserPrefix", (PrimitiveType)8, 7807581, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("SMTPAddress", PrimitiveType.String, 14655678, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("GUID", PrimitiveType.String, 2199177, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("DisplayName", PrimitiveType.String, 9797197, /* isList: */ false, /* isEnum: */ false));
+            fieldDefArray.Add(new XmlManagedMsg.Fdef("UserPrefix", PrimitiveType.String, 7807581, /* isList: */ false, /* isEnum: */ false));
             return fieldDefArray;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
@@ -272,9 +272,9 @@ using XmlManagedMsg;
                     case 7807581:
                         switch (attributeName) {
                             // Keep this in step with the attributes on the UserPrefix property.
-                            case (AttributeEnum)36: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMember(7807581);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(7807581);
                         }
                         // A known field asked for an attribute it does not carry gives null, not
                         // the base class answer.
@@ -285,16 +285,16 @@ using XmlManagedMsg;
                     switch (fieldId) { 
                     case 2199177:
                         switch (attributeName) {
-                            case (AttributeEnum)36: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMember(2199177);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(2199177);
                         }
                         return null;
                     case 9797197:
                         switch (attributeName) {
-                            case (AttributeEnum)36: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMember(9797197);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(9797197);
                         }
                         return null;
                     }
@@ -303,9 +303,9 @@ using XmlManagedMsg;
                     switch (fieldId) { 
                     case 14655678:
                         switch (attributeName) {
-                            case (AttributeEnum)36: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (AttributeEnum)13: return new ProtoMember(14655678);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(14655678);
                         }
                         return null;
                     }

@@ -180,10 +180,10 @@ public class CleanupExpiredVMPolicyResourcesReq : ProcessingInfoBase {
                 {
                     case 5947361:
                     {
-                        // The second argument (13) differs from the values used for strings,
+                        // The second argument (Message) differs from the values used for strings,
                         // unsigned and signed integers, matching the field's message type; the
                         // first false marks it as a single value, not a list.
-                        return new XmlManagedMsg.Fdef("cleanupResources",(XmlManagedMsg.PrimitiveType)(13),5947361, false, false);
+                        return new XmlManagedMsg.Fdef("cleanupResources",XmlManagedMsg.PrimitiveType.Message,5947361, false, false);
                     }
                     default:
                     {
@@ -199,7 +199,7 @@ public class CleanupExpiredVMPolicyResourcesReq : ProcessingInfoBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = base.getAllFields();
-        flist.Add(new XmlManagedMsg.Fdef("cleanupResources",(XmlManagedMsg.PrimitiveType)(13),5947361, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("cleanupResources",XmlManagedMsg.PrimitiveType.Message,5947361, false, false));
         return flist;
     }
             public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -231,17 +231,17 @@ namespace IdaMsg
                     // with offset 8
                     if (fieldId == 9972268)
                     {
-                        return new Fdef("addRecallLink", (PrimitiveType)11, 9972268, false, false);
+                        return new Fdef("addRecallLink", PrimitiveType.Bool, 9972268, false, false);
                     }
                     if (fieldId == 3104678)
                     {
                         // The fourth argument is true only for ruleDetails, the one repeated field
                         // in these files.
-                        return new Fdef("ruleDetails", (PrimitiveType)13, 3104678, true, false);
+                        return new Fdef("ruleDetails", PrimitiveType.Message, 3104678, true, false);
                     }
                     if (fieldId == 2043188)
                     {
-                        return new Fdef("enableRules", (PrimitiveType)11, 2043188, false, false);
+                        return new Fdef("enableRules", PrimitiveType.Bool, 2043188, false, false);
                     }
                 return base.getFieldDef(fieldId);
             default:
@@ -256,9 +256,9 @@ namespace IdaMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fdefs = base.getAllFields();
-            fdefs.Add(new Fdef("addRecallLink" , (PrimitiveType)11, 9972268, false, false));
-            fdefs.Add(new Fdef("enableRules" , (PrimitiveType)11, 2043188, false, false));
-            fdefs.Add(new Fdef("ruleDetails" , (PrimitiveType)13, 3104678, true, false));
+            fdefs.Add(new Fdef("addRecallLink" , PrimitiveType.Bool, 9972268, false, false));
+            fdefs.Add(new Fdef("enableRules" , PrimitiveType.Bool, 2043188, false, false));
+            fdefs.Add(new Fdef("ruleDetails" , PrimitiveType.Message, 3104678, true, false));
             return fdefs;
         }
         

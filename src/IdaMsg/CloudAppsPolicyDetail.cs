@@ -346,36 +346,36 @@ namespace IdaMsg
                     if (fieldId == 2108820)
                     {
                         // The fourth argument is false and the fifth false: a single nested
-                        // message, not an enum. Type code 13 is used for every message-typed field
-                        // in these files.
-                        return new Fdef("backupPolicy", (PrimitiveType)13, 2108820, false, false);
+                        // message, not an enum. PrimitiveType.Message is used for every message-typed
+                        // field in these files.
+                        return new Fdef("backupPolicy", PrimitiveType.Message, 2108820, false, false);
                     }
                     if (fieldId == 9002230)
                     {
-                        return new Fdef("cleanupPolicy", (PrimitiveType)13, 9002230, false, false);
+                        return new Fdef("cleanupPolicy", PrimitiveType.Message, 9002230, false, false);
                     }
                 return base.getFieldDef(fieldId);
                 case 2:
                     // with offset 2
                     if (fieldId == 1470552)
                     {
-                        // Enum fields use type code 17 and set the last flag. The two
-                        // message-typed fields beside them carry 13 with false.
-                        return new Fdef("cloudAppPolicyType", (PrimitiveType)17, 1470552, false, true);
+                        // Enum fields use PrimitiveType.Enum and set the last flag. The two
+                        // message-typed fields beside them carry Message with false.
+                        return new Fdef("cloudAppPolicyType", PrimitiveType.Enum, 1470552, false, true);
                     }
                 return base.getFieldDef(fieldId);
                 case 4:
                     // with offset 4
                     if (fieldId == 11215344)
                     {
-                        return new Fdef("retentionPolicy", (PrimitiveType)13, 11215344, false, false);
+                        return new Fdef("retentionPolicy", PrimitiveType.Message, 11215344, false, false);
                     }
                 return base.getFieldDef(fieldId);
                 case 8:
                     // with offset 8
                     if (fieldId == 9721448)
                     {
-                        return new Fdef("cloudAppsPolicyInstanceType", (PrimitiveType)17, 9721448, false, true);
+                        return new Fdef("cloudAppsPolicyInstanceType", PrimitiveType.Enum, 9721448, false, true);
                     }
                 return base.getFieldDef(fieldId);
             default:
@@ -390,11 +390,11 @@ namespace IdaMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fdefs = base.getAllFields();
-            fdefs.Add(new Fdef("cloudAppsPolicyInstanceType" , (PrimitiveType)17, 9721448, false, true));
-            fdefs.Add(new Fdef("cloudAppPolicyType" , (PrimitiveType)17, 1470552, false, true));
-            fdefs.Add(new Fdef("backupPolicy" , (PrimitiveType)13, 2108820, false, false));
-            fdefs.Add(new Fdef("retentionPolicy" , (PrimitiveType)13, 11215344, false, false));
-            fdefs.Add(new Fdef("cleanupPolicy" , (PrimitiveType)13, 9002230, false, false));
+            fdefs.Add(new Fdef("cloudAppsPolicyInstanceType" , PrimitiveType.Enum, 9721448, false, true));
+            fdefs.Add(new Fdef("cloudAppPolicyType" , PrimitiveType.Enum, 1470552, false, true));
+            fdefs.Add(new Fdef("backupPolicy" , PrimitiveType.Message, 2108820, false, false));
+            fdefs.Add(new Fdef("retentionPolicy" , PrimitiveType.Message, 11215344, false, false));
+            fdefs.Add(new Fdef("cleanupPolicy" , PrimitiveType.Message, 9002230, false, false));
             return fdefs;
         }
         

@@ -550,11 +550,11 @@ public class ContentIndexFileFilters : ProcessingInfoBase {
                 {
                     case 9041641:
                     {
-                        return new XmlManagedMsg.Fdef("includeDocTypes",(XmlManagedMsg.PrimitiveType)(9),9041641, false, false);
+                        return new XmlManagedMsg.Fdef("includeDocTypes",XmlManagedMsg.PrimitiveType.WString,9041641, false, false);
                     }
                     case 12987931:
                     {
-                        return new XmlManagedMsg.Fdef("excludeDocTypes",(XmlManagedMsg.PrimitiveType)(9),12987931, false, false);
+                        return new XmlManagedMsg.Fdef("excludeDocTypes",XmlManagedMsg.PrimitiveType.WString,12987931, false, false);
                     }
                     default:
                     {
@@ -569,7 +569,7 @@ public class ContentIndexFileFilters : ProcessingInfoBase {
                 {
                     case 3048742:
                     {
-                        return new XmlManagedMsg.Fdef("includePaths",(XmlManagedMsg.PrimitiveType)(8),3048742, true, false);
+                        return new XmlManagedMsg.Fdef("includePaths",XmlManagedMsg.PrimitiveType.String,3048742, true, false);
                     }
                     default:
                     {
@@ -584,11 +584,11 @@ public class ContentIndexFileFilters : ProcessingInfoBase {
                 {
                     case 15488853:
                     {
-                        return new XmlManagedMsg.Fdef("maxDocSize",(XmlManagedMsg.PrimitiveType)(2),15488853, false, false);
+                        return new XmlManagedMsg.Fdef("maxDocSize",XmlManagedMsg.PrimitiveType.UInt,15488853, false, false);
                     }
                     case 10007303:
                     {
-                        return new XmlManagedMsg.Fdef("globalFilterFlag",(XmlManagedMsg.PrimitiveType)(2),10007303, false, false);
+                        return new XmlManagedMsg.Fdef("globalFilterFlag",XmlManagedMsg.PrimitiveType.UInt,10007303, false, false);
                     }
                     default:
                     {
@@ -603,7 +603,7 @@ public class ContentIndexFileFilters : ProcessingInfoBase {
                 {
                     case 5696308:
                     {
-                        return new XmlManagedMsg.Fdef("excludePaths",(XmlManagedMsg.PrimitiveType)(8),5696308, true, false);
+                        return new XmlManagedMsg.Fdef("excludePaths",XmlManagedMsg.PrimitiveType.String,5696308, true, false);
                     }
                     default:
                     {
@@ -618,7 +618,7 @@ public class ContentIndexFileFilters : ProcessingInfoBase {
                 {
                     case 4460199:
                     {
-                        return new XmlManagedMsg.Fdef("minDocSize",(XmlManagedMsg.PrimitiveType)(2),4460199, false, false);
+                        return new XmlManagedMsg.Fdef("minDocSize",XmlManagedMsg.PrimitiveType.UInt,4460199, false, false);
                     }
                     default:
                     {
@@ -638,13 +638,13 @@ public class ContentIndexFileFilters : ProcessingInfoBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = base.getAllFields();
-        flist.Add(new XmlManagedMsg.Fdef("includeDocTypes",(XmlManagedMsg.PrimitiveType)(9),9041641, false, false));
-        flist.Add(new XmlManagedMsg.Fdef("minDocSize",(XmlManagedMsg.PrimitiveType)(2),4460199, false, false));
-        flist.Add(new XmlManagedMsg.Fdef("maxDocSize",(XmlManagedMsg.PrimitiveType)(2),15488853, false, false));
-        flist.Add(new XmlManagedMsg.Fdef("excludeDocTypes",(XmlManagedMsg.PrimitiveType)(9),12987931, false, false));
-        flist.Add(new XmlManagedMsg.Fdef("globalFilterFlag",(XmlManagedMsg.PrimitiveType)(2),10007303, false, false));
-        flist.Add(new XmlManagedMsg.Fdef("excludePaths",(XmlManagedMsg.PrimitiveType)(8),5696308, true, false));
-        flist.Add(new XmlManagedMsg.Fdef("includePaths",(XmlManagedMsg.PrimitiveType)(8),3048742, true, false));
+        flist.Add(new XmlManagedMsg.Fdef("includeDocTypes",XmlManagedMsg.PrimitiveType.WString,9041641, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("minDocSize",XmlManagedMsg.PrimitiveType.UInt,4460199, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("maxDocSize",XmlManagedMsg.PrimitiveType.UInt,15488853, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("excludeDocTypes",XmlManagedMsg.PrimitiveType.WString,12987931, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("globalFilterFlag",XmlManagedMsg.PrimitiveType.UInt,10007303, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("excludePaths",XmlManagedMsg.PrimitiveType.String,5696308, true, false));
+        flist.Add(new XmlManagedMsg.Fdef("includePaths",XmlManagedMsg.PrimitiveType.String,3048742, true, false));
         return flist;
     }
             /// <summary>

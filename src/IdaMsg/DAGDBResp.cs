@@ -263,16 +263,16 @@ namespace IdaMsg
                 case XmlManagedMsg.FieldIdMapping.field3:
                     // The trailing true marks this field as a list, which matches the
                     // ListAttribute on dagDBs.
-                    if (fieldId == 2842603) return new XmlManagedMsg.Fdef("dagDBs", (XmlManagedMsg.PrimitiveType)13, 2842603, true, false);
+                    if (fieldId == 2842603) return new XmlManagedMsg.Fdef("dagDBs", XmlManagedMsg.PrimitiveType.Message, 2842603, true, false);
                     break;
                 case XmlManagedMsg.FieldIdMapping.field4:
-                    if (fieldId == 6586254) return new XmlManagedMsg.Fdef("clientEntity", (XmlManagedMsg.PrimitiveType)13, 6586254, false, false);
+                    if (fieldId == 6586254) return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Message, 6586254, false, false);
                     break;
                 case XmlManagedMsg.FieldIdMapping.field5:
-                    if (fieldId == 8654215) return new XmlManagedMsg.Fdef("bGetRecoveryDB", (XmlManagedMsg.PrimitiveType)11, 8654215, false, false);
+                    if (fieldId == 8654215) return new XmlManagedMsg.Fdef("bGetRecoveryDB", XmlManagedMsg.PrimitiveType.Bool, 8654215, false, false);
                     break;
                 case XmlManagedMsg.FieldIdMapping.field6:
-                    if (fieldId == 12122306) return new XmlManagedMsg.Fdef("bGetUnassociatedDBs", (XmlManagedMsg.PrimitiveType)11, 12122306, false, false);
+                    if (fieldId == 12122306) return new XmlManagedMsg.Fdef("bGetUnassociatedDBs", XmlManagedMsg.PrimitiveType.Bool, 12122306, false, false);
                     break;
              }
             return base.getFieldDef(fieldId);
@@ -284,10 +284,10 @@ namespace IdaMsg
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
              System.Collections.Generic.List<XmlManagedMsg.Fdef> res = base.getAllFields();
-             res.Add(new XmlManagedMsg.Fdef("bGetRecoveryDB", (XmlManagedMsg.PrimitiveType)11, 8654215, false, false));
-             res.Add(new XmlManagedMsg.Fdef("bGetUnassociatedDBs", (XmlManagedMsg.PrimitiveType)11, 12122306, false, false));
-             res.Add(new XmlManagedMsg.Fdef("dagDBs", (XmlManagedMsg.PrimitiveType)13, 2842603, true, false));
-             res.Add(new XmlManagedMsg.Fdef("clientEntity", (XmlManagedMsg.PrimitiveType)13, 6586254, false, false));
+             res.Add(new XmlManagedMsg.Fdef("bGetRecoveryDB", XmlManagedMsg.PrimitiveType.Bool, 8654215, false, false));
+             res.Add(new XmlManagedMsg.Fdef("bGetUnassociatedDBs", XmlManagedMsg.PrimitiveType.Bool, 12122306, false, false));
+             res.Add(new XmlManagedMsg.Fdef("dagDBs", XmlManagedMsg.PrimitiveType.Message, 2842603, true, false));
+             res.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Message, 6586254, false, false));
              return res;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

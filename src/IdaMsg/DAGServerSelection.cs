@@ -265,17 +265,17 @@ namespace IdaMsg
                 case XmlManagedMsg.FieldIdMapping.field0:
                     // PrimitiveType 17 with a final true is used only for the enum field. The
                     // booleans use 11 and the object and list fields use 13.
-                    if (fieldId == 16043750) return new XmlManagedMsg.Fdef("selectionType", (XmlManagedMsg.PrimitiveType)17, 16043750, false, true);
+                    if (fieldId == 16043750) return new XmlManagedMsg.Fdef("selectionType", XmlManagedMsg.PrimitiveType.Enum, 16043750, false, true);
                     break;
                 case XmlManagedMsg.FieldIdMapping.field2:
-                    if (fieldId == 10517232) return new XmlManagedMsg.Fdef("detectedDBServers", (XmlManagedMsg.PrimitiveType)13, 10517232, true, false);
-                    if (fieldId == 360142) return new XmlManagedMsg.Fdef("useLastActivationpreference", (XmlManagedMsg.PrimitiveType)11, 360142, false, false);
+                    if (fieldId == 10517232) return new XmlManagedMsg.Fdef("detectedDBServers", XmlManagedMsg.PrimitiveType.Message, 10517232, true, false);
+                    if (fieldId == 360142) return new XmlManagedMsg.Fdef("useLastActivationpreference", XmlManagedMsg.PrimitiveType.Bool, 360142, false, false);
                     break;
                 case XmlManagedMsg.FieldIdMapping.field6:
-                    if (fieldId == 4237116) return new XmlManagedMsg.Fdef("passiveCopy", (XmlManagedMsg.PrimitiveType)11, 4237116, false, false);
+                    if (fieldId == 4237116) return new XmlManagedMsg.Fdef("passiveCopy", XmlManagedMsg.PrimitiveType.Bool, 4237116, false, false);
                     break;
                 case XmlManagedMsg.FieldIdMapping.field9:
-                    if (fieldId == 13414299) return new XmlManagedMsg.Fdef("activeCopy", (XmlManagedMsg.PrimitiveType)11, 13414299, false, false);
+                    if (fieldId == 13414299) return new XmlManagedMsg.Fdef("activeCopy", XmlManagedMsg.PrimitiveType.Bool, 13414299, false, false);
                     break;
              }
             return base.getFieldDef(fieldId);
@@ -287,11 +287,11 @@ namespace IdaMsg
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
              System.Collections.Generic.List<XmlManagedMsg.Fdef> res = base.getAllFields();
-             res.Add(new XmlManagedMsg.Fdef("selectionType", (XmlManagedMsg.PrimitiveType)17, 16043750, false, true));
-             res.Add(new XmlManagedMsg.Fdef("activeCopy", (XmlManagedMsg.PrimitiveType)11, 13414299, false, false));
-             res.Add(new XmlManagedMsg.Fdef("useLastActivationpreference", (XmlManagedMsg.PrimitiveType)11, 360142, false, false));
-             res.Add(new XmlManagedMsg.Fdef("passiveCopy", (XmlManagedMsg.PrimitiveType)11, 4237116, false, false));
-             res.Add(new XmlManagedMsg.Fdef("detectedDBServers", (XmlManagedMsg.PrimitiveType)13, 10517232, true, false));
+             res.Add(new XmlManagedMsg.Fdef("selectionType", XmlManagedMsg.PrimitiveType.Enum, 16043750, false, true));
+             res.Add(new XmlManagedMsg.Fdef("activeCopy", XmlManagedMsg.PrimitiveType.Bool, 13414299, false, false));
+             res.Add(new XmlManagedMsg.Fdef("useLastActivationpreference", XmlManagedMsg.PrimitiveType.Bool, 360142, false, false));
+             res.Add(new XmlManagedMsg.Fdef("passiveCopy", XmlManagedMsg.PrimitiveType.Bool, 4237116, false, false));
+             res.Add(new XmlManagedMsg.Fdef("detectedDBServers", XmlManagedMsg.PrimitiveType.Message, 10517232, true, false));
              return res;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -455,58 +455,58 @@ namespace IdaMsg {
             switch(fieldId%10) {
                 case 0: {
                     if (fieldId == 8596930) {
-                        return new Fdef("exchMailboxOptions", ((PrimitiveType)(13)), 8596930, false, false);
+                        return new Fdef("exchMailboxOptions", PrimitiveType.Message, 8596930, false, false);
                     }
                     if (fieldId == 12530970) {
-                        return new Fdef("archiveUsingOnlyCreationTime", ((PrimitiveType)(11)), 12530970, false, false);
+                        return new Fdef("archiveUsingOnlyCreationTime", PrimitiveType.Bool, 12530970, false, false);
                     }
                     if (fieldId == 11502720) {
-                        return new Fdef("excludeFolderFilter", ((PrimitiveType)(13)), 11502720, false, false);
+                        return new Fdef("excludeFolderFilter", PrimitiveType.Message, 11502720, false, false);
                     }
                     break;
                 }
                 case 1: {
                     if (fieldId == 4042521) {
-                        return new Fdef("deleteArchivedMessages", ((PrimitiveType)(11)), 4042521, false, false);
+                        return new Fdef("deleteArchivedMessages", PrimitiveType.Bool, 4042521, false, false);
                     }
                     break;
                 }
                 case 5: {
                     if (fieldId == 8947185) {
-                        return new Fdef("startDateEnabled", ((PrimitiveType)(11)), 8947185, false, false);
+                        return new Fdef("startDateEnabled", PrimitiveType.Bool, 8947185, false, false);
                     }
                     break;
                 }
                 case 6: {
                     if (fieldId == 9974166) {
-                        return new Fdef("contentStoreOptions", ((PrimitiveType)(13)), 9974166, false, false);
+                        return new Fdef("contentStoreOptions", PrimitiveType.Message, 9974166, false, false);
                     }
                     if (fieldId == 927536) {
-                        return new Fdef("startDate", ((PrimitiveType)(4)), 927536, false, false);
+                        return new Fdef("startDate", PrimitiveType.ULong, 927536, false, false);
                     }
                     break;
                 }
                 case 7: {
                     if (fieldId == 2885417) {
-                        return new Fdef("endDate", ((PrimitiveType)(4)), 2885417, false, false);
+                        return new Fdef("endDate", PrimitiveType.ULong, 2885417, false, false);
                     }
                     if (fieldId == 15003927) {
-                        return new Fdef("contentIndexProps", ((PrimitiveType)(13)), 15003927, false, false);
+                        return new Fdef("contentIndexProps", PrimitiveType.Message, 15003927, false, false);
                     }
                     if (fieldId == 5581827) {
-                        return new Fdef("excludeMessageClassFilter", ((PrimitiveType)(13)), 5581827, false, false);
+                        return new Fdef("excludeMessageClassFilter", PrimitiveType.Message, 5581827, false, false);
                     }
                     break;
                 }
                 case 8: {
                     if (fieldId == 10892878) {
-                        return new Fdef("includeFolderFilter", ((PrimitiveType)(13)), 10892878, false, false);
+                        return new Fdef("includeFolderFilter", PrimitiveType.Message, 10892878, false, false);
                     }
                     if (fieldId == 9107618) {
-                        return new Fdef("useExchangeRestriction", ((PrimitiveType)(11)), 9107618, false, false);
+                        return new Fdef("useExchangeRestriction", PrimitiveType.Bool, 9107618, false, false);
                     }
                     if (fieldId == 15100888) {
-                        return new Fdef("endDateEnabled", ((PrimitiveType)(11)), 15100888, false, false);
+                        return new Fdef("endDateEnabled", PrimitiveType.Bool, 15100888, false, false);
                     }
                     break;
                 }
@@ -519,19 +519,19 @@ namespace IdaMsg {
             // differs from declaration order: scalar fields first, then nested messages. Callers
             // relying on position get this order.
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("deleteArchivedMessages", ((PrimitiveType)(11)), 4042521, false, false));
-            allFields.Add(new Fdef("endDate", ((PrimitiveType)(4)), 2885417, false, false));
-            allFields.Add(new Fdef("archiveUsingOnlyCreationTime", ((PrimitiveType)(11)), 12530970, false, false));
-            allFields.Add(new Fdef("useExchangeRestriction", ((PrimitiveType)(11)), 9107618, false, false));
-            allFields.Add(new Fdef("startDateEnabled", ((PrimitiveType)(11)), 8947185, false, false));
-            allFields.Add(new Fdef("endDateEnabled", ((PrimitiveType)(11)), 15100888, false, false));
-            allFields.Add(new Fdef("startDate", ((PrimitiveType)(4)), 927536, false, false));
-            allFields.Add(new Fdef("exchMailboxOptions", ((PrimitiveType)(13)), 8596930, false, false));
-            allFields.Add(new Fdef("includeFolderFilter", ((PrimitiveType)(13)), 10892878, false, false));
-            allFields.Add(new Fdef("contentStoreOptions", ((PrimitiveType)(13)), 9974166, false, false));
-            allFields.Add(new Fdef("excludeFolderFilter", ((PrimitiveType)(13)), 11502720, false, false));
-            allFields.Add(new Fdef("contentIndexProps", ((PrimitiveType)(13)), 15003927, false, false));
-            allFields.Add(new Fdef("excludeMessageClassFilter", ((PrimitiveType)(13)), 5581827, false, false));
+            allFields.Add(new Fdef("deleteArchivedMessages", PrimitiveType.Bool, 4042521, false, false));
+            allFields.Add(new Fdef("endDate", PrimitiveType.ULong, 2885417, false, false));
+            allFields.Add(new Fdef("archiveUsingOnlyCreationTime", PrimitiveType.Bool, 12530970, false, false));
+            allFields.Add(new Fdef("useExchangeRestriction", PrimitiveType.Bool, 9107618, false, false));
+            allFields.Add(new Fdef("startDateEnabled", PrimitiveType.Bool, 8947185, false, false));
+            allFields.Add(new Fdef("endDateEnabled", PrimitiveType.Bool, 15100888, false, false));
+            allFields.Add(new Fdef("startDate", PrimitiveType.ULong, 927536, false, false));
+            allFields.Add(new Fdef("exchMailboxOptions", PrimitiveType.Message, 8596930, false, false));
+            allFields.Add(new Fdef("includeFolderFilter", PrimitiveType.Message, 10892878, false, false));
+            allFields.Add(new Fdef("contentStoreOptions", PrimitiveType.Message, 9974166, false, false));
+            allFields.Add(new Fdef("excludeFolderFilter", PrimitiveType.Message, 11502720, false, false));
+            allFields.Add(new Fdef("contentIndexProps", PrimitiveType.Message, 15003927, false, false));
+            allFields.Add(new Fdef("excludeMessageClassFilter", PrimitiveType.Message, 5581827, false, false));
             return allFields;
         }
         

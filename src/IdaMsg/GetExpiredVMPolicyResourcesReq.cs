@@ -313,7 +313,7 @@ public class GetExpiredVMPolicyResourcesReq : ProcessingInfoBase {
                     {
                         // Marked as a list (true) of message type 13, which matches the
                         // VMAllocationPolicyEntity items returned by getElementInstance.
-                        return new XmlManagedMsg.Fdef("policyList",(XmlManagedMsg.PrimitiveType)(13),16244976, true, false);
+                        return new XmlManagedMsg.Fdef("policyList",XmlManagedMsg.PrimitiveType.Message,16244976, true, false);
                     }
                     default:
                     {
@@ -328,7 +328,7 @@ public class GetExpiredVMPolicyResourcesReq : ProcessingInfoBase {
                 {
                     case 14390319:
                     {
-                        return new XmlManagedMsg.Fdef("runbookId",(XmlManagedMsg.PrimitiveType)(1),14390319, false, false);
+                        return new XmlManagedMsg.Fdef("runbookId",XmlManagedMsg.PrimitiveType.Int,14390319, false, false);
                     }
                     default:
                     {
@@ -343,7 +343,7 @@ public class GetExpiredVMPolicyResourcesReq : ProcessingInfoBase {
                 {
                     case 15315621:
                     {
-                        return new XmlManagedMsg.Fdef("recoveryGroupId",(XmlManagedMsg.PrimitiveType)(1),15315621, false, false);
+                        return new XmlManagedMsg.Fdef("recoveryGroupId",XmlManagedMsg.PrimitiveType.Int,15315621, false, false);
                     }
                     default:
                     {
@@ -360,9 +360,9 @@ public class GetExpiredVMPolicyResourcesReq : ProcessingInfoBase {
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = base.getAllFields();
         // The base list comes first, then this class's fields in this order.
-        flist.Add(new XmlManagedMsg.Fdef("runbookId",(XmlManagedMsg.PrimitiveType)(1),14390319, false, false));
-        flist.Add(new XmlManagedMsg.Fdef("recoveryGroupId",(XmlManagedMsg.PrimitiveType)(1),15315621, false, false));
-        flist.Add(new XmlManagedMsg.Fdef("policyList",(XmlManagedMsg.PrimitiveType)(13),16244976, true, false));
+        flist.Add(new XmlManagedMsg.Fdef("runbookId",XmlManagedMsg.PrimitiveType.Int,14390319, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("recoveryGroupId",XmlManagedMsg.PrimitiveType.Int,15315621, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("policyList",XmlManagedMsg.PrimitiveType.Message,16244976, true, false));
         return flist;
     }
             public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

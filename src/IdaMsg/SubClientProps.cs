@@ -147,10 +147,10 @@ namespace IdaMsg
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case XmlManagedMsg.FieldIdMapping.field3:
-                    if (fieldId == 5039553) return new XmlManagedMsg.Fdef("dagSubClient", (XmlManagedMsg.PrimitiveType)13, 5039553, false, false);
+                    if (fieldId == 5039553) return new XmlManagedMsg.Fdef("dagSubClient", XmlManagedMsg.PrimitiveType.Message, 5039553, false, false);
                     break;
                 case XmlManagedMsg.FieldIdMapping.field7:
-                    if (fieldId == 8838887) return new XmlManagedMsg.Fdef("edcSubClient", (XmlManagedMsg.PrimitiveType)13, 8838887, false, false);
+                    if (fieldId == 8838887) return new XmlManagedMsg.Fdef("edcSubClient", XmlManagedMsg.PrimitiveType.Message, 8838887, false, false);
                     break;
              }
             return base.getFieldDef(fieldId);
@@ -162,8 +162,8 @@ namespace IdaMsg
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
              System.Collections.Generic.List<XmlManagedMsg.Fdef> res = base.getAllFields();
-             res.Add(new XmlManagedMsg.Fdef("edcSubClient", (XmlManagedMsg.PrimitiveType)13, 8838887, false, false));
-             res.Add(new XmlManagedMsg.Fdef("dagSubClient", (XmlManagedMsg.PrimitiveType)13, 5039553, false, false));
+             res.Add(new XmlManagedMsg.Fdef("edcSubClient", XmlManagedMsg.PrimitiveType.Message, 8838887, false, false));
+             res.Add(new XmlManagedMsg.Fdef("dagSubClient", XmlManagedMsg.PrimitiveType.Message, 5039553, false, false));
              return res;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
