@@ -117,7 +117,7 @@ public bool isincludeMsgsLargerThanSet {
 get {
 return this.includeMsgsLargerThanFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>endDate</summary>
@@ -136,7 +136,7 @@ public bool isendDateSet {
 get {
 return this.endDateFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>primaryMailbox</summary>
@@ -156,7 +156,7 @@ public bool isprimaryMailboxSet {
 get {
 return this.primaryMailboxFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>includeMsgsOlderThan</summary>
@@ -174,7 +174,7 @@ public bool isincludeMsgsOlderThanSet {
 get {
 return this.includeMsgsOlderThanFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>includePurgesFolder</summary>
@@ -192,7 +192,7 @@ public bool isincludePurgesFolderSet {
 get {
 return this.includePurgesFolderFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>disabledMailbox</summary>
@@ -211,7 +211,7 @@ public bool isdisabledMailboxSet {
 get {
 return this.disabledMailboxFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>saveConversationMetaData</summary>
@@ -229,7 +229,7 @@ public bool issaveConversationMetaDataSet {
 get {
 return this.saveConversationMetaDataFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>excludeMessageClassFilter</summary>
@@ -249,7 +249,7 @@ public bool isexcludeMessageClassFilterSet {
 get {
 return this.excludeMessageClassFilterFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>includeVersionsFolder</summary>
@@ -267,7 +267,7 @@ public bool isincludeVersionsFolderSet {
 get {
 return this.includeVersionsFolderFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>enableMailBoxQuota</summary>
@@ -285,7 +285,7 @@ public bool isenableMailBoxQuotaSet {
 get {
 return this.enableMailBoxQuotaFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>selfServiceEnabled</summary>
@@ -303,7 +303,7 @@ public bool isselfServiceEnabledSet {
 get {
 return this.selfServiceEnabledFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>archiveUsingOnlyCreationTime</summary>
@@ -321,7 +321,7 @@ public bool isarchiveUsingOnlyCreationTimeSet {
 get {
 return this.archiveUsingOnlyCreationTimeFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>skipMailBoxesExceededQuota</summary>
@@ -340,7 +340,7 @@ public bool isskipMailBoxesExceededQuotaSet {
 get {
 return this.skipMailBoxesExceededQuotaFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>includeFolderFilter</summary>
@@ -360,7 +360,7 @@ public bool isincludeFolderFilterSet {
 get {
 return this.includeFolderFilterFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>useExchangeRestriction</summary>
@@ -379,7 +379,7 @@ public bool isuseExchangeRestrictionSet {
 get {
 return this.useExchangeRestrictionFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>backupDeletedItemRetention</summary>
@@ -397,7 +397,7 @@ public bool isbackupDeletedItemRetentionSet {
 get {
 return this.backupDeletedItemRetentionFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>includeDiscoveryHoldsFolder</summary>
@@ -415,7 +415,7 @@ public bool isincludeDiscoveryHoldsFolderSet {
 get {
 return this.includeDiscoveryHoldsFolderFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>archiveUsingOnlyReceivedTime</summary>
@@ -433,7 +433,7 @@ public bool isarchiveUsingOnlyReceivedTimeSet {
 get {
 return this.archiveUsingOnlyReceivedTimeFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>archiveMailbox</summary>
@@ -451,7 +451,7 @@ public bool isarchiveMailboxSet {
 get {
 return this.archiveMailboxFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>excludeFolderFilter</summary>
@@ -471,7 +471,7 @@ public bool isexcludeFolderFilterSet {
 get {
 return this.excludeFolderFilterFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>contentIndexProps</summary>
@@ -491,7 +491,7 @@ public bool iscontentIndexPropsSet {
 get {
 return this.contentIndexPropsFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>backupStubs</summary>
@@ -509,7 +509,7 @@ public bool isbackupStubsSet {
 get {
 return this.backupStubsFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>startDateEnabled</summary>
@@ -528,7 +528,7 @@ public bool isstartDateEnabledSet {
 get {
 return this.startDateEnabledFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>includeCategories</summary>
@@ -546,7 +546,7 @@ public bool isincludeCategoriesSet {
 get {
 return this.includeCategoriesFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>includeOnlyMsgsWithAttachemts</summary>
@@ -564,7 +564,7 @@ public bool isincludeOnlyMsgsWithAttachemtsSet {
 get {
 return this.includeOnlyMsgsWithAttachemtsFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>endDateEnabled</summary>
@@ -583,7 +583,7 @@ public bool isendDateEnabledSet {
 get {
 return this.endDateEnabledFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>startDate</summary>
@@ -602,7 +602,7 @@ public bool isstartDateSet {
 get {
 return this.startDateFieldSpecified;
 } set {
-// Bug: (HS-18661) Added setter for fields wit Get method as XmlSerializer requires both Get and Set methods.
+// XmlSerializer requires both a getter and a setter.
  }}
 
 /// <summary>
