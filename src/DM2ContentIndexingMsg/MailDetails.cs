@@ -323,8 +323,8 @@ namespace DM2ContentIndexingMsg
 			// Buckets by last digit. For example, 1353420 and 5378010 both end in 0, and 5963769
 			// and 6179 both end in 9, so each pair shares a case. Ids ending in 1, 2 or 8 belong
 			// to no field here and go straight to the base class.
-			int attMasked = fieldId % 10;
-			switch (attMasked) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				case 0:
 					switch (fieldId) {
 						case 1353420:
@@ -413,8 +413,8 @@ namespace DM2ContentIndexingMsg
 
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int attMasked = fieldId % 10;
-			switch (attMasked) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				case 0:
 					switch (fieldId) {
 						case 1353420:
@@ -478,16 +478,16 @@ namespace DM2ContentIndexingMsg
 
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			int attMasked = fieldId % 10;
-			switch (attMasked) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 			};
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 
 		public override object getElementInstance(int fieldId)
 		{
-			int attMasked = fieldId % 10;
-			switch (attMasked) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				// Only the three list fields give back an element instance. mailSender and
 				// mailFrom share last digits with list ids but are not lists, so they return null.
 				case 0:
@@ -516,8 +516,8 @@ namespace DM2ContentIndexingMsg
 
 		public override object getMapKeyInstance(int fieldId)
 		{
-			int attMasked = fieldId % 10;
-			switch (attMasked) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				default:
 					break;
 			};
@@ -526,8 +526,8 @@ namespace DM2ContentIndexingMsg
 
 		public override object getMapValueInstance(int fieldId)
 		{
-			int attMasked = fieldId % 10;
-			switch (attMasked) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				default:
 					break;
 			};
@@ -566,8 +566,8 @@ namespace DM2ContentIndexingMsg
 
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int attMasked = fieldId % 10;
-			switch (attMasked) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				case 0:
 					switch (fieldId) {
 						case 1353420:
@@ -639,8 +639,8 @@ namespace DM2ContentIndexingMsg
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			int attMasked = fieldId % 10;
-			switch (attMasked) {
+			int lastDigit = fieldId % 10;
+			switch (lastDigit) {
 				case 0:
 					switch (fieldId) {
 						case 1353420:

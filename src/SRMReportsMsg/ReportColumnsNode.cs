@@ -54,10 +54,10 @@ namespace SRMReportsMsg
         {
             // The last decimal digit of the id routes the call to this class or its base. For
             // example, 2096514 % 10 = 4 is handled here.
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
             bool isSetField = false;
 
-            if (objectIdRRR != 4)
+            if (lastDigit != 4)
                 return base.getFieldValue(fieldId, ref fieldValue);
 
             // at this point, we're checking fields declared in this class
@@ -87,9 +87,9 @@ namespace SRMReportsMsg
         }
         public override void setFieldValue(int fieldId, object fieldValue /* May be null */)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
-            if (objectIdRRR != 4)
+            if (lastDigit != 4)
             {
                 base.setFieldValue(fieldId, fieldValue);
                 return;
@@ -112,18 +112,18 @@ namespace SRMReportsMsg
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             // This class has no map fields, so every map entry goes to the base whatever the id.
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override object getElementInstance(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             // Element instances are only created for ids ending in 4. For other ids this returns
             // null without asking the base.
-            if (objectIdRRR != 4)
+            if (lastDigit != 4)
                 return null;
 
             switch (fieldId)
@@ -135,7 +135,7 @@ namespace SRMReportsMsg
         }
         public override object getMapKeyInstance(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             switch (fieldId)
             {
@@ -144,7 +144,7 @@ namespace SRMReportsMsg
         }
         public override object getMapValueInstance(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             switch (fieldId)
             {
@@ -164,9 +164,9 @@ namespace SRMReportsMsg
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
-            if (objectIdRRR != 4)
+            if (lastDigit != 4)
                 return base.getFieldDef(fieldId);
 
             switch (fieldId)
@@ -187,9 +187,9 @@ namespace SRMReportsMsg
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
-            if (objectIdRRR != 4)
+            if (lastDigit != 4)
                 return base.getFieldAttribute(fieldId, attributeName);
 
             // at this point, we're handling attributes for fields in the current class

@@ -53,10 +53,10 @@ namespace SRMReportsMsg
         {
             // The last digit of the id selects this class. For example, 5808207 % 10 = 7. Any
             // other digit is handled by the base.
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
             bool isSetField = false;
 
-            if (objectIdRRR != 7)
+            if (lastDigit != 7)
                 return base.getFieldValue(fieldId, ref fieldValue);
 
             // at this point, we're checking fields declared in this class
@@ -84,9 +84,9 @@ namespace SRMReportsMsg
         }
         public override void setFieldValue(int fieldId, object fieldValue /* May be null */)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
-            if (objectIdRRR != 7)
+            if (lastDigit != 7)
             {
                 base.setFieldValue(fieldId, fieldValue);
                 return;
@@ -108,17 +108,17 @@ namespace SRMReportsMsg
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             // There are no map fields here, so every id is forwarded to the base.
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override object getElementInstance(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             // Ids not ending in 7 get null rather than being sent to the base.
-            if (objectIdRRR != 7)
+            if (lastDigit != 7)
                 return null;
 
             switch (fieldId)
@@ -130,7 +130,7 @@ namespace SRMReportsMsg
         }
         public override object getMapKeyInstance(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             switch (fieldId)
             {
@@ -139,7 +139,7 @@ namespace SRMReportsMsg
         }
         public override object getMapValueInstance(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             switch (fieldId)
             {
@@ -158,9 +158,9 @@ namespace SRMReportsMsg
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
-            if (objectIdRRR != 7)
+            if (lastDigit != 7)
                 return base.getFieldDef(fieldId);
 
             switch (fieldId)
@@ -180,9 +180,9 @@ namespace SRMReportsMsg
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
-            if (objectIdRRR != 7)
+            if (lastDigit != 7)
                 return base.getFieldAttribute(fieldId, attributeName);
 
             // at this point, we're handling attributes for fields in the current class

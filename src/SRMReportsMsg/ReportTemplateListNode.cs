@@ -53,10 +53,10 @@ namespace SRMReportsMsg
         {
             // The last digit of the id routes the call. For example, 1388698 % 10 = 8 is handled
             // here and other digits go to the base.
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
             bool isSetField = false;
 
-            if (objectIdRRR != 8)
+            if (lastDigit != 8)
                 return base.getFieldValue(fieldId, ref fieldValue);
 
             // at this point, we're checking fields declared in this class
@@ -84,9 +84,9 @@ namespace SRMReportsMsg
         }
         public override void setFieldValue(int fieldId, object fieldValue /* May be null */)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
-            if (objectIdRRR != 8)
+            if (lastDigit != 8)
             {
                 base.setFieldValue(fieldId, fieldValue);
                 return;
@@ -108,17 +108,17 @@ namespace SRMReportsMsg
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             // There are no map fields here, so every id goes to the base.
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override object getElementInstance(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             // Ids not ending in 8 return null without consulting the base.
-            if (objectIdRRR != 8)
+            if (lastDigit != 8)
                 return null;
 
             switch (fieldId)
@@ -130,7 +130,7 @@ namespace SRMReportsMsg
         }
         public override object getMapKeyInstance(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             switch (fieldId)
             {
@@ -139,7 +139,7 @@ namespace SRMReportsMsg
         }
         public override object getMapValueInstance(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
             switch (fieldId)
             {
@@ -158,9 +158,9 @@ namespace SRMReportsMsg
         }
         public override Fdef getFieldDef(int fieldId)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
-            if (objectIdRRR != 8)
+            if (lastDigit != 8)
                 return base.getFieldDef(fieldId);
 
             switch (fieldId)
@@ -180,9 +180,9 @@ namespace SRMReportsMsg
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int objectIdRRR = fieldId % 10;
+            int lastDigit = fieldId % 10;
 
-            if (objectIdRRR != 8)
+            if (lastDigit != 8)
                 return base.getFieldAttribute(fieldId, attributeName);
 
             // at this point, we're handling attributes for fields in the current class
