@@ -19,10 +19,10 @@ namespace Program.Tests {
 			Type type = typeof(ProcessingInfoBase).Assembly.GetType(className, true);
 			ProcessingInfoBase message = (ProcessingInfoBase)Activator.CreateInstance(type);
 
-			ProtoClass id = Assert.IsType<ProtoClass>(message.getClassAttribute(AttributeEnum.ProtoClass));
+			ProtoClass protoClass = Assert.IsType<ProtoClass>(message.getClassAttribute(AttributeEnum.ProtoClass));
 			XmlRootAttribute root = Assert.IsType<XmlRootAttribute>(message.getClassAttribute(AttributeEnum.XmlRoot));
 
-			Assert.Equal(type.GetCustomAttribute<ProtoClass>().id, id.id);
+			Assert.Equal(type.GetCustomAttribute<ProtoClass>().id, protoClass.id);
 			Assert.Equal(type.GetCustomAttribute<XmlRootAttribute>().ElementName, root.ElementName);
 			Assert.IsType<ProtoContract>(message.getClassAttribute(AttributeEnum.ProtoContract));
 			Assert.IsType<SerializableAttribute>(message.getClassAttribute(AttributeEnum.Serializable));

@@ -81,8 +81,8 @@ namespace Program.Tests {
 			foreach (KeyValuePair<string, object> field in given) {
 				policy.setFieldValue(policy.getNameToFieldId(field.Key), field.Value);
 			}
-			int tags = policy.getNameToFieldId("vmNetworkTags");
-			policy.setFieldValue(tags, new List<IdaMsg.DINameValue> { (IdaMsg.DINameValue)policy.getElementInstance(tags), (IdaMsg.DINameValue)policy.getElementInstance(tags) });
+			int tagsId = policy.getNameToFieldId("vmNetworkTags");
+			policy.setFieldValue(tagsId, new List<IdaMsg.DINameValue> { (IdaMsg.DINameValue)policy.getElementInstance(tagsId), (IdaMsg.DINameValue)policy.getElementInstance(tagsId) });
 
 			XmlSerializer serializer = new XmlSerializer(typeof(IdaMsg.VMAllocationPolicy));
 			StringWriter writer = new StringWriter();
@@ -95,7 +95,7 @@ namespace Program.Tests {
 				Assert.Equal(field.Value, value);
 			}
 			object list = null;
-			Assert.True(back.getFieldValue(tags, ref list));
+			Assert.True(back.getFieldValue(tagsId, ref list));
 			Assert.Equal(2, ((List<IdaMsg.DINameValue>)list).Count);
 		}
 

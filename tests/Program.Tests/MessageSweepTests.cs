@@ -108,9 +108,9 @@ namespace Program.Tests {
 				}
 				XmlKindFault(msg, id, p, typeof(XmlAttributeAttribute), AttributeEnum.XmlAttribute, fat, faults);
 				XmlKindFault(msg, id, p, typeof(XmlElementAttribute), AttributeEnum.XmlElement, fat, faults);
-				string kind = KindFault(f, p.PropertyType);
-				if (kind != null) {
-					faults.Add(fat + kind);
+				string kindFault = KindFault(f, p.PropertyType);
+				if (kindFault != null) {
+					faults.Add(fat + kindFault);
 					continue;
 				}
 				object value = TestValues.Sample(p.PropertyType);
