@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using Xdr = System.Xml.Serialization.XmlElementAttribute;
-using LCMsg = XmlManagedMsg.LocaleMsgAttribute;
-using XmlPMem = XmlManagedMsg.ProtoMember;
 namespace DM2ContentIndexingMsg {
 
 
@@ -17,8 +14,8 @@ namespace DM2ContentIndexingMsg {
 public class LHContentsCountReq: ProcessingInfoBase  {
 
 //--------------------
-[Xdr(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-[LCMsg(messageId=2013267494)]
+[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+[LocaleMsgAttribute(messageId=2013267494)]
 [ProtoMember(15845144)]
 
 public LegalHold legalHold  {
@@ -140,10 +137,10 @@ private LegalHold legalHoldField;
           switch (attributeName) {
           case AttributeEnum.XmlElement: {
             // No element name is given, so the XML element takes the property name.
-            return new Xdr(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+            return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
           }
           case AttributeEnum.ProtoMember: {
-            return new XmlPMem(15845144L);
+            return new ProtoMember(15845144L);
           }
           }
           return null;

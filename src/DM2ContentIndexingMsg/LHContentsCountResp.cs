@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using Xdr = System.Xml.Serialization.XmlAttributeAttribute;
-using LCMsg = XmlManagedMsg.LocaleMsgAttribute;
-using XmlPMem = XmlManagedMsg.ProtoMember;
 namespace DM2ContentIndexingMsg {
 
 
@@ -18,7 +15,7 @@ namespace DM2ContentIndexingMsg {
 public class LHContentsCountResp: ProcessingInfoBase  {
 
 //--------------------
-[Xdr] [LCMsg(messageId=2013267495)]
+[System.Xml.Serialization.XmlAttributeAttribute] [LocaleMsgAttribute(messageId=2013267495)]
 [ProtoMember(9891173)]
 
 public long totalSize  {
@@ -39,7 +36,7 @@ private long totalSizeField;
     }
 
 //--------------------
-[Xdr] [LCMsg(messageId=2013267496)]
+[System.Xml.Serialization.XmlAttributeAttribute] [LocaleMsgAttribute(messageId=2013267496)]
 [ProtoMember(3103514)]
 
 public long contents  {
@@ -58,7 +55,7 @@ private long contentsField;
     }
 
 //--------------------
-[Xdr] [LCMsg(messageId=2013267497)]
+[System.Xml.Serialization.XmlAttributeAttribute] [LocaleMsgAttribute(messageId=2013267497)]
 [ProtoMember(1754743)]
 
 public long failedContents  {
@@ -239,10 +236,10 @@ private long failedContentsField;
         if (fieldId == 9891173) {
           switch (attributeName) {
           case AttributeEnum.XmlAttribute: {
-            return new Xdr();
+            return new System.Xml.Serialization.XmlAttributeAttribute();
           }
           case AttributeEnum.ProtoMember: {
-            return new XmlPMem(9891173L);
+            return new ProtoMember(9891173L);
           }
           }
           return null;
@@ -250,10 +247,10 @@ private long failedContentsField;
          else if (fieldId == 1754743) {
           switch (attributeName) {
           case AttributeEnum.XmlAttribute: {
-            return new Xdr();
+            return new System.Xml.Serialization.XmlAttributeAttribute();
           }
           case AttributeEnum.ProtoMember: {
-            return new XmlPMem(1754743L);
+            return new ProtoMember(1754743L);
           }
           }
           return null;
@@ -263,10 +260,10 @@ private long failedContentsField;
         if (fieldId == 3103514) {
           switch (attributeName) {
           case AttributeEnum.XmlAttribute: {
-            return new Xdr();
+            return new System.Xml.Serialization.XmlAttributeAttribute();
           }
           case AttributeEnum.ProtoMember: {
-            return new XmlPMem(3103514L);
+            return new ProtoMember(3103514L);
           }
           }
           return null;

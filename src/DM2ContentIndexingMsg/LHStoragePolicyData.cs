@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using Xdr = System.Xml.Serialization.XmlAttributeAttribute;
-using LCMsg = XmlManagedMsg.LocaleMsgAttribute;
-using ListA = XmlManagedMsg.ListAttribute;
-using XmlText = XmlManagedMsg.TextAttribute;
-using XmlPMem = XmlManagedMsg.ProtoMember;
 namespace DM2ContentIndexingMsg {
 
 
@@ -20,8 +15,8 @@ namespace DM2ContentIndexingMsg {
 public class LHStoragePolicyData: ProcessingInfoBase  {
 
 //--------------------
-[Text("Legal Hold SP Name")] [Xdr]
-[LCMsg(messageId=2013267387)]
+[Text("Legal Hold SP Name")] [System.Xml.Serialization.XmlAttributeAttribute]
+[LocaleMsgAttribute(messageId=2013267387)]
 [ProtoMember(13139716)]
 
 public string LHSPName  {
@@ -48,8 +43,8 @@ private string LHSPNameField;
     }
 
 //--------------------
-[Xdr]
-[LCMsg(messageId=2013267386)]
+[System.Xml.Serialization.XmlAttributeAttribute]
+[LocaleMsgAttribute(messageId=2013267386)]
 [ProtoMember(13540144)]
 
 public string LegalHoldSPID  {
@@ -68,8 +63,8 @@ private string LegalHoldSPIDField;
     }
 
 //--------------------
-[Text("Legal Hold Retention Days")] [Xdr]
-[LCMsg(messageId=2013267388)]
+[Text("Legal Hold Retention Days")] [System.Xml.Serialization.XmlAttributeAttribute]
+[LocaleMsgAttribute(messageId=2013267388)]
 [ProtoMember(14906924)]
 
 public string LHDefRetentionDays  {
@@ -268,10 +263,10 @@ private string LHDefRetentionDaysField;
         if (fieldId == 13540144) {
           switch (attributeName) {
           case AttributeEnum.XmlAttribute: {
-            return new Xdr();
+            return new System.Xml.Serialization.XmlAttributeAttribute();
           }
           case AttributeEnum.ProtoMember: {
-            return new XmlPMem(13540144L);
+            return new ProtoMember(13540144L);
           }
           }
           // An attribute not defined for a known field returns null instead of asking the base
@@ -281,20 +276,20 @@ private string LHDefRetentionDaysField;
          else if (fieldId == 14906924) {
           switch (attributeName) {
           case AttributeEnum.Text: {
-            return new XmlText {
+            return new TextAttribute {
               text = "Legal Hold Retention Days"
             };
           }
           case AttributeEnum.XmlAttribute: {
-            return new Xdr();
+            return new System.Xml.Serialization.XmlAttributeAttribute();
           }
           case AttributeEnum.LocaleMsgId: {
-            return new LCMsg {
+            return new LocaleMsgAttribute {
               messageId = 2013267388u
             };
           }
           case AttributeEnum.ProtoMember: {
-            return new XmlPMem(14906924L);
+            return new ProtoMember(14906924L);
           }
           }
           return null;
@@ -304,20 +299,20 @@ private string LHDefRetentionDaysField;
         if (fieldId == 13139716) {
           switch (attributeName) {
           case AttributeEnum.Text: {
-            return new XmlText {
+            return new TextAttribute {
               text = "Legal Hold SP Name"
             };
           }
           case AttributeEnum.XmlAttribute: {
-            return new Xdr();
+            return new System.Xml.Serialization.XmlAttributeAttribute();
           }
           case AttributeEnum.LocaleMsgId: {
-            return new LCMsg {
+            return new LocaleMsgAttribute {
               messageId = 2013267387u
             };
           }
           case AttributeEnum.ProtoMember: {
-            return new XmlPMem(13139716L);
+            return new ProtoMember(13139716L);
           }
           }
           return null;

@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using Xdr = System.Xml.Serialization.XmlElementAttribute;
-using LCMsg = XmlManagedMsg.LocaleMsgAttribute;
-using ListA = XmlManagedMsg.ListAttribute;
-using XmlText = XmlManagedMsg.TextAttribute;
-using XmlPMem = XmlManagedMsg.ProtoMember;
 namespace DM2ContentIndexingMsg {
 
 
@@ -20,9 +15,9 @@ namespace DM2ContentIndexingMsg {
 public class LHStoragePolicyResp: ProcessingInfoBase  {
 
 //--------------------
-[Text("Legal Hold SP Data List")] [Xdr("lhSPDataList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-[ListA("DM2ContentIndexingMsg.LHStoragePolicyData")]
-[LCMsg(messageId=2013267394)]
+[Text("Legal Hold SP Data List")] [System.Xml.Serialization.XmlElementAttribute("lhSPDataList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+[ListAttribute("DM2ContentIndexingMsg.LHStoragePolicyData")]
+[LocaleMsgAttribute(messageId=2013267394)]
 [ProtoMember(8803169)]
 
 public List<LHStoragePolicyData> lhSPDataList  {
@@ -43,9 +38,9 @@ private List<LHStoragePolicyData> lhSPDataListField;
     }
 
 //--------------------
-[Xdr("errList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-[ListA("DM2ContentIndexingMsg.Error")]
-[LCMsg(messageId=2013267395)]
+[System.Xml.Serialization.XmlElementAttribute("errList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+[ListAttribute("DM2ContentIndexingMsg.Error")]
+[LocaleMsgAttribute(messageId=2013267395)]
 [ProtoMember(13136803)]
 
 public List<Error> errList  {
@@ -222,13 +217,13 @@ private List<Error> errListField;
         if (fieldId == 13136803) {
           switch (attributeName) {
           case AttributeEnum.List: {
-            return new ListA("DM2ContentIndexingMsg.Error");
+            return new ListAttribute("DM2ContentIndexingMsg.Error");
           }
           case AttributeEnum.XmlElement: {
-            return new Xdr("errList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+            return new System.Xml.Serialization.XmlElementAttribute("errList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
           }
           case AttributeEnum.ProtoMember: {
-            return new XmlPMem(13136803L);
+            return new ProtoMember(13136803L);
           }
           }
           return null;
@@ -238,23 +233,23 @@ private List<Error> errListField;
         if (fieldId == 8803169) {
           switch (attributeName) {
           case AttributeEnum.Text: {
-            return new XmlText {
+            return new TextAttribute {
               text = "Legal Hold SP Data List"
             };
           }
           case AttributeEnum.XmlElement: {
-            return new Xdr("lhSPDataList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+            return new System.Xml.Serialization.XmlElementAttribute("lhSPDataList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
           }
           case AttributeEnum.List: {
-            return new ListA("DM2ContentIndexingMsg.LHStoragePolicyData");
+            return new ListAttribute("DM2ContentIndexingMsg.LHStoragePolicyData");
           }
           case AttributeEnum.LocaleMsgId: {
-            return new LCMsg {
+            return new LocaleMsgAttribute {
               messageId = 2013267394u
             };
           }
           case AttributeEnum.ProtoMember: {
-            return new XmlPMem(8803169L);
+            return new ProtoMember(8803169L);
           }
           }
           return null;
