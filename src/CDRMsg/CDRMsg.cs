@@ -10,7 +10,7 @@ namespace CDRMsg {
 	/// </summary>
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CDR_DDR_SNAP_ENGINE_SNAP_MAP", Namespace="", IsNullable=false)]
-	[ProtoClass((long)(184549387))]
+	[ProtoClass(184549387)]
 	[ProtoContract()]
 	public class DDR_SNAP_ENGINE_SNAP_MAP : ProcessingInfoBase {
 		/// <summary>
@@ -40,7 +40,7 @@ namespace CDRMsg {
 		private string ShadowPathField;
 		public bool ShadowPathFieldSpecified;
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(11833398))]
+		[ProtoMember(11833398)]
 		public long USNAfterSnap {
 			get {
 				return this.USNAfterSnapField;
@@ -63,7 +63,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(6809202))]
+		[ProtoMember(6809202)]
 		public long JournalID {
 			get {
 				return this.JournalIDField;
@@ -81,7 +81,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(8726429))]
+		[ProtoMember(8726429)]
 		public string ShadowSetID {
 			get {
 				return this.ShadowSetIDField;
@@ -99,7 +99,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(8512889))]
+		[ProtoMember(8512889)]
 		public long USNBeforeSnap {
 			get {
 				return this.USNBeforeSnapField;
@@ -117,7 +117,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(788885))]
+		[ProtoMember(788885)]
 		public System.UInt64 PairID {
 			get {
 				return this.PairIDField;
@@ -135,7 +135,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(8512906))]
+		[ProtoMember(8512906)]
 		public System.UInt64 ReservedInt1 {
 			get {
 				return this.ReservedInt1Field;
@@ -153,7 +153,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(5421886))]
+		[ProtoMember(5421886)]
 		public string SourceVolumeGUID {
 			get {
 				return this.SourceVolumeGUIDField;
@@ -171,7 +171,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(5702906))]
+		[ProtoMember(5702906)]
 		public string SourceVolumePath {
 			get {
 				return this.SourceVolumePathField;
@@ -189,7 +189,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(6164656))]
+		[ProtoMember(6164656)]
 		public string ShadowCopyID {
 			get {
 				return this.ShadowCopyIDField;
@@ -207,7 +207,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(8816520))]
+		[ProtoMember(8816520)]
 		public string ReservedStr1 {
 			get {
 				return this.ReservedStr1Field;
@@ -225,7 +225,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(16424325))]
+		[ProtoMember(16424325)]
 		public string ShadowPath {
 			get {
 				return this.ShadowPathField;
@@ -256,7 +256,7 @@ namespace CDRMsg {
 			// Fields are bucketed by the last decimal digit of their id before the exact match,
 			// e.g. 16424325 % 10 = 5 and 788885 % 10 = 5 share case 5. A new id must go under the
 			// case for its own last digit, or it silently falls through to the base class.
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 			case 0:
 				switch (fieldId) {
 				case 8816520:
@@ -326,7 +326,7 @@ namespace CDRMsg {
 			// field, or a boxed long for a UInt64 field, throws InvalidCastException, and null for
 			// a numeric field throws NullReferenceException. A null string is accepted and still
 			// marks the field as set.
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 			case 0:
 				switch (fieldId) {
 				case 8816520:
@@ -445,7 +445,7 @@ namespace CDRMsg {
 			// Same last-digit bucketing as getFieldValue; the ids, names and types here must stay
 			// identical to getAllFields, getNameToFieldId and the ProtoMember attributes on the
 			// properties.
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 			case 0:
 				switch (fieldId) {
 				case 8816520:
@@ -518,7 +518,7 @@ namespace CDRMsg {
 		/// asking the base class.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 			case 0:
 				switch (fieldId) {
 				case 8816520:
@@ -643,7 +643,7 @@ namespace CDRMsg {
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
 			case AttributeEnum.ProtoClass:
-				return new ProtoClass((long)(184549387));
+				return new ProtoClass(184549387);
 			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
 			case AttributeEnum.Serialize:
@@ -661,7 +661,7 @@ namespace CDRMsg {
 	/// </summary>
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CDR_DDR_SNAP_ENGINE_INIT", Namespace="", IsNullable=false)]
-	[ProtoClass((long)(184549388))]
+	[ProtoClass(184549388)]
 	[ProtoContract()]
 	public class DDR_SNAP_ENGINE_INIT : ProcessingInfoBase {
 		private string JobResultsPathField;
@@ -679,7 +679,7 @@ namespace CDRMsg {
 		private string ReservedStr1Field;
 		public bool ReservedStr1FieldSpecified;
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(6109534))]
+		[ProtoMember(6109534)]
 		public string JobResultsPath {
 			get {
 				return this.JobResultsPathField;
@@ -697,7 +697,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(14011008))]
+		[ProtoMember(14011008)]
 		public System.UInt64 RepSetID {
 			get {
 				return this.RepSetIDField;
@@ -721,7 +721,7 @@ namespace CDRMsg {
 		/// </summary>
 		[System.Xml.Serialization.XmlElement("SnapMap", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[ListAttribute("CDRMsg.DDR_SNAP_ENGINE_SNAP_MAP")]
-		[ProtoMember((long)(15026450))]
+		[ProtoMember(15026450)]
 		public List<DDR_SNAP_ENGINE_SNAP_MAP> SnapMap {
 			get {
 				return this.SnapMapField;
@@ -743,7 +743,7 @@ namespace CDRMsg {
 		/// message classes; keep them identical if either class changes.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(8512906))]
+		[ProtoMember(8512906)]
 		public System.UInt64 ReservedInt1 {
 			get {
 				return this.ReservedInt1Field;
@@ -761,7 +761,7 @@ namespace CDRMsg {
 			}
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[ProtoMember((long)(8816520))]
+		[ProtoMember(8816520)]
 		public string ReservedStr1 {
 			get {
 				return this.ReservedStr1Field;
@@ -787,7 +787,7 @@ namespace CDRMsg {
 		}
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 			case 0:
 				switch (fieldId) {
 				case 15026450:
@@ -834,7 +834,7 @@ namespace CDRMsg {
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue) {
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 			case 0:
 				switch (fieldId) {
 				case 15026450:
@@ -882,7 +882,7 @@ namespace CDRMsg {
 		/// element type and yields null.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 			case 0:
 				switch (fieldId) {
 				case 15026450:
@@ -918,7 +918,7 @@ namespace CDRMsg {
 		}
 
 		public override Fdef getFieldDef(int fieldId) {
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 			case 0:
 				switch (fieldId) {
 				case 15026450:
@@ -967,7 +967,7 @@ namespace CDRMsg {
 		}
 
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 			case 0:
 				switch (fieldId) {
 				case 15026450:
@@ -1038,7 +1038,7 @@ namespace CDRMsg {
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
 			case AttributeEnum.ProtoClass:
-				return new ProtoClass((long)(184549388));
+				return new ProtoClass(184549388);
 			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
 			case AttributeEnum.Serialize:

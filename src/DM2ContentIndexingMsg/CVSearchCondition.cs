@@ -27,7 +27,7 @@ namespace DM2ContentIndexingMsg {
 /// </summary>
 [System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass((long)238903136)]
+[XmlManagedMsg.ProtoClass(238903136)]
 [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CVSearchCondition", Namespace="", IsNullable=false)]
 public class CVSearchCondition : XmlManagedMsg.ProcessingInfoBase {
     
@@ -54,7 +54,7 @@ public class CVSearchCondition : XmlManagedMsg.ProcessingInfoBase {
     /// <summary>
     /// Filters that must be combined with the logical operator defined in <code>conditionOP</code>
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)1090555)]
+    [XmlManagedMsg.ProtoMember(1090555)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013269498)]
     [System.Xml.Serialization.XmlElementAttribute("filters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.FieldValue")]
@@ -87,7 +87,7 @@ public class CVSearchCondition : XmlManagedMsg.ProcessingInfoBase {
     /// <summary>
     /// The sub-conditions than must be combined with the logical operator defined in <code>conditionOP</code>
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)8664760)]
+    [XmlManagedMsg.ProtoMember(8664760)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013269497)]
     [System.Xml.Serialization.XmlElementAttribute("conditions", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CVSearchCondition")]
@@ -118,7 +118,7 @@ public class CVSearchCondition : XmlManagedMsg.ProcessingInfoBase {
     /// <summary>
     /// How to combine the filters and the sub-conditions. if not specified, the default operator is an and
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)171068)]
+    [XmlManagedMsg.ProtoMember(171068)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013269499)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public IRBooleanOperator conditionOP {
@@ -336,7 +336,7 @@ public class CVSearchCondition : XmlManagedMsg.ProcessingInfoBase {
                         case AttributeEnum.ListElementClassName:
                             return new ListAttribute("DM2ContentIndexingMsg.CVSearchCondition");
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)8664760);
+                            return new ProtoMember(8664760);
                         case AttributeEnum.XmlElement:
                             XmlElementAttribute xel = new XmlElementAttribute("conditions");
                             xel.Form = XmlSchemaForm.Unqualified;
@@ -352,7 +352,7 @@ public class CVSearchCondition : XmlManagedMsg.ProcessingInfoBase {
                         case AttributeEnum.ListElementClassName:
                             return new ListAttribute("DM2ContentIndexingMsg.FieldValue");
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)1090555);
+                            return new ProtoMember(1090555);
                         case AttributeEnum.XmlElement:
                             XmlElementAttribute xel = new XmlElementAttribute("filters");
                             xel.Form = XmlSchemaForm.Unqualified;
@@ -366,7 +366,7 @@ public class CVSearchCondition : XmlManagedMsg.ProcessingInfoBase {
                if (fieldId == 171068) { /* conditionOP */
                     switch(attributeName) {
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)171068);
+                            return new ProtoMember(171068);
                         case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
@@ -386,7 +386,7 @@ public class CVSearchCondition : XmlManagedMsg.ProcessingInfoBase {
             case AttributeEnum.ProtoContract:
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:
-                return new ProtoClass((long)238903136);
+                return new ProtoClass(238903136);
             case AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case AttributeEnum.XmlRoot:

@@ -522,7 +522,7 @@ namespace DM2ContentIndexingMsg {
                         // Enum values are boxed and returned with their flag as it stands. An enum
                         // can't be null, so the value is there even when the flag is false. In
                         // that case it holds the field's starting value.
-                        fieldValue = (System.Object)modeOfQuerying;
+                        fieldValue = modeOfQuerying;
                         return this.modeOfQueryingFieldSpecified;
                     }
                     if (fieldId == 10574190) {
@@ -611,7 +611,7 @@ namespace DM2ContentIndexingMsg {
                     if (fieldId == 10747755) {
                         // searchMode starts as ARCHIVED from its field initializer, so an unset
                         // message still returns ARCHIVED here, together with false.
-                        fieldValue = (System.Object)searchMode;
+                        fieldValue = searchMode;
                         return this.searchModeFieldSpecified;
                     }
                     if (fieldId == 5253705) {
@@ -661,7 +661,7 @@ namespace DM2ContentIndexingMsg {
                     if (fieldId == 9437797) {
                         // The bool comes back boxed. When unset it is false, and the returned flag
                         // is false as well.
-                        fieldValue = (System.Object)isRawQueryRequest;
+                        fieldValue = isRawQueryRequest;
                         return this.isRawQueryRequestFieldSpecified;
                     }
                     break;
@@ -677,7 +677,7 @@ namespace DM2ContentIndexingMsg {
                     break;
                 case 9:
                     if (fieldId == 4829889) {
-                        fieldValue = (System.Object)emailsToSupplementaryOperator;
+                        fieldValue = emailsToSupplementaryOperator;
                         return this.emailsToSupplementaryOperatorFieldSpecified;
                     }
                     break;

@@ -12,7 +12,7 @@ namespace DM2ContentIndexingMsg
 	/// </summary>
 	[System.SerializableAttribute()]
 	[XmlManagedMsg.ProtoContract()]
-	[XmlManagedMsg.ProtoClass(((long)(235062989)))]
+	[XmlManagedMsg.ProtoClass(235062989)]
 	[System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CvEventQuestion", Namespace="", IsNullable=false)]
 	public class CvEventQuestion : ProcessingInfoBase
 	{
@@ -63,8 +63,8 @@ namespace DM2ContentIndexingMsg
 		
 		[System.Xml.Serialization.XmlElementAttribute("eventQuestionOptions", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CvEventQuestionOption")]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(2013268803)))]
-		[XmlManagedMsg.ProtoMember(((long)(3953118)))]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId=2013268803)]
+		[XmlManagedMsg.ProtoMember(3953118)]
 		public System.Collections.Generic.List<DM2ContentIndexingMsg.CvEventQuestionOption> eventQuestionOptions
 		{
 			get
@@ -94,8 +94,8 @@ namespace DM2ContentIndexingMsg
 		}  
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(2013269664)))]
-		[XmlManagedMsg.ProtoMember(((long)(305878)))]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId=2013269664)]
+		[XmlManagedMsg.ProtoMember(305878)]
 		public bool isDeleteResponse
 		{
 			get
@@ -121,8 +121,8 @@ namespace DM2ContentIndexingMsg
 		}  
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(2013268800)))]
-		[XmlManagedMsg.ProtoMember(((long)(2636219)))]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId=2013268800)]
+		[XmlManagedMsg.ProtoMember(2636219)]
 		public int eventQuestionID
 		{
 			get
@@ -148,8 +148,8 @@ namespace DM2ContentIndexingMsg
 		}  
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(2013268806)))]
-		[XmlManagedMsg.ProtoMember(((long)(10635860)))]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId=2013268806)]
+		[XmlManagedMsg.ProtoMember(10635860)]
 		public bool isEdit
 		{
 			get
@@ -175,8 +175,8 @@ namespace DM2ContentIndexingMsg
 		}  
 		
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(2013269665)))]
-		[XmlManagedMsg.ProtoMember(((long)(7981649)))]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId=2013269665)]
+		[XmlManagedMsg.ProtoMember(7981649)]
 		public DM2ContentIndexingMsg.CvEventCommonXml questionXml
 		{
 			get
@@ -202,8 +202,8 @@ namespace DM2ContentIndexingMsg
 		}  
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(2013268801)))]
-		[XmlManagedMsg.ProtoMember(((long)(12828056)))]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId=2013268801)]
+		[XmlManagedMsg.ProtoMember(12828056)]
 		public string eventQuestionTitle
 		{
 			get
@@ -230,8 +230,8 @@ namespace DM2ContentIndexingMsg
 		
 		[System.Xml.Serialization.XmlElementAttribute("eventQuestionResponse", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CvEventResponse")]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(2013268804)))]
-		[XmlManagedMsg.ProtoMember(((long)(12235009)))]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId=2013268804)]
+		[XmlManagedMsg.ProtoMember(12235009)]
 		public System.Collections.Generic.List<DM2ContentIndexingMsg.CvEventResponse> eventQuestionResponse
 		{
 			get
@@ -257,8 +257,8 @@ namespace DM2ContentIndexingMsg
 		}  
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(2013268802)))]
-		[XmlManagedMsg.ProtoMember(((long)(429050)))]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId=2013268802)]
+		[XmlManagedMsg.ProtoMember(429050)]
 		public CvEventQuestionType eventQuestionType
 		{
 			get
@@ -284,8 +284,8 @@ namespace DM2ContentIndexingMsg
 		}  
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId=((long)(2013268805)))]
-		[XmlManagedMsg.ProtoMember(((long)(1416296)))]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId=2013268805)]
+		[XmlManagedMsg.ProtoMember(1416296)]
 		public int customQuestionStats
 		{
 			get
@@ -506,23 +506,23 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldName) {
 				case "eventQuestionOptions":
-					return ((int)(3953118));
+					return 3953118;
 				case "isDeleteResponse":
-					return ((int)(305878));
+					return 305878;
 				case "eventQuestionID":
-					return ((int)(2636219));
+					return 2636219;
 				case "isEdit":
-					return ((int)(10635860));
+					return 10635860;
 				case "questionXml":
-					return ((int)(7981649));
+					return 7981649;
 				case "eventQuestionTitle":
-					return ((int)(12828056));
+					return 12828056;
 				case "eventQuestionResponse":
-					return ((int)(12235009));
+					return 12235009;
 				case "eventQuestionType":
-					return ((int)(429050));
+					return 429050;
 				case "customQuestionStats":
-					return ((int)(1416296));
+					return 1416296;
 			}
 			return base.getNameToFieldId(fieldName);
 		}
@@ -604,7 +604,7 @@ namespace DM2ContentIndexingMsg
 					if ((fieldId == 10635860)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMember(((long)(10635860)));
+								return new XmlManagedMsg.ProtoMember(10635860);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
@@ -613,7 +613,7 @@ namespace DM2ContentIndexingMsg
 					if ((fieldId == 429050)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMember(((long)(429050)));
+								return new XmlManagedMsg.ProtoMember(429050);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
@@ -624,7 +624,7 @@ namespace DM2ContentIndexingMsg
 					if ((fieldId == 12828056)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMember(((long)(12828056)));
+								return new XmlManagedMsg.ProtoMember(12828056);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
@@ -633,7 +633,7 @@ namespace DM2ContentIndexingMsg
 					if ((fieldId == 1416296)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMember(((long)(1416296)));
+								return new XmlManagedMsg.ProtoMember(1416296);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
@@ -644,7 +644,7 @@ namespace DM2ContentIndexingMsg
 					if ((fieldId == 3953118)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMember(((long)(3953118)));
+								return new XmlManagedMsg.ProtoMember(3953118);
 							case XmlManagedMsg.AttributeEnum.List:
 								return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CvEventQuestionOption");
 							case XmlManagedMsg.AttributeEnum.XmlElement:
@@ -658,7 +658,7 @@ namespace DM2ContentIndexingMsg
 					if ((fieldId == 305878)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMember(((long)(305878)));
+								return new XmlManagedMsg.ProtoMember(305878);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
@@ -669,7 +669,7 @@ namespace DM2ContentIndexingMsg
 					if ((fieldId == 2636219)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMember(((long)(2636219)));
+								return new XmlManagedMsg.ProtoMember(2636219);
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
@@ -678,7 +678,7 @@ namespace DM2ContentIndexingMsg
 					if ((fieldId == 7981649)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMember(((long)(7981649)));
+								return new XmlManagedMsg.ProtoMember(7981649);
 							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 						}
@@ -687,7 +687,7 @@ namespace DM2ContentIndexingMsg
 					if ((fieldId == 12235009)) {
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMember(((long)(12235009)));
+								return new XmlManagedMsg.ProtoMember(12235009);
 							case XmlManagedMsg.AttributeEnum.List:
 								return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CvEventResponse");
 							case XmlManagedMsg.AttributeEnum.XmlElement:
@@ -708,7 +708,7 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new XmlManagedMsg.ProtoClass(((long)(235062989)));
+					return new XmlManagedMsg.ProtoClass(235062989);
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
 					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.Serializable:

@@ -452,7 +452,7 @@ namespace DM2ContentIndexingMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName){
                 case XmlManagedMsg.AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass((long)246180023);
+                case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(246180023);
                 case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_FieldValue") {Namespace="", IsNullable=false};
                 default: return null;

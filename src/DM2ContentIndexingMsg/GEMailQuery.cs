@@ -509,7 +509,7 @@ namespace DM2ContentIndexingMsg {
 			// must go under the case for its id modulo 10. For example, 7915888 % 10 is 8, so
 			// smptpAddresses sits under case 8. A field placed under the wrong digit is never
 			// matched and falls through to the base class.
-			switch(fieldId % (int)10) {
+			switch(fieldId % 10) {
 				case 1:
 					switch( fieldId) {
 						case 1428881 /*toIntraOper*/ :
@@ -624,7 +624,7 @@ namespace DM2ContentIndexingMsg {
 			// The buckets here must match getFieldValue exactly. An id handled in one method but
 			// not the other reads through this class and writes through the base, or the other way
 			// round.
-			switch(fieldId % (int)10) {
+			switch(fieldId % 10) {
 				case 1:
 					switch( fieldId) {
 						case 1428881 /*toIntraOper*/ :
@@ -737,7 +737,7 @@ namespace DM2ContentIndexingMsg {
 		public override void addMapEntryInField( int fieldId, object fieldKeyContent, object fieldValueContent) {
 			// This class has no map fields, so the switch is empty and every entry goes to the
 			// base class.
-			switch(fieldId % (int)10) {
+			switch(fieldId % 10) {
 			}
 			base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent);
 		}
@@ -745,19 +745,19 @@ namespace DM2ContentIndexingMsg {
 		public override object getElementInstance(int fieldId) {
 			// This returns null for every id, including the two list fields, and does not consult
 			// the base class.
-			switch(fieldId % (int)10) {
+			switch(fieldId % 10) {
 			}
 			return null;
 		}
 		
 		public override object getMapKeyInstance(int fieldId) {
-			switch(fieldId % (int)10) {
+			switch(fieldId % 10) {
 			}
 			return null;
 		}
 		
 		public override object getMapValueInstance(int fieldId) {
-			switch(fieldId % (int)10) {
+			switch(fieldId % 10) {
 			}
 			return null;
 		}
@@ -882,7 +882,7 @@ namespace DM2ContentIndexingMsg {
 			// Each field returns only the attribute kinds it declares on its property, and null
 			// for any other kind. For example, asking cc for TEXT returns null and does not fall
 			// back to the base class. Only ids not matched here reach the base class.
-			switch(fieldId % (int)10) {
+			switch(fieldId % 10) {
 				case 1:
 					switch( fieldId) {
 						case 1428881 /*toIntraOper*/ :

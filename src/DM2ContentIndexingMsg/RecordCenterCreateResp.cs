@@ -8,7 +8,7 @@ namespace DM2ContentIndexingMsg
     /// reported as set only once a value has been assigned.
     /// </summary>
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass((long)247148466)]
+    [XmlManagedMsg.ProtoClass(247148466)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_RecordCenterCreateResp", Namespace="", IsNullable=false)]
     public class RecordCenterCreateResp : ProcessingInfoBase
@@ -27,7 +27,7 @@ namespace DM2ContentIndexingMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266499)]
-        [XmlManagedMsg.ProtoMember((long)13435841)]
+        [XmlManagedMsg.ProtoMember(13435841)]
         public int recordCenterId
         {
             get
@@ -60,7 +60,7 @@ namespace DM2ContentIndexingMsg
         [System.Xml.Serialization.XmlElementAttribute("mossRules", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.RecordRoutingRule")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266500)]
-        [XmlManagedMsg.ProtoMember((long)2752149)]
+        [XmlManagedMsg.ProtoMember(2752149)]
         public System.Collections.Generic.List<RecordRoutingRule> mossRules
         {
             get
@@ -259,7 +259,7 @@ namespace DM2ContentIndexingMsg
 						switch (attributeName)
 						{
 						  case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-							return new XmlManagedMsg.ProtoMember((long)13435841);
+							return new XmlManagedMsg.ProtoMember(13435841);
 						  case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
@@ -276,7 +276,7 @@ namespace DM2ContentIndexingMsg
 						  case XmlManagedMsg.AttributeEnum.ListAttribute:
 							return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.RecordRoutingRule");
 						  case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-							return new XmlManagedMsg.ProtoMember((long)2752149);
+							return new XmlManagedMsg.ProtoMember(2752149);
 						  case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute("mossRules") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 						}
@@ -292,7 +292,7 @@ namespace DM2ContentIndexingMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:
-					return new XmlManagedMsg.ProtoClass((long)247148466);
+					return new XmlManagedMsg.ProtoClass(247148466);
 				case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:
 					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:

@@ -7,7 +7,7 @@ namespace DM2ContentIndexingMsg
     /// reached by numeric id, and each setter also raises a Specified flag.
     /// </summary>
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass((long)240453997)]
+    [XmlManagedMsg.ProtoClass(240453997)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_RecordCenterDeleteReq", Namespace="", IsNullable=false)]
     public class RecordCenterDeleteReq : ProcessingInfoBase
@@ -31,7 +31,7 @@ namespace DM2ContentIndexingMsg
         [System.Xml.Serialization.XmlElementAttribute("recordCenters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.RecordCenter")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266503)]
-        [XmlManagedMsg.ProtoMember((long)433453)]
+        [XmlManagedMsg.ProtoMember(433453)]
         public System.Collections.Generic.List<RecordCenter> recordCenters
         {
             get
@@ -62,7 +62,7 @@ namespace DM2ContentIndexingMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266502)]
-        [XmlManagedMsg.ProtoMember((long)3575610)]
+        [XmlManagedMsg.ProtoMember(3575610)]
         public CommonMsg.OperationType type
         {
             get
@@ -256,7 +256,7 @@ namespace DM2ContentIndexingMsg
 						switch (attributeName)
 						{
 						  case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-							return new XmlManagedMsg.ProtoMember((long)3575610);
+							return new XmlManagedMsg.ProtoMember(3575610);
 						  case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
@@ -272,7 +272,7 @@ namespace DM2ContentIndexingMsg
 						  case XmlManagedMsg.AttributeEnum.ListAttribute:
 							return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.RecordCenter");
 						  case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-							return new XmlManagedMsg.ProtoMember((long)433453);
+							return new XmlManagedMsg.ProtoMember(433453);
 						  case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute("recordCenters") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 						}
@@ -288,7 +288,7 @@ namespace DM2ContentIndexingMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:
-					return new XmlManagedMsg.ProtoClass((long)240453997);
+					return new XmlManagedMsg.ProtoClass(240453997);
 				case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:
 					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:

@@ -11,7 +11,7 @@ namespace DM2ContentIndexingMsg {
 /// </summary>
 [System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass((long)235099602)]
+[XmlManagedMsg.ProtoClass(235099602)]
 [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SearchParameters", Namespace="", IsNullable=false)]
 public class SearchParameters : XmlManagedMsg.ProcessingInfoBase {
     
@@ -37,7 +37,7 @@ public class SearchParameters : XmlManagedMsg.ProcessingInfoBase {
     /// <summary>
     /// Parameter name
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)5773453)]
+    [XmlManagedMsg.ProtoMember(5773453)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266923)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string param {
@@ -66,7 +66,7 @@ public class SearchParameters : XmlManagedMsg.ProcessingInfoBase {
     /// The parameter value type, this can be used by some implementations if they have specialized behavior depending on the parameter type.
     /// This value type can be specified in the external search configuration associated with the search definition.
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)13491675)]
+    [XmlManagedMsg.ProtoMember(13491675)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266925)]
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     public ValueType valtype {
@@ -91,7 +91,7 @@ public class SearchParameters : XmlManagedMsg.ProcessingInfoBase {
     /// <summary>
     /// Parameter value
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)11309425)]
+    [XmlManagedMsg.ProtoMember(11309425)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266924)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string value {
@@ -265,7 +265,7 @@ public class SearchParameters : XmlManagedMsg.ProcessingInfoBase {
                if (fieldId == 5773453) { /* param */
                     switch(attributeName) {
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)5773453);
+                            return new ProtoMember(5773453);
                         case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
@@ -277,7 +277,7 @@ public class SearchParameters : XmlManagedMsg.ProcessingInfoBase {
                if (fieldId == 13491675) { /* valtype */
                     switch(attributeName) {
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)13491675);
+                            return new ProtoMember(13491675);
                         case AttributeEnum.XmlElement:
                             XmlElementAttribute xel = new XmlElementAttribute();
                             xel.Form = XmlSchemaForm.Unqualified;
@@ -289,7 +289,7 @@ public class SearchParameters : XmlManagedMsg.ProcessingInfoBase {
                if (fieldId == 11309425) { /* value */
                     switch(attributeName) {
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)11309425);
+                            return new ProtoMember(11309425);
                         case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
@@ -309,7 +309,7 @@ public class SearchParameters : XmlManagedMsg.ProcessingInfoBase {
             case AttributeEnum.ProtoContract:
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:
-                return new ProtoClass((long)235099602);
+                return new ProtoClass(235099602);
             case AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case AttributeEnum.XmlRoot:

@@ -11,7 +11,7 @@ namespace DM2ContentIndexingMsg {
 /// </summary>
 [System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass((long)236496457)]
+[XmlManagedMsg.ProtoClass(236496457)]
 [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SearchProcessingInfo", Namespace="", IsNullable=false)]
 public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
     
@@ -49,7 +49,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
     /// <summary>
     /// List of search parameters. Each parameter has a certain value type which will control its behavior at search time.
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)11225198)]
+    [XmlManagedMsg.ProtoMember(11225198)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266930)]
     [System.Xml.Serialization.XmlElementAttribute("queryParams", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.SearchParameters")]
@@ -75,7 +75,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
     /// Sorting parameters are multi-valued, the last one has the highest priority when used by the integration layer (e.g. when
     /// sorting with a Database query generator).
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)5418180)]
+    [XmlManagedMsg.ProtoMember(5418180)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013269123)]
     [System.Xml.Serialization.XmlElementAttribute("sortParams", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.PagingConfig")]
@@ -100,7 +100,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
     /// <summary>
     /// The number of results to skip in the result set, for paging. If negative, the page size must be positive.
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)8965904)]
+    [XmlManagedMsg.ProtoMember(8965904)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266928)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public long resultOffset {
@@ -126,7 +126,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
     /// <summary>
     /// The maximum number of results to return. The implementation may choose to limit it.
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)3790640)]
+    [XmlManagedMsg.ProtoMember(3790640)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266927)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public uint pageSize {
@@ -152,7 +152,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
     /// Sample size indicates the portion of the whole database to search. This can be used when the number of rows is large and
     /// searching the whole database would be too slow.
     /// </summary>
-    [XmlManagedMsg.ProtoMember((long)8905931)]
+    [XmlManagedMsg.ProtoMember(8905931)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266929)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public uint sampleSize {
@@ -387,7 +387,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
                         case AttributeEnum.ListElementClassName:
                             return new ListAttribute("DM2ContentIndexingMsg.PagingConfig");
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)5418180);
+                            return new ProtoMember(5418180);
                         case AttributeEnum.XmlElement:
                             XmlElementAttribute xel = new XmlElementAttribute("sortParams");
                             xel.Form = XmlSchemaForm.Unqualified;
@@ -399,7 +399,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
                if (fieldId == 3790640) { /* pageSize */
                     switch(attributeName) {
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)3790640);
+                            return new ProtoMember(3790640);
                         case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
@@ -411,7 +411,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
                if (fieldId == 8905931) { /* sampleSize */
                     switch(attributeName) {
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)8905931);
+                            return new ProtoMember(8905931);
                         case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
@@ -423,7 +423,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
                if (fieldId == 8965904) { /* resultOffset */
                     switch(attributeName) {
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)8965904);
+                            return new ProtoMember(8965904);
                         case AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute();
                         default:
@@ -437,7 +437,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
                         case AttributeEnum.ListElementClassName:
                             return new ListAttribute("DM2ContentIndexingMsg.SearchParameters");
                         case AttributeEnum.ProtoMember:
-                            return new ProtoMember((long)11225198);
+                            return new ProtoMember(11225198);
                         case AttributeEnum.XmlElement:
                             XmlElementAttribute xel = new XmlElementAttribute("queryParams");
                             xel.Form = XmlSchemaForm.Unqualified;
@@ -459,7 +459,7 @@ public class SearchProcessingInfo : XmlManagedMsg.ProcessingInfoBase {
             case AttributeEnum.ProtoContract:
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:
-                return new ProtoClass((long)236496457);
+                return new ProtoClass(236496457);
             case AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case AttributeEnum.XmlRoot:

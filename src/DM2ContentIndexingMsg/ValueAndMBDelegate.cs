@@ -584,7 +584,7 @@ namespace DM2ContentIndexingMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue = (int)(0))]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue = 0)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=2013266817)]
         [XmlManagedMsg.ProtoMember(12433746)]
         public int rangeIndicator {

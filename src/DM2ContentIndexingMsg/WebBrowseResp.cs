@@ -11,7 +11,7 @@ namespace DM2ContentIndexingMsg
 	[System.Serializable]
 	[XmlRoot(Namespace="", IsNullable=false, ElementName="DM2ContentIndexing_WebBrowseResp")]
 	[ProtoContract]
-	[ProtoClass((uint)237887438)]
+	[ProtoClass(237887438)]
 	public class WebBrowseResp : ProcessingInfoBase
 	{
 		    /// <summary>
@@ -178,7 +178,7 @@ namespace DM2ContentIndexingMsg
 								fieldValue = new List<Error>();
 								return false;
 							}
-							fieldValue =(List<Error>) errList;
+							fieldValue = errList;
 							return errListFieldSpecified;
 						}
 					break;
@@ -212,7 +212,7 @@ namespace DM2ContentIndexingMsg
 								fieldValue = new List<GResultItem>();
 								return false;
 							}
-							fieldValue =(List<GResultItem>) browseItem;
+							fieldValue = browseItem;
 							return browseItemFieldSpecified;
 						}
 					break;

@@ -12,7 +12,7 @@ namespace DM2ContentIndexingMsg
 	[System.Serializable]
 	[XmlRoot(Namespace="", IsNullable=false, ElementName="DM2ContentIndexing_WebServiceResp")]
 	[ProtoContract]
-	[ProtoClass((uint)243941457)]
+	[ProtoClass(243941457)]
 	public class WebServiceResp : ProcessingInfoBase
 	{
 		    /// <summary>
@@ -215,7 +215,7 @@ namespace DM2ContentIndexingMsg
 								fieldValue = new List<Error>();
 								return false;
 							}
-							fieldValue =(List<Error>) errList;
+							fieldValue = errList;
 							// A non-null list still reports false if it was placed directly in the
 							// backing field without the property setter.
 							return errListFieldSpecified;
@@ -229,7 +229,7 @@ namespace DM2ContentIndexingMsg
 								fieldValue = new List<Contents>();
 								return false;
 							}
-							fieldValue =(List<Contents>) nameChangeList;
+							fieldValue = nameChangeList;
 							return nameChangeListFieldSpecified;
 						}
 					break;
@@ -263,7 +263,7 @@ namespace DM2ContentIndexingMsg
 								fieldValue = new List<GResultItem>();
 								return false;
 							}
-							fieldValue =(List<GResultItem>) browseItem;
+							fieldValue = browseItem;
 							return browseItemFieldSpecified;
 						}
 					break;

@@ -160,7 +160,7 @@ namespace ExchangeVirtualAgentMsg
             case 1:
                 switch (fieldId) {
                 case 4185961: // successfulItemsCount
-                    this.successfulItemsCount = (long) (System.Int64) (fieldValue);
+                    this.successfulItemsCount = (long)fieldValue;
                     return;
                 }
             break;
@@ -184,7 +184,7 @@ namespace ExchangeVirtualAgentMsg
             case 7:
                 switch (fieldId) {
                 case 3630227: // offset
-                    this.offset = (long) (System.Int64) (fieldValue);
+                    this.offset = (long)fieldValue;
                     return;
                 }
             break;

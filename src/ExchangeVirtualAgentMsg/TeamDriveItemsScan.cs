@@ -237,7 +237,7 @@ namespace ExchangeVirtualAgentMsg
                     return;
 
                 case 14363140: // successfulFoldersCount
-                    this.successfulFoldersCount = (long) (System.Int64) (fieldValue);
+                    this.successfulFoldersCount = (long)fieldValue;
                     return;
                 }
             break;
@@ -245,7 +245,7 @@ namespace ExchangeVirtualAgentMsg
             case 1:
                 switch (fieldId) {
                 case 4185961: // successfulItemsCount
-                    this.successfulItemsCount = (long) (System.Int64) (fieldValue);
+                    this.successfulItemsCount = (long)fieldValue;
                     return;
                 }
             break;

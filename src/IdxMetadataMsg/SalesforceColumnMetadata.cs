@@ -11,7 +11,7 @@ namespace IdxMetadataMsg
     /// a caller can tell "never set" apart from "set to the default" (false, 0 or null).
     /// </summary>
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(((long)(1703781380)))]
+    [XmlManagedMsg.ProtoClass(1703781380)]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SalesforceColumnMetadata", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     public class SalesforceColumnMetadata : ProcessingInfoBase
@@ -43,7 +43,7 @@ namespace IdxMetadataMsg
         /// getNameToFieldId, getFieldDef, getAllFields and getFieldAttribute. If any one of them is
         /// changed alone, lookup by id and lookup by name drift apart.
         /// </summary>
-        [XmlManagedMsg.ProtoMember(((long)(9023531)))]
+        [XmlManagedMsg.ProtoMember(9023531)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string colName
         {
@@ -73,7 +73,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(4558951)))]
+        [XmlManagedMsg.ProtoMember(4558951)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public  bool isIndexed
         {
@@ -99,7 +99,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(3530753)))]
+        [XmlManagedMsg.ProtoMember(3530753)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public  ulong size
         {
@@ -124,7 +124,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(9225434)))]
+        [XmlManagedMsg.ProtoMember(9225434)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string colType
         {
@@ -148,7 +148,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(5500709)))]
+        [XmlManagedMsg.ProtoMember(5500709)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool deletedFlag
         {
@@ -172,7 +172,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(8587594)))]
+        [XmlManagedMsg.ProtoMember(8587594)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong scale
         {
@@ -196,7 +196,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(9689610)))]
+        [XmlManagedMsg.ProtoMember(9689610)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string reserved2
         {
@@ -220,7 +220,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(4731490)))]
+        [XmlManagedMsg.ProtoMember(4731490)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool readOnly
         {
@@ -244,7 +244,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(9689609)))]
+        [XmlManagedMsg.ProtoMember(9689609)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string reserved1
         {

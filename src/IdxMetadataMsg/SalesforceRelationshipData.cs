@@ -11,7 +11,7 @@ namespace IdxMetadataMsg
     /// set-tracking scheme as the column metadata message.
     /// </summary>
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(((long)(1705986465)))]
+    [XmlManagedMsg.ProtoClass(1705986465)]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SalesforceRelationshipData", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     public class SalesforceRelationshipData : ProcessingInfoBase
@@ -30,7 +30,7 @@ namespace IdxMetadataMsg
         private bool relTypeFieldSpecified;
         private string childColnameField;
         private bool childColnameFieldSpecified;
-        [XmlManagedMsg.ProtoMember(((long)(16167620)))]
+        [XmlManagedMsg.ProtoMember(16167620)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string relName
         {
@@ -55,7 +55,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(1823689)))]
+        [XmlManagedMsg.ProtoMember(1823689)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string primaryColName
         {
@@ -79,7 +79,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(13869542)))]
+        [XmlManagedMsg.ProtoMember(13869542)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string childTableNameGuid
         {
@@ -103,7 +103,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(16369523)))]
+        [XmlManagedMsg.ProtoMember(16369523)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public CommonMsg.SalesforceRelationshipType relType
         {
@@ -127,7 +127,7 @@ namespace IdxMetadataMsg
             {
             }
         }
-        [XmlManagedMsg.ProtoMember(((long)(6301519)))]
+        [XmlManagedMsg.ProtoMember(6301519)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string childColname
         {

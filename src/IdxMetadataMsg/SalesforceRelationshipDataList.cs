@@ -10,7 +10,7 @@ namespace IdxMetadataMsg
     /// Wrapper message holding a repeated list of relationship records.
     /// </summary>
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(((long)(1709422047)))]
+    [XmlManagedMsg.ProtoClass(1709422047)]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SalesforceRelationshipDataList", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     public class SalesforceRelationshipDataList : ProcessingInfoBase
@@ -21,7 +21,7 @@ namespace IdxMetadataMsg
         /// </summary>
         private System.Collections.Generic.List<IdxMetadataMsg.SalesforceRelationshipData> relationShipListField;
         private bool relationShipListFieldSpecified;
-        [XmlManagedMsg.ProtoMember(((long)(5055254)))]
+        [XmlManagedMsg.ProtoMember(5055254)]
         [System.Xml.Serialization.XmlElementAttribute("relationShipList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("IdxMetadataMsg.SalesforceRelationshipData")]
         public System.Collections.Generic.List<IdxMetadataMsg.SalesforceRelationshipData> relationShipList

@@ -2209,7 +2209,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)340160L);
+                                return new XmlManagedMsg.ProtoMember(340160L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.COMMANDPARAM:
@@ -2227,7 +2227,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)3575610L);
+                                return new XmlManagedMsg.ProtoMember(3575610L);
                             case XmlManagedMsg.AttributeEnum.READONLY:
                                 return new XmlManagedMsg.ReadOnlyAttribute();
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
@@ -2242,7 +2242,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)3823340L);
+                                return new XmlManagedMsg.ProtoMember(3823340L);
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
                                 return new XmlManagedMsg.SuppressAttribute();
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
@@ -2255,7 +2255,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)16675810L);
+                                return new XmlManagedMsg.ProtoMember(16675810L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -2266,7 +2266,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)4137570L);
+                                return new XmlManagedMsg.ProtoMember(4137570L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.TEXT:
@@ -2281,7 +2281,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)1009551L);
+                                return new XmlManagedMsg.ProtoMember(1009551L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -2292,7 +2292,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)2872941L);
+                                return new XmlManagedMsg.ProtoMember(2872941L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -2303,7 +2303,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)7028281L);
+                                return new XmlManagedMsg.ProtoMember(7028281L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.TEXT:
@@ -2318,7 +2318,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)6677241L);
+                                return new XmlManagedMsg.ProtoMember(6677241L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SENSITIVE:
@@ -2333,7 +2333,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)3552281L);
+                                return new XmlManagedMsg.ProtoMember(3552281L);
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.LIST:
@@ -2346,7 +2346,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)10644441L);
+                                return new XmlManagedMsg.ProtoMember(10644441L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2361,7 +2361,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)14146502L);
+                                return new XmlManagedMsg.ProtoMember(14146502L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -2372,7 +2372,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)12041062L);
+                                return new XmlManagedMsg.ProtoMember(12041062L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.COMMANDPARAM:
@@ -2389,7 +2389,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)118942L);
+                                return new XmlManagedMsg.ProtoMember(118942L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2402,7 +2402,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)4977462L);
+                                return new XmlManagedMsg.ProtoMember(4977462L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.COMMANDPARAM:
@@ -2419,7 +2419,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)9835313L);
+                                return new XmlManagedMsg.ProtoMember(9835313L);
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
@@ -2430,7 +2430,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)16304203L);
+                                return new XmlManagedMsg.ProtoMember(16304203L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -2443,7 +2443,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)11732214L);
+                                return new XmlManagedMsg.ProtoMember(11732214L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.COMMANDPARAM:
@@ -2460,7 +2460,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)4756244L);
+                                return new XmlManagedMsg.ProtoMember(4756244L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2475,7 +2475,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)13627015L);
+                                return new XmlManagedMsg.ProtoMember(13627015L);
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
@@ -2486,7 +2486,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)11430775L);
+                                return new XmlManagedMsg.ProtoMember(11430775L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.TEXT:
@@ -2499,7 +2499,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)12311315L);
+                                return new XmlManagedMsg.ProtoMember(12311315L);
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
@@ -2510,7 +2510,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)5546235L);
+                                return new XmlManagedMsg.ProtoMember(5546235L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.COMMANDPARAM:
@@ -2527,7 +2527,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)11769355L);
+                                return new XmlManagedMsg.ProtoMember(11769355L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.COMMANDPARAM:
@@ -2544,7 +2544,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)10005056L);
+                                return new XmlManagedMsg.ProtoMember(10005056L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.COMMANDPARAM:
@@ -2557,7 +2557,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)2438726L);
+                                return new XmlManagedMsg.ProtoMember(2438726L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2572,7 +2572,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)4872226L);
+                                return new XmlManagedMsg.ProtoMember(4872226L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -2583,7 +2583,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)11510996L);
+                                return new XmlManagedMsg.ProtoMember(11510996L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SENSITIVE:
@@ -2600,7 +2600,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)13699227L);
+                                return new XmlManagedMsg.ProtoMember(13699227L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2613,7 +2613,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)1107017L);
+                                return new XmlManagedMsg.ProtoMember(1107017L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2628,7 +2628,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)11548137L);
+                                return new XmlManagedMsg.ProtoMember(11548137L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2641,7 +2641,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)2199177L);
+                                return new XmlManagedMsg.ProtoMember(2199177L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SENSITIVE:
@@ -2656,7 +2656,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)12057227L);
+                                return new XmlManagedMsg.ProtoMember(12057227L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2671,7 +2671,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)11057508L);
+                                return new XmlManagedMsg.ProtoMember(11057508L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -2682,7 +2682,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)12831888L);
+                                return new XmlManagedMsg.ProtoMember(12831888L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2695,7 +2695,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)15049458L);
+                                return new XmlManagedMsg.ProtoMember(15049458L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2708,7 +2708,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)10794118L);
+                                return new XmlManagedMsg.ProtoMember(10794118L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.SUPPRESS:
@@ -2721,7 +2721,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)11169868L);
+                                return new XmlManagedMsg.ProtoMember(11169868L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.COMMANDPARAM:
@@ -2738,7 +2738,7 @@ namespace IndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:
-                                return new XmlManagedMsg.ProtoMember((long)1232979L);
+                                return new XmlManagedMsg.ProtoMember(1232979L);
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.TEXT:
@@ -2764,7 +2764,7 @@ namespace IndexingMsg
                 case XmlManagedMsg.AttributeEnum.PROTOCLASS:
                     // Must equal the number passed to Cdef in getClassDef and in the ProtoClass
                     // attribute on the class.
-                    return new XmlManagedMsg.ProtoClass((long)817804817L);
+                    return new XmlManagedMsg.ProtoClass(817804817L);
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLROOT:

@@ -171,7 +171,7 @@ namespace MDMMsg
                         // When the field is null, the caller still gets a fresh empty Action
                         // rather than null, but false is returned so it is not treated as set.
                         if (this.action != null)
-                            fieldValue = (Action)this.action;
+                            fieldValue = this.action;
                         else
                         {
                             fieldValue = new Action();
@@ -187,27 +187,27 @@ namespace MDMMsg
                     {
                         // Value-type fields are always returned, even when unset; only the
                         // returned flag tells a real value from the default.
-                        fieldValue = (ActionStatus)this.status;
+                        fieldValue = this.status;
                         return this.isstatusSet;
                     }
                     break;
                 case 5:
                     if (fieldId == 6371875)  // actionTime
                     {
-                        fieldValue = (ulong)this.actionTime;
+                        fieldValue = this.actionTime;
                         return this.isactionTimeSet;
                     }
                     break;
                 case 7:
                     if (fieldId == 4772337)  // actionId
                     {
-                        fieldValue = (int)this.actionId;
+                        fieldValue = this.actionId;
                         return this.isactionIdSet;
                     }
                     if (fieldId == 6447967) // deviceAssoc
                     {
                         if (this.deviceAssoc != null)
-                            fieldValue = (DeviceUserAssoc)this.deviceAssoc;
+                            fieldValue = this.deviceAssoc;
                         else
                         {
                             fieldValue = new DeviceUserAssoc();

@@ -119,14 +119,14 @@ namespace MDMMsg
                 case 1:
                     if (fieldId == 1168751)  // levels
                     {
-                        fieldValue = (ListPropertyLevels)this.levels;
+                        fieldValue = this.levels;
                         return this.islevelsSet;
                     }
                     break;
                 case 2:
                     if (fieldId == 7770992)  // attributesFlags
                     {
-                        fieldValue = (int)this.attributesFlags;
+                        fieldValue = this.attributesFlags;
                         return this.isattributesFlagsSet;
                     }
                     break;
@@ -136,7 +136,7 @@ namespace MDMMsg
                         // A null list yields a new empty list together with false, so callers can
                         // iterate over the result without a null check.
                         if (this.users != null)
-                            fieldValue = (List<DeviceUserAssoc>)this.users;
+                            fieldValue = this.users;
                         else
                         {
                             fieldValue = new List<DeviceUserAssoc>();

@@ -93,7 +93,7 @@ namespace MDMMsg
                     if (fieldId == 16297181) // devices
                     {
                         if (this.devices != null)
-                            fieldValue = (List<DeviceUserAssoc>)this.devices;
+                            fieldValue = this.devices;
                         else
                         {
                             // A missing list gives an empty list and false, so callers should
@@ -109,7 +109,7 @@ namespace MDMMsg
                     if (fieldId == 12898824) // error
                     {
                         if (this.error != null)
-                            fieldValue = (GenericEntityResponse)this.error;
+                            fieldValue = this.error;
                         else
                         {
                             // A missing error gives a fresh GenericEntityResponse and false;

@@ -396,7 +396,7 @@ namespace VSSSWProviderMsg
                     {
                         if (fieldId == 229572)
                         {
-                            fieldValue = (System.Object)this.copyToTemp;
+                            fieldValue = this.copyToTemp;
                             return this.copyToTempFieldSpecified;
 
                         }
@@ -428,7 +428,7 @@ namespace VSSSWProviderMsg
                         }
                         else if (fieldId == 15780034)
                         {
-                            fieldValue = (System.Object)this.protectedApplication;
+                            fieldValue = this.protectedApplication;
                             return this.protectedApplicationFieldSpecified;
 
                         }
@@ -444,7 +444,7 @@ namespace VSSSWProviderMsg
                             // object, for presence.
                             if ((System.Object)(this.exchHandshake) == null)
                             {
-                                fieldValue = (System.Object)(new DPMEXCHHANDSHAKEINFO());
+                                fieldValue = new DPMEXCHHANDSHAKEINFO();
                                 return false;
                             }
                             else
@@ -452,7 +452,7 @@ namespace VSSSWProviderMsg
                                 // A non-null value set through the property is reported as
                                 // specified. An object placed here some other way still reports
                                 // the flag's own state.
-                                fieldValue = (System.Object)this.exchHandshake;
+                                fieldValue = this.exchHandshake;
                                 return this.exchHandshakeFieldSpecified;
                             }
                         }
@@ -472,12 +472,12 @@ namespace VSSSWProviderMsg
                             // list is not stored, so adding to it leaves this message unchanged.
                             if ((System.Object)(this.incrLogPathinReplica) == null)
                             {
-                                fieldValue = (System.Object)(new System.Collections.Generic.List<string>());
+                                fieldValue = new System.Collections.Generic.List<string>();
                                 return false;
                             }
                             else
                             {
-                                fieldValue = (System.Object)this.incrLogPathinReplica;
+                                fieldValue = this.incrLogPathinReplica;
                                 return this.incrLogPathinReplicaFieldSpecified;
                             }
                         }
@@ -491,12 +491,12 @@ namespace VSSSWProviderMsg
                             // returned together with false.
                             if ((System.Object)(this.sqlHandshake) == null)
                             {
-                                fieldValue = (System.Object)(new DPMSQLHANDSHAKEINFO());
+                                fieldValue = new DPMSQLHANDSHAKEINFO();
                                 return false;
                             }
                             else
                             {
-                                fieldValue = (System.Object)this.sqlHandshake;
+                                fieldValue = this.sqlHandshake;
                                 return this.sqlHandshakeFieldSpecified;
                             }
                         }
