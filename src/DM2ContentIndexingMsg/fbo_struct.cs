@@ -469,9 +469,7 @@ namespace DM2ContentIndexingMsg
 			}   // switch(fieldId % 10)
 			// An id that matches no field of this class is handed to ProcessingInfoBase. Inherited
 			// fields therefore resolve there, and unknown ids get whatever the base returns.
-			bool retvalue;
-			retvalue = base.getFieldValue(fieldId, ref fieldValue);
-			return retvalue;
+			return base.getFieldValue(fieldId, ref fieldValue);
 		}   // public override bool getFieldValue(int fieldId, ref object fieldValue)
 		
 		/// <summary>
@@ -695,9 +693,7 @@ namespace DM2ContentIndexingMsg
 					} // if (fieldId == 10929000) //currencyFormat
 				break;  // case 0
 			}   // switch(fieldId % 10)
-			Fdef retvalue;
-			retvalue = base.getFieldDef(fieldId);
-			return retvalue;
+			return base.getFieldDef(fieldId);
 		}   // public override Fdef getFieldDef(int fieldId)
 		
 		
@@ -849,9 +845,7 @@ namespace DM2ContentIndexingMsg
 					} // if (fieldId == 10929000) //currencyFormat
 				break;  // case 0
 			}   // switch(fieldId % 10)
-			System.Attribute retvalue;
-			retvalue = base.getFieldAttribute(fieldId, attributeName);
-			return retvalue;
+			return base.getFieldAttribute(fieldId, attributeName);
 		}   // public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		
 		/// <summary>
@@ -1131,9 +1125,7 @@ namespace DM2ContentIndexingMsg
 					} // if (fieldId == 2165069) //dateAndTimeFormat
 				break;   // case 9
 			}   // switch(fieldId % 10)
-			bool retvalue;
-			retvalue = base.getFieldValue(fieldId, ref fieldValue);
-			return retvalue;
+			return base.getFieldValue(fieldId, ref fieldValue);
 		}   // public override bool getFieldValue(int fieldId, ref object fieldValue)
 		
 		/// <summary>
@@ -1287,9 +1279,7 @@ namespace DM2ContentIndexingMsg
 					} // if (fieldId == 2165069) //dateAndTimeFormat
 				break;  // case 9
 			}   // switch(fieldId % 10)
-			Fdef retvalue;
-			retvalue = base.getFieldDef(fieldId);
-			return retvalue;
+			return base.getFieldDef(fieldId);
 		}   // public override Fdef getFieldDef(int fieldId)
 		
 		
@@ -1393,9 +1383,7 @@ namespace DM2ContentIndexingMsg
 					} // if (fieldId == 2165069) //dateAndTimeFormat
 				break;  // case 9
 			}   // switch(fieldId % 10)
-			System.Attribute retvalue;
-			retvalue = base.getFieldAttribute(fieldId, attributeName);
-			return retvalue;
+			return base.getFieldAttribute(fieldId, attributeName);
 		}   // public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		
 		/// <summary>
