@@ -532,41 +532,41 @@ namespace DM2ContentIndexingMsg
 			switch ((fieldId % 10)) {
 				case 0:
 					if ((fieldId == 10635860)) {
-						return new XmlManagedMsg.Fdef("isEdit", XmlManagedMsg.PrimitiveType.PT_BOOL, ((uint)(10635860)), false, false);
+						return new XmlManagedMsg.Fdef("isEdit", XmlManagedMsg.PrimitiveType.PT_BOOL, 10635860, false, false);
 					}
 					if ((fieldId == 429050)) {
 						// The last flag is true only for the enum-typed field, which is the one
 						// entry using PT_CUSTOM.
-						return new XmlManagedMsg.Fdef("eventQuestionType", XmlManagedMsg.PrimitiveType.PT_CUSTOM, ((uint)(429050)), false, true);
+						return new XmlManagedMsg.Fdef("eventQuestionType", XmlManagedMsg.PrimitiveType.PT_CUSTOM, 429050, false, true);
 					}
 					break;
 				case 6:
 					if ((fieldId == 12828056)) {
-						return new XmlManagedMsg.Fdef("eventQuestionTitle", XmlManagedMsg.PrimitiveType.PT_STRING, ((uint)(12828056)), false, false);
+						return new XmlManagedMsg.Fdef("eventQuestionTitle", XmlManagedMsg.PrimitiveType.PT_STRING, 12828056, false, false);
 					}
 					if ((fieldId == 1416296)) {
-						return new XmlManagedMsg.Fdef("customQuestionStats", XmlManagedMsg.PrimitiveType.PT_INT32, ((uint)(1416296)), false, false);
+						return new XmlManagedMsg.Fdef("customQuestionStats", XmlManagedMsg.PrimitiveType.PT_INT32, 1416296, false, false);
 					}
 					break;
 				case 8:
 					if ((fieldId == 3953118)) {
 						// The fourth argument marks repeated fields; it is true only for the two
 						// lists.
-						return new XmlManagedMsg.Fdef("eventQuestionOptions", XmlManagedMsg.PrimitiveType.PT_MESSAGE, ((uint)(3953118)), true, false);
+						return new XmlManagedMsg.Fdef("eventQuestionOptions", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 3953118, true, false);
 					}
 					if ((fieldId == 305878)) {
-						return new XmlManagedMsg.Fdef("isDeleteResponse", XmlManagedMsg.PrimitiveType.PT_BOOL, ((uint)(305878)), false, false);
+						return new XmlManagedMsg.Fdef("isDeleteResponse", XmlManagedMsg.PrimitiveType.PT_BOOL, 305878, false, false);
 					}
 					break;
 				case 9:
 					if ((fieldId == 2636219)) {
-						return new XmlManagedMsg.Fdef("eventQuestionID", XmlManagedMsg.PrimitiveType.PT_INT32, ((uint)(2636219)), false, false);
+						return new XmlManagedMsg.Fdef("eventQuestionID", XmlManagedMsg.PrimitiveType.PT_INT32, 2636219, false, false);
 					}
 					if ((fieldId == 7981649)) {
-						return new XmlManagedMsg.Fdef("questionXml", XmlManagedMsg.PrimitiveType.PT_MESSAGE, ((uint)(7981649)), false, false);
+						return new XmlManagedMsg.Fdef("questionXml", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 7981649, false, false);
 					}
 					if ((fieldId == 12235009)) {
-						return new XmlManagedMsg.Fdef("eventQuestionResponse", XmlManagedMsg.PrimitiveType.PT_MESSAGE, ((uint)(12235009)), true, false);
+						return new XmlManagedMsg.Fdef("eventQuestionResponse", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 12235009, true, false);
 					}
 					break;
 			}
@@ -580,15 +580,15 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> L = base.getAllFields();
-			L.Add(new XmlManagedMsg.Fdef("isDeleteResponse", XmlManagedMsg.PrimitiveType.PT_BOOL, ((uint)(305878)), false, false));
-			L.Add(new XmlManagedMsg.Fdef("eventQuestionID", XmlManagedMsg.PrimitiveType.PT_INT32, ((uint)(2636219)), false, false));
-			L.Add(new XmlManagedMsg.Fdef("isEdit", XmlManagedMsg.PrimitiveType.PT_BOOL, ((uint)(10635860)), false, false));
-			L.Add(new XmlManagedMsg.Fdef("eventQuestionTitle", XmlManagedMsg.PrimitiveType.PT_STRING, ((uint)(12828056)), false, false));
-			L.Add(new XmlManagedMsg.Fdef("eventQuestionType", XmlManagedMsg.PrimitiveType.PT_CUSTOM, ((uint)(429050)), false, true));
-			L.Add(new XmlManagedMsg.Fdef("customQuestionStats", XmlManagedMsg.PrimitiveType.PT_INT32, ((uint)(1416296)), false, false));
-			L.Add(new XmlManagedMsg.Fdef("eventQuestionOptions", XmlManagedMsg.PrimitiveType.PT_MESSAGE, ((uint)(3953118)), true, false));
-			L.Add(new XmlManagedMsg.Fdef("questionXml", XmlManagedMsg.PrimitiveType.PT_MESSAGE, ((uint)(7981649)), false, false));
-			L.Add(new XmlManagedMsg.Fdef("eventQuestionResponse", XmlManagedMsg.PrimitiveType.PT_MESSAGE, ((uint)(12235009)), true, false));
+			L.Add(new XmlManagedMsg.Fdef("isDeleteResponse", XmlManagedMsg.PrimitiveType.PT_BOOL, 305878, false, false));
+			L.Add(new XmlManagedMsg.Fdef("eventQuestionID", XmlManagedMsg.PrimitiveType.PT_INT32, 2636219, false, false));
+			L.Add(new XmlManagedMsg.Fdef("isEdit", XmlManagedMsg.PrimitiveType.PT_BOOL, 10635860, false, false));
+			L.Add(new XmlManagedMsg.Fdef("eventQuestionTitle", XmlManagedMsg.PrimitiveType.PT_STRING, 12828056, false, false));
+			L.Add(new XmlManagedMsg.Fdef("eventQuestionType", XmlManagedMsg.PrimitiveType.PT_CUSTOM, 429050, false, true));
+			L.Add(new XmlManagedMsg.Fdef("customQuestionStats", XmlManagedMsg.PrimitiveType.PT_INT32, 1416296, false, false));
+			L.Add(new XmlManagedMsg.Fdef("eventQuestionOptions", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 3953118, true, false));
+			L.Add(new XmlManagedMsg.Fdef("questionXml", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 7981649, false, false));
+			L.Add(new XmlManagedMsg.Fdef("eventQuestionResponse", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 12235009, true, false));
 			return L;
 		}
 		

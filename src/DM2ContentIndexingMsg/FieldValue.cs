@@ -366,12 +366,12 @@ namespace DM2ContentIndexingMsg {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId%10){
-                case 1: if(fieldId == 10199641) { return new XmlManagedMsg.Fdef("groupType", XmlManagedMsg.PrimitiveType.sint64, (uint)10199641, false, false);} break;
-                case 3: if(fieldId == 1459203) { return new XmlManagedMsg.Fdef("displayFieldName", XmlManagedMsg.PrimitiveType.sstring, (uint)1459203, false, false);} if(fieldId == 1523773) { return new XmlManagedMsg.Fdef("intraFieldOp", XmlManagedMsg.PrimitiveType.sIRBooleanOperator, (uint)1523773, false, true);} break;
-                case 4: if(fieldId == 231894) { return new XmlManagedMsg.Fdef("filterSubOptions", XmlManagedMsg.PrimitiveType.ssint64, (uint)231894, true, false);} break;
-                case 5: if(fieldId == 6528675) { return new XmlManagedMsg.Fdef("fieldGuid", XmlManagedMsg.PrimitiveType.sstring, (uint)6528675, false, false);} break;
-                case 6: if(fieldId == 13541626) { return new XmlManagedMsg.Fdef("field", XmlManagedMsg.PrimitiveType.sstring, (uint)13541626, false, false);} if(fieldId == 12435636) { return new XmlManagedMsg.Fdef("intraFieldOpStr", XmlManagedMsg.PrimitiveType.sstring, (uint)12435636, false, false);} break;
-                case 8: if(fieldId == 9490488) { return new XmlManagedMsg.Fdef("useCaching", XmlManagedMsg.PrimitiveType.sbool, (uint)9490488, false, false);} if(fieldId == 7800508) { return new XmlManagedMsg.Fdef("fieldValues", XmlManagedMsg.PrimitiveType.ssint64, (uint)7800508, false, false);} break;
+                case 1: if(fieldId == 10199641) { return new XmlManagedMsg.Fdef("groupType", XmlManagedMsg.PrimitiveType.sint64, 10199641, false, false);} break;
+                case 3: if(fieldId == 1459203) { return new XmlManagedMsg.Fdef("displayFieldName", XmlManagedMsg.PrimitiveType.sstring, 1459203, false, false);} if(fieldId == 1523773) { return new XmlManagedMsg.Fdef("intraFieldOp", XmlManagedMsg.PrimitiveType.sIRBooleanOperator, 1523773, false, true);} break;
+                case 4: if(fieldId == 231894) { return new XmlManagedMsg.Fdef("filterSubOptions", XmlManagedMsg.PrimitiveType.ssint64, 231894, true, false);} break;
+                case 5: if(fieldId == 6528675) { return new XmlManagedMsg.Fdef("fieldGuid", XmlManagedMsg.PrimitiveType.sstring, 6528675, false, false);} break;
+                case 6: if(fieldId == 13541626) { return new XmlManagedMsg.Fdef("field", XmlManagedMsg.PrimitiveType.sstring, 13541626, false, false);} if(fieldId == 12435636) { return new XmlManagedMsg.Fdef("intraFieldOpStr", XmlManagedMsg.PrimitiveType.sstring, 12435636, false, false);} break;
+                case 8: if(fieldId == 9490488) { return new XmlManagedMsg.Fdef("useCaching", XmlManagedMsg.PrimitiveType.sbool, 9490488, false, false);} if(fieldId == 7800508) { return new XmlManagedMsg.Fdef("fieldValues", XmlManagedMsg.PrimitiveType.ssint64, 7800508, false, false);} break;
             }
             return base.getFieldDef(fieldId);
         }
@@ -382,15 +382,15 @@ namespace DM2ContentIndexingMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> table = base.getAllFields();
-            table.Add(new XmlManagedMsg.Fdef("fieldGuid", XmlManagedMsg.PrimitiveType.sstring, (uint)6528675, false, false));
-            table.Add(new XmlManagedMsg.Fdef("groupType", XmlManagedMsg.PrimitiveType.sint64, (uint)10199641, false, false));
-            table.Add(new XmlManagedMsg.Fdef("field", XmlManagedMsg.PrimitiveType.sstring, (uint)13541626, false, false));
-            table.Add(new XmlManagedMsg.Fdef("displayFieldName", XmlManagedMsg.PrimitiveType.sstring, (uint)1459203, false, false));
-            table.Add(new XmlManagedMsg.Fdef("useCaching", XmlManagedMsg.PrimitiveType.sbool, (uint)9490488, false, false));
-            table.Add(new XmlManagedMsg.Fdef("intraFieldOpStr", XmlManagedMsg.PrimitiveType.sstring, (uint)12435636, false, false));
-            table.Add(new XmlManagedMsg.Fdef("intraFieldOp", XmlManagedMsg.PrimitiveType.sIRBooleanOperator, (uint)1523773, false, true));
-            table.Add(new XmlManagedMsg.Fdef("filterSubOptions", XmlManagedMsg.PrimitiveType.ssint64, (uint)231894, true, false));
-            table.Add(new XmlManagedMsg.Fdef("fieldValues", XmlManagedMsg.PrimitiveType.ssint64, (uint)7800508, false, false));
+            table.Add(new XmlManagedMsg.Fdef("fieldGuid", XmlManagedMsg.PrimitiveType.sstring, 6528675, false, false));
+            table.Add(new XmlManagedMsg.Fdef("groupType", XmlManagedMsg.PrimitiveType.sint64, 10199641, false, false));
+            table.Add(new XmlManagedMsg.Fdef("field", XmlManagedMsg.PrimitiveType.sstring, 13541626, false, false));
+            table.Add(new XmlManagedMsg.Fdef("displayFieldName", XmlManagedMsg.PrimitiveType.sstring, 1459203, false, false));
+            table.Add(new XmlManagedMsg.Fdef("useCaching", XmlManagedMsg.PrimitiveType.sbool, 9490488, false, false));
+            table.Add(new XmlManagedMsg.Fdef("intraFieldOpStr", XmlManagedMsg.PrimitiveType.sstring, 12435636, false, false));
+            table.Add(new XmlManagedMsg.Fdef("intraFieldOp", XmlManagedMsg.PrimitiveType.sIRBooleanOperator, 1523773, false, true));
+            table.Add(new XmlManagedMsg.Fdef("filterSubOptions", XmlManagedMsg.PrimitiveType.ssint64, 231894, true, false));
+            table.Add(new XmlManagedMsg.Fdef("fieldValues", XmlManagedMsg.PrimitiveType.ssint64, 7800508, false, false));
             return table;
         }
         /// <summary>

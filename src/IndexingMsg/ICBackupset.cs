@@ -1654,29 +1654,29 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 340160)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)340160, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, 340160, false, false);
             return fdef;
           }
           if (fieldId == 3575610)
           {
             // Both enum fields use INT_EnumClass with the last flag true. No other field sets that
             // flag.
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT_EnumClass, (System.UInt32)3575610, false, true);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT_EnumClass, 3575610, false, true);
             return fdef;
           }
           if (fieldId == 3823340)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)3823340, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.INT, 3823340, false, false);
             return fdef;
           }
           if (fieldId == 16675810)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)16675810, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.INT, 16675810, false, false);
             return fdef;
           }
           if (fieldId == 4137570)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("multiCommCellId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)4137570, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("multiCommCellId", XmlManagedMsg.PrimitiveType.INT, 4137570, false, false);
             return fdef;
           }
           break;
@@ -1685,33 +1685,33 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 1009551)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)1009551, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.INT, 1009551, false, false);
             return fdef;
           }
           if (fieldId == 2872941)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)2872941, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false);
             return fdef;
           }
           if (fieldId == 7028281)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)7028281, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.STRING, 7028281, false, false);
             return fdef;
           }
           if (fieldId == 6677241)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)6677241, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.STRING, 6677241, false, false);
             return fdef;
           }
           if (fieldId == 3552281)
           {
             // The fourth argument is true only for the two list fields, tags and subclients.
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.MESSAGE, (System.UInt32)3552281, true, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.MESSAGE, 3552281, true, false);
             return fdef;
           }
           if (fieldId == 10644441)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)10644441, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.STRING, 10644441, false, false);
             return fdef;
           }
           break;
@@ -1720,17 +1720,17 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 14146502)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)14146502, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false);
             return fdef;
           }
           if (fieldId == 12041062)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.INT_EnumClass, (System.UInt32)12041062, false, true);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.INT_EnumClass, 12041062, false, true);
             return fdef;
           }
           if (fieldId == 118942)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("instanceGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)118942, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("instanceGUID", XmlManagedMsg.PrimitiveType.STRING, 118942, false, false);
             return fdef;
           }
           break;
@@ -1739,12 +1739,12 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 9835313)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.MESSAGE, (System.UInt32)9835313, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 9835313, false, false);
             return fdef;
           }
           if (fieldId == 16304203)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)16304203, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
             return fdef;
           }
           break;
@@ -1753,7 +1753,7 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 11732214)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11732214, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false);
             return fdef;
           }
           break;
@@ -1762,22 +1762,22 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 13627015)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.MESSAGE, (System.UInt32)13627015, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.MESSAGE, 13627015, false, false);
             return fdef;
           }
           if (fieldId == 11430775)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)11430775, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.INT, 11430775, false, false);
             return fdef;
           }
           if (fieldId == 12311315)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.MESSAGE, (System.UInt32)12311315, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 12311315, false, false);
             return fdef;
           }
           if (fieldId == 11769355)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("backupsetName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11769355, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("backupsetName", XmlManagedMsg.PrimitiveType.STRING, 11769355, false, false);
             return fdef;
           }
           break;
@@ -1786,22 +1786,22 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 10005056)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)10005056, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.STRING, 10005056, false, false);
             return fdef;
           }
           if (fieldId == 2438726)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)2438726, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726, false, false);
             return fdef;
           }
           if (fieldId == 4872226)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)4872226, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false);
             return fdef;
           }
           if (fieldId == 11510996)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11510996, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.STRING, 11510996, false, false);
             return fdef;
           }
           break;
@@ -1810,27 +1810,27 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 13699227)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)13699227, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.INT, 13699227, false, false);
             return fdef;
           }
           if (fieldId == 1107017)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)1107017, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017, false, false);
             return fdef;
           }
           if (fieldId == 11548137)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11548137, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.STRING, 11548137, false, false);
             return fdef;
           }
           if (fieldId == 2199177)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)2199177, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false);
             return fdef;
           }
           if (fieldId == 12057227)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)12057227, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT, 12057227, false, false);
             return fdef;
           }
           break;
@@ -1839,22 +1839,22 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 12795848)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.MESSAGE, (System.UInt32)12795848, true, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.MESSAGE, 12795848, true, false);
             return fdef;
           }
           if (fieldId == 11057508)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11057508, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.STRING, 11057508, false, false);
             return fdef;
           }
           if (fieldId == 12831888)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)12831888, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, 12831888, false, false);
             return fdef;
           }
           if (fieldId == 11169868)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11169868, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.STRING, 11169868, false, false);
             return fdef;
           }
           break;
@@ -1863,7 +1863,7 @@ public class ICBackupset : ProcessingInfoBase {
         {
           if (fieldId == 1232979)
           {
-            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)1232979, false, false);
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false);
             return fdef;
           }
           break;
@@ -1880,41 +1880,41 @@ public class ICBackupset : ProcessingInfoBase {
   public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
   {
     System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-    allFields.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)1009551, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)1232979, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11732214, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)340160, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)2872941, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)13699227, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT_EnumClass, (System.UInt32)3575610, false, true));
-    allFields.Add(new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11057508, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)14146502, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.INT_EnumClass, (System.UInt32)12041062, false, true));
-    allFields.Add(new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)7028281, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)12831888, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)3823340, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)10005056, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)1107017, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)11430775, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11548137, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)6677241, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)16675810, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("multiCommCellId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)4137570, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("instanceGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)118942, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)2438726, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11169868, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)2199177, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)4872226, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)16304203, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("backupsetName", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11769355, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)11510996, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.STRING, (System.UInt32)10644441, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT, (System.UInt32)12057227, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.MESSAGE, (System.UInt32)13627015, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.MESSAGE, (System.UInt32)12795848, true, false));
-    allFields.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.MESSAGE, (System.UInt32)9835313, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.MESSAGE, (System.UInt32)12311315, false, false));
-    allFields.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.MESSAGE, (System.UInt32)3552281, true, false));
+    allFields.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.INT, 1009551, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, 340160, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.INT, 13699227, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT_EnumClass, 3575610, false, true));
+    allFields.Add(new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.STRING, 11057508, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.INT_EnumClass, 12041062, false, true));
+    allFields.Add(new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.STRING, 7028281, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, 12831888, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.INT, 3823340, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.STRING, 10005056, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.INT, 11430775, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.STRING, 11548137, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.STRING, 6677241, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.INT, 16675810, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("multiCommCellId", XmlManagedMsg.PrimitiveType.INT, 4137570, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("instanceGUID", XmlManagedMsg.PrimitiveType.STRING, 118942, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.STRING, 11169868, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("backupsetName", XmlManagedMsg.PrimitiveType.STRING, 11769355, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.STRING, 11510996, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.STRING, 10644441, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT, 12057227, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.MESSAGE, 13627015, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.MESSAGE, 12795848, true, false));
+    allFields.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 9835313, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 12311315, false, false));
+    allFields.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.MESSAGE, 3552281, true, false));
     return allFields;
   }
 

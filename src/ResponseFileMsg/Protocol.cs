@@ -355,28 +355,28 @@ namespace ResponseFileMsg {
             switch(fieldId % 10) {
                 case 0:
                     if (fieldId == 764390) {
-                        return new global::XmlManagedMsg.Fdef("networkAddress", global::XmlManagedMsg.PrimitiveType.stringType, ((uint)(764390)), false, false);
+                        return new global::XmlManagedMsg.Fdef("networkAddress", global::XmlManagedMsg.PrimitiveType.stringType, 764390, false, false);
                     }
                     if (fieldId == 2500120) {
-                        return new global::XmlManagedMsg.Fdef("useDhcp", global::XmlManagedMsg.PrimitiveType.booleanType, ((uint)(2500120)), false, false);
+                        return new global::XmlManagedMsg.Fdef("useDhcp", global::XmlManagedMsg.PrimitiveType.booleanType, 2500120, false, false);
                     }
                     goto default;
                 case 2:
                     if (fieldId == 3312) {
-                        return new global::XmlManagedMsg.Fdef("gw", global::XmlManagedMsg.PrimitiveType.stringType, ((uint)(3312)), false, false);
+                        return new global::XmlManagedMsg.Fdef("gw", global::XmlManagedMsg.PrimitiveType.stringType, 3312, false, false);
                     }
                     if (fieldId == 14215512) {
-                        return new global::XmlManagedMsg.Fdef("subnetId", global::XmlManagedMsg.PrimitiveType.stringType, ((uint)(14215512)), false, false);
+                        return new global::XmlManagedMsg.Fdef("subnetId", global::XmlManagedMsg.PrimitiveType.stringType, 14215512, false, false);
                     }
                     goto default;
                 case 3:
                     if (fieldId == 14457353) {
-                        return new global::XmlManagedMsg.Fdef("netmask", global::XmlManagedMsg.PrimitiveType.stringType, ((uint)(14457353)), false, false);
+                        return new global::XmlManagedMsg.Fdef("netmask", global::XmlManagedMsg.PrimitiveType.stringType, 14457353, false, false);
                     }
                     goto default;
                 case 7:
                     if (fieldId == 3367) {
-                        return new global::XmlManagedMsg.Fdef("ip", global::XmlManagedMsg.PrimitiveType.classType, ((uint)(3367)), false, false);
+                        return new global::XmlManagedMsg.Fdef("ip", global::XmlManagedMsg.PrimitiveType.classType, 3367, false, false);
                     }
                     goto default;
                 default:
