@@ -361,27 +361,27 @@ namespace DM2ContentIndexingMsg
             switch (fieldId % 10) {
                 case 0: 
                     if (fieldId == 15047970) {
-                        return new XmlManagedMsg.Fdef("values", ((XmlManagedMsg.PrimitiveType)(9)), 15047970, true, false);
+                        return new XmlManagedMsg.Fdef("values", XmlManagedMsg.PrimitiveType.WString, 15047970, true, false);
                     }
                     break;
                 case 3: 
                     if (fieldId == 6088243) {
-                        return new XmlManagedMsg.Fdef("isRange", ((XmlManagedMsg.PrimitiveType)(11)), 6088243, false, false);
+                        return new XmlManagedMsg.Fdef("isRange", XmlManagedMsg.PrimitiveType.Bool, 6088243, false, false);
                     }
                     break;
                 case 5: 
                     if (fieldId == 13491675) {
-                        return new XmlManagedMsg.Fdef("valtype", ((XmlManagedMsg.PrimitiveType)(13)), 13491675, false, false);
+                        return new XmlManagedMsg.Fdef("valtype", XmlManagedMsg.PrimitiveType.Message, 13491675, false, false);
                     }
                     break;
                 
                 case 7: 
                     // isMoniker
                     if (fieldId == 2220497) {
-                        return new XmlManagedMsg.Fdef("isMoniker", ((XmlManagedMsg.PrimitiveType)(11)), 2220497, false, false);
+                        return new XmlManagedMsg.Fdef("isMoniker", XmlManagedMsg.PrimitiveType.Bool, 2220497, false, false);
                     }
                     if (fieldId == 10182867) {
-                        return new XmlManagedMsg.Fdef("detailValues", ((XmlManagedMsg.PrimitiveType)(13)), 10182867, true, false);
+                        return new XmlManagedMsg.Fdef("detailValues", XmlManagedMsg.PrimitiveType.Message, 10182867, true, false);
                     }
                     break;
             }
@@ -395,11 +395,11 @@ namespace DM2ContentIndexingMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = base.getAllFields();
-            list.Add(new XmlManagedMsg.Fdef("isMoniker", ((XmlManagedMsg.PrimitiveType)(11)), 2220497, false, false));
-            list.Add(new XmlManagedMsg.Fdef("isRange", ((XmlManagedMsg.PrimitiveType)(11)), 6088243, false, false));
-            list.Add(new XmlManagedMsg.Fdef("valtype", ((XmlManagedMsg.PrimitiveType)(13)), 13491675, false, false));
-            list.Add(new XmlManagedMsg.Fdef("values", ((XmlManagedMsg.PrimitiveType)(9)), 15047970, true, false));
-            list.Add(new XmlManagedMsg.Fdef("detailValues", ((XmlManagedMsg.PrimitiveType)(13)), 10182867, true, false));
+            list.Add(new XmlManagedMsg.Fdef("isMoniker", XmlManagedMsg.PrimitiveType.Bool, 2220497, false, false));
+            list.Add(new XmlManagedMsg.Fdef("isRange", XmlManagedMsg.PrimitiveType.Bool, 6088243, false, false));
+            list.Add(new XmlManagedMsg.Fdef("valtype", XmlManagedMsg.PrimitiveType.Message, 13491675, false, false));
+            list.Add(new XmlManagedMsg.Fdef("values", XmlManagedMsg.PrimitiveType.WString, 15047970, true, false));
+            list.Add(new XmlManagedMsg.Fdef("detailValues", XmlManagedMsg.PrimitiveType.Message, 10182867, true, false));
             return list;
         }
 
@@ -702,14 +702,14 @@ namespace DM2ContentIndexingMsg
             switch (fieldId % 10) {
                 case 3: 
                     if (fieldId == 2509683) {
-                        return new XmlManagedMsg.Fdef("displayString", ((XmlManagedMsg.PrimitiveType)(9)), 2509683, false, false);
+                        return new XmlManagedMsg.Fdef("displayString", XmlManagedMsg.PrimitiveType.WString, 2509683, false, false);
                     }
                     break;
                 case 6: 
                     if (fieldId == 12433746) {
                         // rangeIndicator is the only field in these classes described with
                         // primitive-type code 1; the string fields here use code 9.
-                        return new XmlManagedMsg.Fdef("rangeIndicator", ((XmlManagedMsg.PrimitiveType)(1)), 12433746, false, false);
+                        return new XmlManagedMsg.Fdef("rangeIndicator", XmlManagedMsg.PrimitiveType.Int, 12433746, false, false);
                     }
                     break;
             }
@@ -719,8 +719,8 @@ namespace DM2ContentIndexingMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = base.getAllFields();
-            list.Add(new XmlManagedMsg.Fdef("displayString", ((XmlManagedMsg.PrimitiveType)(9)), 2509683, false, false));
-            list.Add(new XmlManagedMsg.Fdef("rangeIndicator", ((XmlManagedMsg.PrimitiveType)(1)), 12433746, false, false));
+            list.Add(new XmlManagedMsg.Fdef("displayString", XmlManagedMsg.PrimitiveType.WString, 2509683, false, false));
+            list.Add(new XmlManagedMsg.Fdef("rangeIndicator", XmlManagedMsg.PrimitiveType.Int, 12433746, false, false));
             return list;
         }
 
@@ -993,17 +993,17 @@ namespace DM2ContentIndexingMsg
             switch (fieldId % 10) {
                 case 2: 
                     if (fieldId == 6552672) {
-                        return new XmlManagedMsg.Fdef("delegatedMailboxName", ((XmlManagedMsg.PrimitiveType)(8)), 6552672, false, false);
+                        return new XmlManagedMsg.Fdef("delegatedMailboxName", XmlManagedMsg.PrimitiveType.String, 6552672, false, false);
                     }
                     break;
                 case 4: 
                     if (fieldId == 10641274) {
-                        return new XmlManagedMsg.Fdef("folderNames", ((XmlManagedMsg.PrimitiveType)(8)), 10641274, true, false);
+                        return new XmlManagedMsg.Fdef("folderNames", XmlManagedMsg.PrimitiveType.String, 10641274, true, false);
                     }
                     break;
                 case 6: 
                     if (fieldId == 1547476) {
-                        return new XmlManagedMsg.Fdef("userGUID", ((XmlManagedMsg.PrimitiveType)(8)), 1547476, false, false);
+                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.String, 1547476, false, false);
                     }
                     break;
             }
@@ -1013,9 +1013,9 @@ namespace DM2ContentIndexingMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = base.getAllFields();
-            list.Add(new XmlManagedMsg.Fdef("userGUID", ((XmlManagedMsg.PrimitiveType)(8)), 1547476, false, false));
-            list.Add(new XmlManagedMsg.Fdef("delegatedMailboxName", ((XmlManagedMsg.PrimitiveType)(8)), 6552672, false, false));
-            list.Add(new XmlManagedMsg.Fdef("folderNames", ((XmlManagedMsg.PrimitiveType)(8)), 10641274, true, false));
+            list.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.String, 1547476, false, false));
+            list.Add(new XmlManagedMsg.Fdef("delegatedMailboxName", XmlManagedMsg.PrimitiveType.String, 6552672, false, false));
+            list.Add(new XmlManagedMsg.Fdef("folderNames", XmlManagedMsg.PrimitiveType.String, 10641274, true, false));
             return list;
         }
 

@@ -588,46 +588,46 @@ namespace ResponseFileMsg
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 633090)) {
-                        return new Fdef("gatewayList", ((PrimitiveType)(13)), 633090, true, false);
+                        return new Fdef("gatewayList", PrimitiveType.Message, 633090, true, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 3105231)) {
-                        return new Fdef("mediaAgentInfo", ((PrimitiveType)(13)), 3105231, false, false);
+                        return new Fdef("mediaAgentInfo", PrimitiveType.Message, 3105231, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 15523432)) {
-                        return new Fdef("mediaAgentIP", ((PrimitiveType)(13)), 15523432, false, false);
+                        return new Fdef("mediaAgentIP", PrimitiveType.Message, 15523432, false, false);
                     }
                     if ((fieldId == 15015182)) {
-                        return new Fdef("fwClientGroupName", ((PrimitiveType)(8)), 15015182, false, false);
+                        return new Fdef("fwClientGroupName", PrimitiveType.String, 15015182, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 786034)) {
-                        return new Fdef("cvdPort", ((PrimitiveType)(1)), 786034, false, false);
+                        return new Fdef("cvdPort", PrimitiveType.Int, 786034, false, false);
                     }
                     if ((fieldId == 90344)) {
-                        return new Fdef("evmgrPort", ((PrimitiveType)(1)), 90344, false, false);
+                        return new Fdef("evmgrPort", PrimitiveType.Int, 90344, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 7049456)) {
-                        return new Fdef("commservInfo", ((PrimitiveType)(13)), 7049456, false, false);
+                        return new Fdef("commservInfo", PrimitiveType.Message, 7049456, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3367)) {
-                        return new Fdef("ip", ((PrimitiveType)(13)), 3367, false, false);
+                        return new Fdef("ip", PrimitiveType.Message, 3367, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 9767329)) {
-                        return new Fdef("firewallPort", ((PrimitiveType)(1)), 9767329, false, false);
+                        return new Fdef("firewallPort", PrimitiveType.Int, 9767329, false, false);
                     }
                     if ((fieldId == 11038949)) {
-                        return new Fdef("creds", ((PrimitiveType)(13)), 11038949, false, false);
+                        return new Fdef("creds", PrimitiveType.Message, 11038949, false, false);
                     }
                     break;
             }
@@ -642,16 +642,16 @@ namespace ResponseFileMsg
         public override List<Fdef> getAllFields()
         {
             var retList = base.getAllFields();
-            retList.Add(new Fdef("firewallPort", ((PrimitiveType)(1)), 9767329, false, false));
-            retList.Add(new Fdef("cvdPort", ((PrimitiveType)(1)), 786034, false, false));
-            retList.Add(new Fdef("evmgrPort", ((PrimitiveType)(1)), 90344, false, false));
-            retList.Add(new Fdef("fwClientGroupName", ((PrimitiveType)(8)), 15015182, false, false));
-            retList.Add(new Fdef("mediaAgentInfo", ((PrimitiveType)(13)), 3105231, false, false));
-            retList.Add(new Fdef("mediaAgentIP", ((PrimitiveType)(13)), 15523432, false, false));
-            retList.Add(new Fdef("ip", ((PrimitiveType)(13)), 3367, false, false));
-            retList.Add(new Fdef("commservInfo", ((PrimitiveType)(13)), 7049456, false, false));
-            retList.Add(new Fdef("gatewayList", ((PrimitiveType)(13)), 633090, true, false));
-            retList.Add(new Fdef("creds", ((PrimitiveType)(13)), 11038949, false, false));
+            retList.Add(new Fdef("firewallPort", PrimitiveType.Int, 9767329, false, false));
+            retList.Add(new Fdef("cvdPort", PrimitiveType.Int, 786034, false, false));
+            retList.Add(new Fdef("evmgrPort", PrimitiveType.Int, 90344, false, false));
+            retList.Add(new Fdef("fwClientGroupName", PrimitiveType.String, 15015182, false, false));
+            retList.Add(new Fdef("mediaAgentInfo", PrimitiveType.Message, 3105231, false, false));
+            retList.Add(new Fdef("mediaAgentIP", PrimitiveType.Message, 15523432, false, false));
+            retList.Add(new Fdef("ip", PrimitiveType.Message, 3367, false, false));
+            retList.Add(new Fdef("commservInfo", PrimitiveType.Message, 7049456, false, false));
+            retList.Add(new Fdef("gatewayList", PrimitiveType.Message, 633090, true, false));
+            retList.Add(new Fdef("creds", PrimitiveType.Message, 11038949, false, false));
 
             return retList;
         }
@@ -1048,17 +1048,17 @@ namespace ResponseFileMsg
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 8893951)) {
-                        return new Fdef("configBlob", ((PrimitiveType)(8)), 8893951, false, false);
+                        return new Fdef("configBlob", PrimitiveType.String, 8893951, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 4604372)) {
-                        return new Fdef("certificateBlob", ((PrimitiveType)(8)), 4604372, false, false);
+                        return new Fdef("certificateBlob", PrimitiveType.String, 4604372, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 5011036)) {
-                        return new Fdef("certificatePath", ((PrimitiveType)(8)), 5011036, false, false);
+                        return new Fdef("certificatePath", PrimitiveType.String, 5011036, false, false);
                     }
                     break;
             }
@@ -1068,9 +1068,9 @@ namespace ResponseFileMsg
         public override List<Fdef> getAllFields()
         {
             var retList = base.getAllFields();
-            retList.Add(new Fdef("certificatePath", ((PrimitiveType)(8)), 5011036, false, false));
-            retList.Add(new Fdef("certificateBlob", ((PrimitiveType)(8)), 4604372, false, false));
-            retList.Add(new Fdef("configBlob", ((PrimitiveType)(8)), 8893951, false, false));
+            retList.Add(new Fdef("certificatePath", PrimitiveType.String, 5011036, false, false));
+            retList.Add(new Fdef("certificateBlob", PrimitiveType.String, 4604372, false, false));
+            retList.Add(new Fdef("configBlob", PrimitiveType.String, 8893951, false, false));
 
             return retList;
         }
